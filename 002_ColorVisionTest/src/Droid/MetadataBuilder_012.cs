@@ -1,0 +1,33 @@
+namespace ColorVisionTest.Droid
+{
+	/// <summary>
+	/// Binding metadata for DebuggingLog. It adds only an activator on top of the Page members.
+	/// </summary>
+	internal static class MetadataBuilder_012
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build() => Build(null);
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new Uno.UI.DataBinding.BindableType(
+				id: 361, type: typeof(global::ClassLibraryUno.DebuggingLog)
+			);
+
+			// Page, UserControl and ContentControl members are inherited through this call.
+			MetadataBuilder_001.Build(builder);
+
+			if(parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+
+
+			return builder;
+		}
+
+		/// <summary>
+		/// Creates an instance of ClassLibraryUno.DebuggingLog
+		/// </summary>
+		private static object CreateInstance() => new global::ClassLibraryUno.DebuggingLog();
+
+	}
+}

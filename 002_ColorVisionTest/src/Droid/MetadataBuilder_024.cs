@@ -1,0 +1,27 @@
+namespace ColorVisionTest.Droid
+{
+	using Uno.UI.DataBinding;
+	using Uno.UI;
+	/// <summary>
+	/// RotationAnimation builds on the ScalarAnimation builder and adds no properties. The
+	/// activator is registered only when no parent entry is passed in.
+	/// </summary>
+	internal static class MetadataBuilder_024
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			global::Uno.UI.DataBinding.BindableType __builder;
+			__builder = parent ?? new global::Uno.UI.DataBinding.BindableType( 10, typeof(global::Microsoft.Toolkit.Uwp.UI.Animations.RotationAnimation));
+			global::ColorVisionTest.Droid.MetadataBuilder_023.Build(__builder);
+			if(parent == null)
+			{
+				__builder.AddActivator(() => new global::Microsoft.Toolkit.Uwp.UI.Animations.RotationAnimation());
+			}
+			return __builder;
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using Uno.UI.DataBinding;
+
+namespace ColorVisionTest.Droid
+{
+	/// <summary>
+	/// GridViewAutomationPeer BindableMetadata Builder
+	/// </summary>
+	internal static class MetadataBuilder_282
+	{
+		/// <summary>
+		/// Builds the reflection-based metadata provider.
+		/// </summary>
+		internal static Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+		/// <summary>
+		/// Builds the reflection-based metadata provider.
+		/// </summary>
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			// Gets DropEffect and DropEffects through MetadataBuilder_283 and adds nothing else.
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(10, typeof(global::Windows.UI.Xaml.Automation.Peers.GridViewAutomationPeer));
+
+			// The chain continues from 283 down to 270.
+			MetadataBuilder_283.Build(bindableType);
+
+			return bindableType;
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using Uno.UI.DataBinding;
+
+namespace ColorVisionTest.Droid
+{
+	/// <summary>
+	/// HubSectionAutomationPeer BindableMetadata Builder
+	/// </summary>
+	internal static class MetadataBuilder_290
+	{
+		/// <summary>
+		/// Builds the reflection-based metadata provider.
+		/// </summary>
+		internal static Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+		/// <summary>
+		/// Builds the reflection-based metadata provider.
+		/// </summary>
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			// Base-only metadata; the engine cannot create this type from here.
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Automation.Peers.HubSectionAutomationPeer));
+
+			// The instance is filled in place by MetadataBuilder_080.
+			MetadataBuilder_080.Build(bindableType);
+
+			return bindableType;
+		}
+	}
+}
