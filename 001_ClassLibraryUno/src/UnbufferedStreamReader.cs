@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 
 using System.Collections.Generic;
-using XmlObjectSerializeDriveLib;
 using System.Threading.Tasks;
 using System.Linq;
 
@@ -200,7 +199,7 @@ namespace ClassLibraryUno
                     // These two codes go to a separate log path from other read failures.
                     if (ex.Message.Contains("0x80072EFF") || ex.Message.Contains("0x80072EF1"))
                     {
-                        networkPipes.PCLUtility.AddLogEx(ex);
+                        PCLUtility.AddLogEx(ex);
                     }
                     else
                     {

@@ -1,6 +1,5 @@
 using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Controls;
-using networkPipes;
 
 namespace ClassLibraryUno
 {

@@ -1,4 +1,3 @@
-using XmlObjectSerializeDriveLib;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;

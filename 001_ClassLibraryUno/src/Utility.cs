@@ -104,7 +104,7 @@ namespace ClassLibraryUno
             cts.Cancel();
         }
 
-        public static async void LogMessageJsonAsync(string sMessage, string sAppInfo = CommonConstants.sAppNameDefault)
+        public static async Task LogMessageJsonAsync(string sMessage, string sAppInfo = CommonConstants.sAppNameDefault)
         {
             WriteLine(sMessage);
             // Use the Asynch method calls like this one when possible to avoid recursive calls
@@ -339,7 +339,7 @@ namespace ClassLibraryUno
         /// </summary>
         /// <param name="sMessage"></param>
         /// <param name="ex"></param>
-        public static void LogMessageJsonExAsynch(string sMessage, Exception ex,
+        public static async Task LogMessageJsonExAsynch(string sMessage, Exception ex,
                     [CallerMemberName] string sCaller = null,
                     [CallerLineNumber] int iCallerLine = 0,
                     [CallerFilePath] string sCallerFile = null)
@@ -801,7 +801,7 @@ namespace ClassLibraryUno
                 {
                     sNCBigEndianHex = BitConverter.ToString(PCLUtility.GetByteArrayBigEndian(nc));
                     sNCBigEndianHex = sNCBigEndianHex.Replace("-", string.Empty);
-                    sAuthentication = MD5Core.GetHashString(sHA2 + ":" + _sNonce + ":" + sNCBigEndianHex + ":" + sCnonce + ":" + qop + ":" + sSysHashModPasswordMD5);
+                    sAuthentication = MD5Core.GetHashString(sHA2 + ":" + _sNonce + ":" + sNCBigEndianHex + ":" + sCnonce + ":" + qop + ":" + sSysHashModPasswordMD5).ToLower();
                 }
                 catch (Exception ex)
                 {
@@ -839,7 +839,7 @@ namespace ClassLibraryUno
             ReportErrorAsync(dispatcher, "Sorry an error has just occurred.  Please report this error:" + ex.Message , ex);
         }
 
-        public static async void ShowMessageAsync(CoreDispatcher dispatcher, string sMessage)
+        public static async Task ShowMessageAsync(CoreDispatcher dispatcher, string sMessage)
         {
             try
             {
@@ -2623,7 +2623,7 @@ namespace ClassLibraryUno
             byte[] baTemp = new byte[iLength];
 
             await stream.ReadAsync(baTemp, 0, baTemp.Length);
-            return System.BitConverter.ToString(baTemp);
+            return System.Text.Encoding.ASCII.GetString(baTemp);
         }
 
         public static async Task WriteUintLittleEndianAsync(Stream stream, uint ui)

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ClassLibraryUno;
-using SimpleJSON;
 using Uno.UI.Controls;
 using Uno.UI.Extensions;
 using XResourceUtils;

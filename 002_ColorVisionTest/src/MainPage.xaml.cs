@@ -1,5 +1,4 @@
 using System;
-using CSJ2K;
 using Uno.Extensions;
 using Windows.UI;
 using Windows.UI.Xaml;

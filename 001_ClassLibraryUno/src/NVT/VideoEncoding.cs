@@ -1,0 +1,8 @@
+namespace ClassLibraryUno.NVT
+{
+    public enum VideoEncoding
+    {
+        H264,
+        H265
+    }
+}

@@ -1,0 +1,12 @@
+namespace ClassLibraryUno
+{
+    /// <summary>
+    /// How a decoder receives its stream.
+    /// </summary>
+    public enum TransportProtocol
+    {
+        TCP,
+        UDP,
+        HTTP
+    }
+}

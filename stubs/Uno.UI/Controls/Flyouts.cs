@@ -1,0 +1,184 @@
+// Stand-in for Uno.UI: text inlines, flyouts and popups (shown in the window's popup layer, where
+// the device prints them and a tap outside or on a command closes them).
+using System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Windows.UI.Xaml.Documents
+{
+    public class TextElement : DependencyObject
+    {
+        public string Name { get; set; }
+    }
+
+    public class Inline : TextElement
+    {
+        internal virtual string GetText() => string.Empty;
+    }
+
+    public class Run : Inline
+    {
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(Run), new PropertyMetadata(string.Empty));
+        public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
+        internal override string GetText() => Text;
+    }
+
+    public class LineBreak : Inline
+    {
+        internal override string GetText() => Environment.NewLine;
+    }
+
+    public class Span : Inline
+    {
+        public Span() { Inlines = new InlineCollection(null); }
+        public InlineCollection Inlines { get; }
+        internal override string GetText() => Inlines.GetText();
+    }
+
+    public class Bold : Span { }
+    public class Italic : Span { }
+    public class Underline : Span { }
+
+    public sealed class InlineCollection : DependencyObjectCollection<Inline>
+    {
+        readonly TextBlock _owner;
+        internal InlineCollection(TextBlock owner) { _owner = owner; }
+        internal string GetText() => string.Concat(this.Select(i => i.GetText()));
+    }
+}
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+    public enum FlyoutPlacementMode { Top = 0, Bottom = 1, Left = 2, Right = 3, Full = 4, Auto = 13 }
+
+    public class FlyoutBase : DependencyObject
+    {
+        public static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
+        public static FlyoutBase GetAttachedFlyout(FrameworkElement element) => (FlyoutBase)element.GetValue(AttachedFlyoutProperty);
+        public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase value) => element.SetValue(AttachedFlyoutProperty, value);
+        public static void ShowAttachedFlyout(FrameworkElement flyoutOwner) => GetAttachedFlyout(flyoutOwner)?.ShowAt(flyoutOwner);
+
+        internal Popup PopupHost { get; private set; }
+
+        public FlyoutPlacementMode Placement { get; set; }
+        public bool IsOpen => PopupHost?.IsOpen == true;
+        public FrameworkElement Target { get; private set; }
+
+        public event EventHandler<object> Opened;
+        public event EventHandler<object> Closed;
+        public event EventHandler<object> Opening;
+
+        protected virtual Control CreatePresenter() => new ContentControl();
+
+        public void ShowAt(FrameworkElement placementTarget)
+        {
+            if (IsOpen) { return; }
+            Target = placementTarget;
+            Opening?.Invoke(this, null);
+            PopupHost = new Popup { Child = CreatePresenter(), IsLightDismissEnabled = true, Owner = this };
+            PopupHost.Closed += (s, e) => Closed?.Invoke(this, null);
+            PopupHost.IsOpen = true;
+            Opened?.Invoke(this, null);
+        }
+
+        public void Hide()
+        {
+            if (PopupHost != null) { PopupHost.IsOpen = false; }
+        }
+    }
+
+    /// <summary>
+    /// A layer above the window's content.
+    /// </summary>
+    public sealed class Popup : FrameworkElement
+    {
+        public static readonly DependencyProperty ChildProperty = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Popup), new PropertyMetadata(null, (d, e) =>
+        {
+            var p = (Popup)d;
+            p.RemoveVisualChild(e.OldValue as UIElement);
+            p.AddVisualChild(e.NewValue as UIElement);
+        }));
+        public UIElement Child { get => (UIElement)GetValue(ChildProperty); set => SetValue(ChildProperty, value); }
+        public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register(nameof(IsOpen), typeof(bool), typeof(Popup), new PropertyMetadata(false, (d, e) => ((Popup)d).OnIsOpenChanged((bool)e.NewValue)));
+        public bool IsOpen { get => (bool)GetValue(IsOpenProperty); set => SetValue(IsOpenProperty, value); }
+        public bool IsLightDismissEnabled { get; set; }
+        internal object Owner { get; set; }
+
+        public event EventHandler<object> Opened;
+        public event EventHandler<object> Closed;
+
+        void OnIsOpenChanged(bool bOpen)
+        {
+            if (bOpen)
+            {
+                Window.Current.OpenPopup(this);
+                Opened?.Invoke(this, null);
+            }
+            else
+            {
+                Window.Current.ClosePopup(this);
+                Closed?.Invoke(this, null);
+            }
+        }
+    }
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+    public class Flyout : FlyoutBase
+    {
+        public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(Flyout), new PropertyMetadata(null));
+        public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
+        public Style FlyoutPresenterStyle { get; set; }
+
+        protected override Control CreatePresenter()
+        {
+            var presenter = new FlyoutPresenter();
+            if (Content is UIElement ue && ue is not null)
+            {
+                (ue as FrameworkElement)?.VisualParentDetach();
+                presenter.Content = ue;
+            }
+            if (FlyoutPresenterStyle != null) { presenter.Style = FlyoutPresenterStyle; }
+            return presenter;
+        }
+    }
+
+    public class FlyoutPresenter : ContentControl { }
+
+    public class MenuFlyoutItemBase : Control { }
+
+    public class MenuFlyoutItem : MenuFlyoutItemBase
+    {
+        public string Text { get; set; }
+        public event RoutedEventHandler Click;
+        internal void PerformClick() => Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+    }
+
+    public class MenuFlyout : FlyoutBase
+    {
+        public IList<MenuFlyoutItemBase> Items { get; } = new List<MenuFlyoutItemBase>();
+
+        protected override Control CreatePresenter()
+        {
+            var panel = new StackPanel();
+            foreach (var item in Items) { panel.Children.Add(item); }
+            return new MenuFlyoutPresenter { Content = panel };
+        }
+    }
+
+    public class MenuFlyoutPresenter : ContentControl { }
+}
+
+namespace Windows.UI.Xaml
+{
+    internal static class VisualParentExtensions
+    {
+        internal static void VisualParentDetach(this FrameworkElement element)
+        {
+            (element.Parent as UIElement)?.RemoveVisualChild(element);
+        }
+    }
+}

@@ -1,0 +1,206 @@
+// Stand-in for Uno.UI: Windows.Foundation value types and async operations, and the buffer and
+// stream extensions the code uses.
+using System;
+using global::System.Collections.Generic;
+using global::System.IO;
+using global::System.Runtime.CompilerServices;
+using global::System.Threading;
+using global::System.Threading.Tasks;
+
+namespace Windows.Foundation
+{
+    public struct Point
+    {
+        public Point(double x, double y) { X = x; Y = y; }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public override string ToString() => $"{X},{Y}";
+    }
+
+    public struct Size : IEquatable<Size>
+    {
+        public Size(double width, double height) { Width = width; Height = height; }
+        public double Width { get; set; }
+        public double Height { get; set; }
+        public static Size Empty => new Size(double.NegativeInfinity, double.NegativeInfinity);
+        public bool Equals(Size other) => Width.Equals(other.Width) && Height.Equals(other.Height);
+        public override bool Equals(object obj) => obj is Size s && Equals(s);
+        public override int GetHashCode() => Width.GetHashCode() ^ Height.GetHashCode();
+        public static bool operator ==(Size a, Size b) => a.Equals(b);
+        public static bool operator !=(Size a, Size b) => !a.Equals(b);
+        public override string ToString() => $"{Width}x{Height}";
+    }
+
+    public struct Rect
+    {
+        public Rect(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Width { get; set; }
+        public double Height { get; set; }
+        public double Left => X;
+        public double Top => Y;
+        public double Right => X + Width;
+        public double Bottom => Y + Height;
+        public bool Contains(Point point) => point.X >= X && point.X <= Right && point.Y >= Y && point.Y <= Bottom;
+    }
+
+    public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
+
+    public enum AsyncStatus { Started = 0, Completed = 1, Canceled = 2, Error = 3 }
+
+    public interface IAsyncInfo
+    {
+        AsyncStatus Status { get; }
+        void Cancel();
+    }
+
+    public interface IAsyncOperation<TResult> : IAsyncInfo
+    {
+        TResult GetResults();
+        Task<TResult> AsTask();
+    }
+
+    public interface IAsyncAction : IAsyncInfo
+    {
+        Task AsTask();
+    }
+
+    /// <summary>
+    /// An IAsyncOperation over a task.
+    /// </summary>
+    public sealed class AsyncOperation<TResult> : IAsyncOperation<TResult>
+    {
+        readonly Task<TResult> _task;
+        readonly CancellationTokenSource _cts;
+
+        public AsyncOperation(Task<TResult> task, CancellationTokenSource cts = null) { _task = task; _cts = cts; }
+
+        public AsyncStatus Status => _task.Status switch
+        {
+            TaskStatus.RanToCompletion => AsyncStatus.Completed,
+            TaskStatus.Canceled => AsyncStatus.Canceled,
+            TaskStatus.Faulted => AsyncStatus.Error,
+            _ => AsyncStatus.Started
+        };
+
+        public void Cancel() => _cts?.Cancel();
+        public TResult GetResults() => _task.Result;
+        public Task<TResult> AsTask() => _task;
+        public TaskAwaiter<TResult> GetAwaiter() => _task.GetAwaiter();
+    }
+}
+
+namespace Windows.Foundation.Collections
+{
+    public interface IPropertySet : IDictionary<string, object> { }
+
+    public interface IObservableVector<T> : IList<T> { }
+}
+
+namespace Windows.Foundation.Metadata
+{
+    public static class ApiInformation
+    {
+        /// <summary>
+        /// Whether a type of that full name is in the framework stand-in.
+        /// </summary>
+        public static bool IsTypePresent(string typeName) => typeof(ApiInformation).Assembly.GetType(typeName) != null;
+
+        public static bool IsApiContractPresent(string contractName, ushort majorVersion) => false;
+    }
+}
+
+namespace System
+{
+    public static class WindowsRuntimeSystemExtensions
+    {
+        public static TaskAwaiter<TResult> GetAwaiter<TResult>(this global::Windows.Foundation.IAsyncOperation<TResult> source) => source.AsTask().GetAwaiter();
+        public static TaskAwaiter GetAwaiter(this global::Windows.Foundation.IAsyncAction source) => source.AsTask().GetAwaiter();
+        public static Task<TResult> AsTask<TResult>(this Task<TResult> source) => source;
+        public static Task AsTask(this Task source) => source;
+    }
+}
+
+namespace Windows.Storage.Streams
+{
+    public interface IBuffer
+    {
+        uint Capacity { get; }
+        uint Length { get; set; }
+    }
+
+    public sealed class Buffer : IBuffer
+    {
+        public Buffer(uint capacity) { Data = new byte[capacity]; }
+        internal byte[] Data { get; }
+        public uint Capacity => (uint)Data.Length;
+        public uint Length { get; set; }
+    }
+
+    public interface IRandomAccessStream : IDisposable
+    {
+        ulong Size { get; set; }
+        ulong Position { get; }
+        void Seek(ulong position);
+        Stream AsStreamInternal();
+    }
+
+    public sealed class RandomAccessStream : IRandomAccessStream
+    {
+        readonly Stream _stream;
+        public RandomAccessStream(Stream stream) { _stream = stream; }
+        public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
+        public ulong Position => (ulong)_stream.Position;
+        public void Seek(ulong position) => _stream.Position = (long)position;
+        public Stream AsStreamInternal() => _stream;
+        public void Dispose() => _stream.Dispose();
+    }
+
+    public sealed class InMemoryRandomAccessStream : IRandomAccessStream
+    {
+        readonly MemoryStream _stream = new MemoryStream();
+        public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
+        public ulong Position => (ulong)_stream.Position;
+        public void Seek(ulong position) => _stream.Position = (long)position;
+        public Stream AsStreamInternal() => _stream;
+        public void Dispose() => _stream.Dispose();
+    }
+}
+
+namespace System.Runtime.InteropServices.WindowsRuntime
+{
+    public static class WindowsRuntimeBufferExtensions
+    {
+        /// <summary>
+        /// A stream over the buffer's own bytes.
+        /// </summary>
+        public static Stream AsStream(this global::Windows.Storage.Streams.IBuffer source)
+            => new MemoryStream(((global::Windows.Storage.Streams.Buffer)source).Data, 0, (int)source.Length, true, true);
+
+        public static byte[] ToArray(this global::Windows.Storage.Streams.IBuffer source)
+        {
+            var copy = new byte[source.Length];
+            Array.Copy(((global::Windows.Storage.Streams.Buffer)source).Data, copy, copy.Length);
+            return copy;
+        }
+
+        public static global::Windows.Storage.Streams.IBuffer AsBuffer(this byte[] source)
+        {
+            var buffer = new global::Windows.Storage.Streams.Buffer((uint)source.Length) { Length = (uint)source.Length };
+            Array.Copy(source, buffer.Data, source.Length);
+            return buffer;
+        }
+    }
+}
+
+namespace System.IO
+{
+    public static class WindowsRuntimeStreamExtensions
+    {
+        public static Stream AsStreamForRead(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
+        public static Stream AsStreamForWrite(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
+        public static Stream AsStream(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
+        public static global::Windows.Storage.Streams.IRandomAccessStream AsRandomAccessStream(this Stream stream) => new global::Windows.Storage.Streams.RandomAccessStream(stream);
+    }
+}

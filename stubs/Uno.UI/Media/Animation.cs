@@ -1,0 +1,68 @@
+// Stand-in for Uno.UI: storyboards and transitions record their state only (no rendering).
+using System;
+using global::System.Collections.Generic;
+
+namespace Windows.UI.Xaml.Media.Animation
+{
+    public enum ClockState { Active = 0, Filling = 1, Stopped = 2 }
+
+    public class NavigationTransitionInfo : DependencyObject { }
+
+    public class Timeline : DependencyObject
+    {
+        public Duration Duration { get; set; } = Duration.Automatic;
+        public TimeSpan? BeginTime { get; set; }
+        public bool AutoReverse { get; set; }
+        public RepeatBehavior RepeatBehavior { get; set; }
+        public event EventHandler<object> Completed;
+        internal void RaiseCompleted() => Completed?.Invoke(this, null);
+
+        public static readonly DependencyProperty TargetNameProperty = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), new PropertyMetadata(string.Empty));
+        public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(string.Empty));
+    }
+
+    public struct RepeatBehavior
+    {
+        public static RepeatBehavior Forever => new RepeatBehavior { Type = RepeatBehaviorType.Forever };
+        public RepeatBehaviorType Type { get; set; }
+        public double Count { get; set; }
+    }
+
+    public enum RepeatBehaviorType { Count = 0, Duration = 1, Forever = 2 }
+
+    public sealed class TimelineCollection : List<Timeline> { }
+
+    /// <summary>
+    /// Records whether it was begun or stopped.
+    /// </summary>
+    public sealed class Storyboard : Timeline
+    {
+        public TimelineCollection Children { get; } = new TimelineCollection();
+        public ClockState CurrentState { get; private set; } = ClockState.Stopped;
+
+        public void Begin() => CurrentState = ClockState.Active;
+        public void Stop() => CurrentState = ClockState.Stopped;
+        public void Pause() { }
+        public void Resume() { }
+        public ClockState GetCurrentState() => CurrentState;
+
+        public static string GetTargetName(Timeline element) => (string)element.GetValue(TargetNameProperty);
+        public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
+        public static string GetTargetProperty(Timeline element) => (string)element.GetValue(TargetPropertyProperty);
+        public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
+    }
+
+    public class DoubleAnimation : Timeline
+    {
+        public double? From { get; set; }
+        public double? To { get; set; }
+        public double? By { get; set; }
+        public bool EnableDependentAnimation { get; set; }
+    }
+
+    public class ColorAnimation : Timeline
+    {
+        public Windows.UI.Color? From { get; set; }
+        public Windows.UI.Color? To { get; set; }
+    }
+}

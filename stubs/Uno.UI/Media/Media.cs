@@ -1,0 +1,324 @@
+// Stand-in for Uno.UI: colours, brushes, images, shapes, text and input event types.
+using System;
+using global::System.Collections.Generic;
+using global::System.IO;
+using global::System.Linq;
+using global::System.Threading.Tasks;
+using Windows.Foundation;
+using Windows.UI.Xaml.Media;
+
+namespace Windows.UI
+{
+    public struct Color : IEquatable<Color>
+    {
+        public byte A { get; set; }
+        public byte R { get; set; }
+        public byte G { get; set; }
+        public byte B { get; set; }
+
+        public static Color FromArgb(byte a, byte r, byte g, byte b) => new Color { A = a, R = r, G = g, B = b };
+
+        public bool Equals(Color other) => A == other.A && R == other.R && G == other.G && B == other.B;
+        public override bool Equals(object obj) => obj is Color c && Equals(c);
+        public override int GetHashCode() => (A << 24) | (R << 16) | (G << 8) | B;
+        public static bool operator ==(Color a, Color b) => a.Equals(b);
+        public static bool operator !=(Color a, Color b) => !a.Equals(b);
+        public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
+    }
+
+    public static class Colors
+    {
+        public static Color Black => Color.FromArgb(255, 0, 0, 0);
+        public static Color White => Color.FromArgb(255, 255, 255, 255);
+        public static Color Red => Color.FromArgb(255, 255, 0, 0);
+        public static Color Green => Color.FromArgb(255, 0, 128, 0);
+        public static Color Blue => Color.FromArgb(255, 0, 0, 255);
+        public static Color Gray => Color.FromArgb(255, 128, 128, 128);
+        public static Color Yellow => Color.FromArgb(255, 255, 255, 0);
+        public static Color Transparent => Color.FromArgb(0, 255, 255, 255);
+        public static Color DarkSlateGray => Color.FromArgb(255, 47, 79, 79);
+        public static Color SandyBrown => Color.FromArgb(255, 244, 164, 96);
+        public static Color DarkGoldenrod => Color.FromArgb(255, 184, 134, 11);
+        public static Color LightGray => Color.FromArgb(255, 211, 211, 211);
+        public static Color DarkGray => Color.FromArgb(255, 169, 169, 169);
+        public static Color Orange => Color.FromArgb(255, 255, 165, 0);
+
+        /// <summary>
+        /// The named colour, or null when there is none of that name.
+        /// </summary>
+        internal static Color? FromName(string name)
+        {
+            var p = typeof(Colors).GetProperty(name, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.IgnoreCase);
+            return p == null ? (Color?)null : (Color)p.GetValue(null);
+        }
+    }
+}
+
+namespace Windows.UI.Text
+{
+    public struct FontWeight
+    {
+        public ushort Weight { get; set; }
+    }
+
+    public static class FontWeights
+    {
+        public static FontWeight Thin => new FontWeight { Weight = 100 };
+        public static FontWeight Light => new FontWeight { Weight = 300 };
+        public static FontWeight Normal => new FontWeight { Weight = 400 };
+        public static FontWeight SemiLight => new FontWeight { Weight = 350 };
+        public static FontWeight SemiBold => new FontWeight { Weight = 600 };
+        public static FontWeight Bold => new FontWeight { Weight = 700 };
+        public static FontWeight Black => new FontWeight { Weight = 900 };
+    }
+
+    public enum FontStyle { Normal = 0, Oblique = 1, Italic = 2 }
+}
+
+namespace Windows.UI.Xaml
+{
+    /// <summary>
+    /// Shared brushes used by generated code.
+    /// </summary>
+    public static class SolidColorBrushHelper
+    {
+        public static SolidColorBrush Red => new SolidColorBrush(Windows.UI.Colors.Red);
+        public static SolidColorBrush White => new SolidColorBrush(Windows.UI.Colors.White);
+        public static SolidColorBrush Black => new SolidColorBrush(Windows.UI.Colors.Black);
+        public static SolidColorBrush Transparent => new SolidColorBrush(Windows.UI.Colors.Transparent);
+        public static SolidColorBrush FromARGB(byte a, byte r, byte g, byte b) => new SolidColorBrush(Windows.UI.Color.FromArgb(a, r, g, b));
+    }
+}
+
+namespace Windows.UI.Xaml.Media
+{
+    public enum Stretch { None = 0, Fill = 1, Uniform = 2, UniformToFill = 3 }
+    public enum AlignmentX { Left = 0, Center = 1, Right = 2 }
+    public enum AlignmentY { Top = 0, Center = 1, Bottom = 2 }
+
+    public class Brush : DependencyObject
+    {
+        public static readonly DependencyProperty OpacityProperty = DependencyProperty.Register(nameof(Opacity), typeof(double), typeof(Brush), new PropertyMetadata(1.0));
+        public double Opacity { get => (double)GetValue(OpacityProperty); set => SetValue(OpacityProperty, value); }
+    }
+
+    public class SolidColorBrush : Brush
+    {
+        public SolidColorBrush() { }
+        public SolidColorBrush(Windows.UI.Color color) { Color = color; }
+        public static readonly DependencyProperty ColorProperty = DependencyProperty.Register(nameof(Color), typeof(Windows.UI.Color), typeof(SolidColorBrush), new PropertyMetadata(default(Windows.UI.Color)));
+        public Windows.UI.Color Color { get => (Windows.UI.Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
+        public override string ToString() => Color.ToString();
+    }
+
+    public class ImageSource : DependencyObject { }
+
+    public class ImageBrush : Brush
+    {
+        public ImageSource ImageSource { get; set; }
+        public Stretch Stretch { get; set; } = Stretch.Fill;
+        public AlignmentX AlignmentX { get; set; }
+        public AlignmentY AlignmentY { get; set; }
+    }
+
+    public class FontFamily
+    {
+        public FontFamily(string familyName) { Source = familyName; }
+        public string Source { get; }
+        public static FontFamily XamlAutoFontFamily { get; } = new FontFamily("Segoe UI");
+        public override string ToString() => Source;
+    }
+
+    public class GeneralTransform : DependencyObject
+    {
+        public Point TransformPoint(Point point) => point;
+    }
+
+    public class Transform : GeneralTransform { }
+    public class MatrixTransform : Transform { }
+    public class TranslateTransform : Transform { public double X { get; set; } public double Y { get; set; } }
+    public class ScaleTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double CenterX { get; set; } public double CenterY { get; set; } }
+    public class RotateTransform : Transform { public double Angle { get; set; } public double CenterX { get; set; } public double CenterY { get; set; } }
+    public class CompositeTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double Rotation { get; set; } public double TranslateX { get; set; } public double TranslateY { get; set; } }
+
+    public static class VisualTreeHelper
+    {
+        public static int GetChildrenCount(DependencyObject reference) => (reference as UIElement)?.VisualChildren.Count ?? 0;
+
+        public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ((UIElement)reference).VisualChildren[childIndex];
+
+        public static DependencyObject GetParent(DependencyObject reference) => (reference as UIElement)?.VisualParent;
+
+        public static IReadOnlyList<Windows.UI.Xaml.Controls.Primitives.Popup> GetOpenPopups(Window window)
+            => window.Popups.OfType<Windows.UI.Xaml.Controls.Primitives.Popup>().ToList();
+    }
+}
+
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    public class BitmapSource : ImageSource
+    {
+        public int PixelWidth { get; protected set; }
+        public int PixelHeight { get; protected set; }
+
+        public void SetSource(Windows.Storage.Streams.IRandomAccessStream streamSource) => Decode(streamSource.AsStreamForRead());
+
+        public Task SetSourceAsync(Windows.Storage.Streams.IRandomAccessStream streamSource)
+        {
+            SetSource(streamSource);
+            return Task.CompletedTask;
+        }
+
+        public Task SetSourceAsync(Stream streamSource)
+        {
+            Decode(streamSource);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Reads the size from a PNG, JPEG or BMP header; the pixels are not decoded.
+        /// </summary>
+        void Decode(Stream stream)
+        {
+            var header = new byte[32];
+            int read = stream.Read(header, 0, header.Length);
+            if (read >= 24 && header[0] == 0x89 && header[1] == (byte)'P' && header[2] == (byte)'N' && header[3] == (byte)'G')
+            {
+                PixelWidth = (header[16] << 24) | (header[17] << 16) | (header[18] << 8) | header[19];
+                PixelHeight = (header[20] << 24) | (header[21] << 16) | (header[22] << 8) | header[23];
+            }
+            else if (read >= 26 && header[0] == (byte)'B' && header[1] == (byte)'M')
+            {
+                PixelWidth = BitConverter.ToInt32(header, 18);
+                PixelHeight = Math.Abs(BitConverter.ToInt32(header, 22));
+            }
+            else if (read >= 2 && header[0] == 0xFF && header[1] == 0xD8)
+            {
+                var rest = new MemoryStream();
+                rest.Write(header, 0, read);
+                stream.CopyTo(rest);
+                var data = rest.ToArray();
+                for (int i = 2; i + 9 < data.Length;)
+                {
+                    if (data[i] != 0xFF) { break; }
+                    byte marker = data[i + 1];
+                    int length = (data[i + 2] << 8) | data[i + 3];
+                    if (marker >= 0xC0 && marker <= 0xC3)
+                    {
+                        PixelHeight = (data[i + 5] << 8) | data[i + 6];
+                        PixelWidth = (data[i + 7] << 8) | data[i + 8];
+                        break;
+                    }
+                    i += 2 + length;
+                }
+            }
+            else
+            {
+                throw new ArgumentException("The stream does not hold a supported image.");
+            }
+        }
+    }
+
+    public class BitmapImage : BitmapSource
+    {
+        public BitmapImage() { }
+        public BitmapImage(Uri uriSource) { UriSource = uriSource; }
+        public Uri UriSource { get; set; }
+    }
+
+    public class WriteableBitmap : BitmapSource
+    {
+        public WriteableBitmap(int pixelWidth, int pixelHeight)
+        {
+            PixelWidth = pixelWidth;
+            PixelHeight = pixelHeight;
+            PixelBuffer = new Windows.Storage.Streams.Buffer((uint)(4 * pixelWidth * pixelHeight)) { Length = (uint)(4 * pixelWidth * pixelHeight) };
+        }
+
+        public Windows.Storage.Streams.IBuffer PixelBuffer { get; }
+
+        public void Invalidate() { }
+    }
+}
+
+namespace Windows.UI.Xaml.Shapes
+{
+    public class Shape : FrameworkElement
+    {
+        public static readonly DependencyProperty FillProperty = DependencyProperty.Register(nameof(Fill), typeof(Brush), typeof(Shape), new PropertyMetadata(null));
+        public Brush Fill { get => (Brush)GetValue(FillProperty); set => SetValue(FillProperty, value); }
+        public static readonly DependencyProperty StrokeProperty = DependencyProperty.Register(nameof(Stroke), typeof(Brush), typeof(Shape), new PropertyMetadata(null));
+        public Brush Stroke { get => (Brush)GetValue(StrokeProperty); set => SetValue(StrokeProperty, value); }
+        public static readonly DependencyProperty StrokeThicknessProperty = DependencyProperty.Register(nameof(StrokeThickness), typeof(double), typeof(Shape), new PropertyMetadata(1.0));
+        public double StrokeThickness { get => (double)GetValue(StrokeThicknessProperty); set => SetValue(StrokeThicknessProperty, value); }
+        public Stretch Stretch { get; set; }
+    }
+
+    public class Rectangle : Shape
+    {
+        public double RadiusX { get; set; }
+        public double RadiusY { get; set; }
+    }
+
+    public class Ellipse : Shape { }
+
+    public class Polygon : Shape
+    {
+        public PointCollection Points { get; set; } = new PointCollection();
+    }
+
+    public class Line : Shape
+    {
+        public double X1 { get; set; }
+        public double Y1 { get; set; }
+        public double X2 { get; set; }
+        public double Y2 { get; set; }
+    }
+}
+
+namespace Windows.UI.Xaml.Media
+{
+    public sealed class PointCollection : List<Point> { }
+}
+
+namespace Windows.UI.Xaml.Input
+{
+    public delegate void TappedEventHandler(object sender, TappedRoutedEventArgs e);
+    public delegate void PointerEventHandler(object sender, PointerRoutedEventArgs e);
+
+    public sealed class TappedRoutedEventArgs : RoutedEventArgs
+    {
+        internal Point Position { get; set; }
+        public bool Handled { get; set; }
+        public Point GetPosition(UIElement relativeTo) => Position;
+    }
+
+    public sealed class Pointer
+    {
+        public uint PointerId { get; internal set; } = 1;
+        public Windows.Devices.Input.PointerDeviceType PointerDeviceType => Windows.Devices.Input.PointerDeviceType.Touch;
+        public bool IsInContact { get; internal set; }
+    }
+
+    public sealed class PointerRoutedEventArgs : RoutedEventArgs
+    {
+        internal Point Position { get; set; }
+        public bool Handled { get; set; }
+        public Pointer Pointer { get; internal set; } = new Pointer();
+        public Windows.UI.Input.PointerPoint GetCurrentPoint(UIElement relativeTo) => new Windows.UI.Input.PointerPoint(Position);
+    }
+}
+
+namespace Windows.UI.Input
+{
+    public sealed class PointerPoint
+    {
+        internal PointerPoint(Point position) { Position = position; }
+        public Point Position { get; }
+    }
+}
+
+namespace Windows.Devices.Input
+{
+    public enum PointerDeviceType { Touch = 0, Pen = 1, Mouse = 2 }
+}

@@ -1,0 +1,229 @@
+// Stand-in for Uno.UI: Application, Window (the device's screen: content, size, popups) and the
+// layout pass that raises Loaded and SizeChanged.
+using System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using Windows.ApplicationModel;
+using Windows.ApplicationModel.Activation;
+using Windows.Foundation;
+using Windows.UI.Core;
+
+namespace Windows.UI.Xaml
+{
+    public delegate void SuspendingEventHandler(object sender, SuspendingEventArgs e);
+    public delegate void UnhandledExceptionEventHandler(object sender, UnhandledExceptionEventArgs e);
+
+    public sealed class UnhandledExceptionEventArgs : EventArgs
+    {
+        internal UnhandledExceptionEventArgs(Exception ex) { Exception = ex; Message = ex.Message; }
+        public Exception Exception { get; }
+        public string Message { get; }
+        public bool Handled { get; set; }
+    }
+
+    public class Application
+    {
+        public static Application Current { get; private set; }
+
+        public Application()
+        {
+            Current = this;
+            Resources = new ResourceDictionary();
+        }
+
+        public ResourceDictionary Resources { get; set; }
+        public ApplicationTheme RequestedTheme { get; set; }
+
+        public event SuspendingEventHandler Suspending;
+        public event UnhandledExceptionEventHandler UnhandledException;
+
+        protected virtual void OnLaunched(LaunchActivatedEventArgs args) { }
+
+        /// <summary>
+        /// What the host calls when the user starts the app.
+        /// </summary>
+        public void Launch(LaunchActivatedEventArgs args) => OnLaunched(args);
+
+        /// <summary>
+        /// What the host calls when the app goes to the background.
+        /// </summary>
+        public void Suspend()
+        {
+            Suspending?.Invoke(this, new SuspendingEventArgs());
+        }
+
+        public void Exit() => Exited = true;
+        public bool Exited { get; private set; }
+
+        internal static bool RaiseUnhandledException(Exception ex)
+        {
+            var app = Current;
+            if (app?.UnhandledException == null) { return false; }
+            var args = new UnhandledExceptionEventArgs(ex);
+            app.UnhandledException(app, args);
+            return args.Handled;
+        }
+
+        public static void LoadComponent(object component, Uri resourceLocator)
+        {
+            Markup.XamlReader.LoadComponent(component, resourceLocator);
+        }
+    }
+
+    public sealed class WindowSizeChangedEventArgs : EventArgs
+    {
+        internal WindowSizeChangedEventArgs(Size size) { Size = size; }
+        public Size Size { get; }
+        public bool Handled { get; set; }
+    }
+
+    public sealed class Window
+    {
+        public static Window Current { get; } = new Window();
+
+        UIElement _content;
+        readonly List<UIElement> _popups = new List<UIElement>();
+        readonly HashSet<FrameworkElement> _loaded = new HashSet<FrameworkElement>();
+        bool _layoutScheduled;
+
+        public Rect Bounds { get; private set; } = new Rect(0, 0, 1080, 1920);
+        public CoreDispatcher Dispatcher => CoreDispatcher.Main;
+        public CoreWindow CoreWindow => CoreWindow.Instance;
+        public bool Visible { get; private set; }
+
+        public event EventHandler<WindowSizeChangedEventArgs> SizeChanged;
+
+        public UIElement Content
+        {
+            get => _content;
+            set
+            {
+                if (!Dispatcher.HasThreadAccess)
+                {
+                    throw new InvalidOperationException("The application called an interface that was marshalled for a different thread.");
+                }
+                _content = value;
+                ScheduleLayout();
+            }
+        }
+
+        public void Activate()
+        {
+            Visible = true;
+            ScheduleLayout();
+        }
+
+        public void Close() => Visible = false;
+
+        /// <summary>
+        /// The device's screen size changes.
+        /// </summary>
+        public void Resize(double width, double height)
+        {
+            Bounds = new Rect(0, 0, width, height);
+            SizeChanged?.Invoke(this, new WindowSizeChangedEventArgs(new Size(width, height)));
+            RunLayout();
+        }
+
+        internal IReadOnlyList<UIElement> Popups => _popups;
+
+        internal void OpenPopup(UIElement root)
+        {
+            _popups.Add(root);
+            ScheduleLayout();
+        }
+
+        internal void ClosePopup(UIElement root)
+        {
+            _popups.Remove(root);
+            ScheduleLayout();
+        }
+
+        internal bool IsPopupRoot(UIElement e) => _popups.Contains(e);
+
+        internal static void ScheduleLayout()
+        {
+            var w = Current;
+            if (w._layoutScheduled) { return; }
+            w._layoutScheduled = true;
+            CoreDispatcher.Main.Post(_ => RunLayout(), null);
+        }
+
+        /// <summary>
+        /// Raises Loaded for elements that joined the window, Unloaded for those that left, and
+        /// SizeChanged where an element's size is first known or has changed.
+        /// </summary>
+        internal static void RunLayout()
+        {
+            var w = Current;
+            w._layoutScheduled = false;
+            var live = new List<FrameworkElement>();
+            var roots = new List<UIElement>();
+            if (w._content != null) { roots.Add(w._content); }
+            roots.AddRange(w._popups);
+            foreach (var root in roots) { Collect(root, live); }
+            var liveSet = new HashSet<FrameworkElement>(live);
+            foreach (var gone in w._loaded.Where(e => !liveSet.Contains(e)).ToList())
+            {
+                w._loaded.Remove(gone);
+                gone.UpdateLoadedState(false);
+            }
+            foreach (var fe in live)
+            {
+                if (w._loaded.Add(fe)) { fe.UpdateLoadedState(true); }
+            }
+            foreach (var fe in live)
+            {
+                if (!fe.IsLoadedInternal) { continue; }
+                var size = new Size(fe.ActualWidth, fe.ActualHeight);
+                var previous = fe.LastSize;
+                if (previous == null || previous.Value != size)
+                {
+                    fe.LastSize = size;
+                    fe.RaiseSizeChanged(previous ?? new Size(0, 0), size);
+                }
+            }
+            foreach (var fe in live) { fe.RaiseLayoutUpdated(); }
+        }
+
+        static void Collect(UIElement e, List<FrameworkElement> list)
+        {
+            if (e is FrameworkElement fe) { list.Add(fe); }
+            foreach (var child in e.VisualChildren.ToArray()) { Collect(child, list); }
+        }
+    }
+}
+
+namespace Windows.ApplicationModel
+{
+    public sealed class SuspendingEventArgs : EventArgs
+    {
+        public SuspendingOperation SuspendingOperation { get; } = new SuspendingOperation();
+    }
+
+    public sealed class SuspendingOperation
+    {
+        public DateTimeOffset Deadline { get; } = DateTimeOffset.Now.AddSeconds(5);
+        public SuspendingDeferral GetDeferral() => new SuspendingDeferral();
+    }
+
+    public sealed class SuspendingDeferral
+    {
+        public bool IsCompleted { get; private set; }
+        public void Complete() => IsCompleted = true;
+    }
+}
+
+namespace Windows.ApplicationModel.Activation
+{
+    public enum ApplicationExecutionState { NotRunning = 0, Running = 1, Suspended = 2, Terminated = 3, ClosedByUser = 4 }
+
+    public sealed class LaunchActivatedEventArgs
+    {
+        public LaunchActivatedEventArgs(string arguments = "") { Arguments = arguments; }
+        public string Arguments { get; }
+        public bool PrelaunchActivated { get; set; }
+        public ApplicationExecutionState PreviousExecutionState { get; set; } = ApplicationExecutionState.NotRunning;
+        public string TileId { get; set; } = "App";
+    }
+}
