@@ -1,8 +1,8 @@
 // Stand-in for the Android types the app's code names (Mono.Android): plain bases, no platform.
 namespace Android.Content
 {
-    public class Context { }
-    public class ContextWrapper : Context { }
+    public partial class Context { }
+    public partial class ContextWrapper : Context { }
 }
 
 namespace Android.Views
@@ -10,19 +10,19 @@ namespace Android.Views
     /// <summary>
     /// Root of the visual element stand-ins, as Android's View is in Uno.
     /// </summary>
-    public class View : Windows.UI.Xaml.DependencyObject { }
-    public class ViewGroup : View { }
-    public class ContextThemeWrapper : Android.Content.ContextWrapper { }
+    public partial class View : Windows.UI.Xaml.DependencyObject { }
+    public partial class ViewGroup : View { }
+    public partial class ContextThemeWrapper : Android.Content.ContextWrapper { }
 }
 
 namespace Android.App
 {
-    public class Activity : Android.Views.ContextThemeWrapper
+    public partial class Activity : Android.Views.ContextThemeWrapper
     {
         protected virtual void OnCreate(Android.OS.Bundle savedInstanceState) { }
     }
 
-    public class Application : Android.Content.ContextWrapper
+    public partial class Application : Android.Content.ContextWrapper
     {
         public Application() { }
         public Application(System.IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) { }
@@ -30,7 +30,7 @@ namespace Android.App
     }
 
     [System.AttributeUsage(System.AttributeTargets.Class)]
-    public sealed class ActivityAttribute : System.Attribute
+    public sealed partial class ActivityAttribute : System.Attribute
     {
         public bool MainLauncher { get; set; }
         public string Label { get; set; }
@@ -41,7 +41,7 @@ namespace Android.App
     }
 
     [System.AttributeUsage(System.AttributeTargets.Class)]
-    public sealed class ApplicationAttribute : System.Attribute
+    public sealed partial class ApplicationAttribute : System.Attribute
     {
         public string Label { get; set; }
         public string Icon { get; set; }
@@ -53,7 +53,7 @@ namespace Android.App
 
 namespace Android.OS
 {
-    public class Bundle { }
+    public partial class Bundle { }
 }
 
 namespace Android.Content.PM
@@ -71,7 +71,7 @@ namespace Android.Runtime
 {
     public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
 
-    public static class ResourceIdManager
+    public static partial class ResourceIdManager
     {
         public static void UpdateIdValues() { }
     }

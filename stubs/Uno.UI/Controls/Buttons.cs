@@ -12,7 +12,7 @@ using Windows.UI.Xaml.Navigation;
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public class ButtonBase : ContentControl
+    public partial class ButtonBase : ContentControl
     {
         public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(ButtonBase), new PropertyMetadata(null));
         public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
@@ -36,7 +36,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         protected virtual void OnClick() { }
     }
 
-    public abstract class RangeBase : Control
+    public abstract partial class RangeBase : Control
     {
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(nameof(Value), typeof(double), typeof(RangeBase), new PropertyMetadata(0.0));
         public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
@@ -44,7 +44,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public double Maximum { get; set; } = 100;
     }
 
-    public class ToggleButton : ButtonBase
+    public partial class ToggleButton : ButtonBase
     {
         public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register(nameof(IsChecked), typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false));
         public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
@@ -62,7 +62,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 namespace Windows.UI.Xaml.Controls
 {
-    public class Button : ButtonBase
+    public partial class Button : ButtonBase
     {
         public static readonly DependencyProperty FlyoutProperty = DependencyProperty.Register(nameof(Flyout), typeof(FlyoutBase), typeof(Button), new PropertyMetadata(null));
         public FlyoutBase Flyout { get => (FlyoutBase)GetValue(FlyoutProperty); set => SetValue(FlyoutProperty, value); }
@@ -73,7 +73,7 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class HyperlinkButton : ButtonBase
+    public partial class HyperlinkButton : ButtonBase
     {
         public static readonly DependencyProperty NavigateUriProperty = DependencyProperty.Register(nameof(NavigateUri), typeof(Uri), typeof(HyperlinkButton), new PropertyMetadata(null));
         public Uri NavigateUri { get => (Uri)GetValue(NavigateUriProperty); set => SetValue(NavigateUriProperty, value); }
@@ -84,7 +84,7 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class AppBarButton : Button
+    public partial class AppBarButton : Button
     {
         public static readonly DependencyProperty LabelProperty = DependencyProperty.Register(nameof(Label), typeof(string), typeof(AppBarButton), new PropertyMetadata(string.Empty));
         public string Label { get => (string)GetValue(LabelProperty); set => SetValue(LabelProperty, value); }
@@ -98,10 +98,10 @@ namespace Windows.UI.Xaml.Controls
         public bool IsCompact { get; set; }
     }
 
-    public class CheckBox : ToggleButton { }
-    public class RadioButton : ToggleButton { public string GroupName { get; set; } }
+    public partial class CheckBox : ToggleButton { }
+    public partial class RadioButton : ToggleButton { public string GroupName { get; set; } }
 
-    public class ToggleSwitch : Control
+    public partial class ToggleSwitch : Control
     {
         public static readonly DependencyProperty IsOnProperty = DependencyProperty.Register(nameof(IsOn), typeof(bool), typeof(ToggleSwitch), new PropertyMetadata(false, (d, e) => ((ToggleSwitch)d).Toggled?.Invoke(d, new RoutedEventArgs())));
         public bool IsOn { get => (bool)GetValue(IsOnProperty); set => SetValue(IsOnProperty, value); }
@@ -110,13 +110,13 @@ namespace Windows.UI.Xaml.Controls
         public event RoutedEventHandler Toggled;
     }
 
-    public class ItemClickEventArgs : RoutedEventArgs
+    public partial class ItemClickEventArgs : RoutedEventArgs
     {
         public object ClickedItem { get; internal set; }
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class SelectionChangedEventArgs : RoutedEventArgs
+    public partial class SelectionChangedEventArgs : RoutedEventArgs
     {
         public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
         public IList<object> AddedItems { get; }
@@ -124,13 +124,13 @@ namespace Windows.UI.Xaml.Controls
     }
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
-    public class ItemCollection : ObservableCollection<object> { }
+    public partial class ItemCollection : ObservableCollection<object> { }
 
     /// <summary>
     /// Shows one container per item of ItemsSource (or Items), each built from ItemTemplate with
     /// the item as DataContext, inside a panel from ItemsPanel.
     /// </summary>
-    public class ItemsControl : Control
+    public partial class ItemsControl : Control
     {
         Panel _itemsHost;
         INotifyCollectionChanged _observed;
@@ -197,7 +197,7 @@ namespace Windows.UI.Xaml.Controls
 
     internal sealed class ContentPresenterContainer : ContentControl { }
 
-    public class ListViewBase : Selector
+    public partial class ListViewBase : Selector
     {
         public static readonly DependencyProperty SelectionModeProperty = DependencyProperty.Register(nameof(SelectionMode), typeof(ListViewSelectionMode), typeof(ListViewBase), new PropertyMetadata(ListViewSelectionMode.Single));
         public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
@@ -220,10 +220,10 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class ListView : ListViewBase { }
-    public class GridView : ListViewBase { }
+    public partial class ListView : ListViewBase { }
+    public partial class GridView : ListViewBase { }
 
-    public class ListViewItem : ContentControl
+    public partial class ListViewItem : ContentControl
     {
         public ListViewItem()
         {
@@ -240,7 +240,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public class Selector : ItemsControl
+    public partial class Selector : ItemsControl
     {
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(Selector), new PropertyMetadata(null, (d, e) => ((Selector)d).OnSelectedItemChanged(e.OldValue, e.NewValue)));
         public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
@@ -264,7 +264,7 @@ namespace Windows.UI.Xaml.Navigation
     public enum NavigationMode { New = 0, Back = 1, Forward = 2, Refresh = 3 }
     public enum NavigationCacheMode { Disabled = 0, Required = 1, Enabled = 2 }
 
-    public class NavigationEventArgs : EventArgs
+    public partial class NavigationEventArgs : EventArgs
     {
         internal NavigationEventArgs(object content, object parameter, Type sourcePageType, NavigationMode mode)
         {
@@ -280,7 +280,7 @@ namespace Windows.UI.Xaml.Navigation
         public Uri Uri { get; set; }
     }
 
-    public sealed class NavigatingCancelEventArgs : EventArgs
+    public sealed partial class NavigatingCancelEventArgs : EventArgs
     {
         internal NavigatingCancelEventArgs(Type sourcePageType, object parameter, NavigationMode mode) { SourcePageType = sourcePageType; Parameter = parameter; NavigationMode = mode; }
         public bool Cancel { get; set; }
@@ -289,7 +289,7 @@ namespace Windows.UI.Xaml.Navigation
         public NavigationMode NavigationMode { get; }
     }
 
-    public sealed class NavigationFailedEventArgs : EventArgs
+    public sealed partial class NavigationFailedEventArgs : EventArgs
     {
         internal NavigationFailedEventArgs(Type sourcePageType, Exception exception) { SourcePageType = sourcePageType; Exception = exception; }
         public Type SourcePageType { get; }
@@ -301,7 +301,7 @@ namespace Windows.UI.Xaml.Navigation
     public delegate void NavigationFailedEventHandler(object sender, NavigationFailedEventArgs e);
     public delegate void NavigatingCancelEventHandler(object sender, NavigatingCancelEventArgs e);
 
-    public sealed class PageStackEntry
+    public sealed partial class PageStackEntry
     {
         public PageStackEntry(Type sourcePageType, object parameter, Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo navigationTransitionInfo)
         {
@@ -316,7 +316,7 @@ namespace Windows.UI.Xaml.Navigation
 
 namespace Windows.UI.Xaml.Controls
 {
-    public class Page : UserControl
+    public partial class Page : UserControl
     {
         public static readonly DependencyProperty FrameProperty = DependencyProperty.Register(nameof(Frame), typeof(Frame), typeof(Page), new PropertyMetadata(null));
         public Frame Frame { get => (Frame)GetValue(FrameProperty); set => SetValue(FrameProperty, value); }
@@ -335,7 +335,7 @@ namespace Windows.UI.Xaml.Controls
         internal void RaiseNavigatingFrom(NavigatingCancelEventArgs e) => OnNavigatingFrom(e);
     }
 
-    public class AppBar : ContentControl
+    public partial class AppBar : ContentControl
     {
         public bool IsOpen { get; set; }
         public bool IsSticky { get; set; }
@@ -344,7 +344,7 @@ namespace Windows.UI.Xaml.Controls
     /// <summary>
     /// Shows one page at a time, with a back stack of the pages it left.
     /// </summary>
-    public class Frame : ContentControl
+    public partial class Frame : ContentControl
     {
         readonly List<PageStackEntry> _backStack = new List<PageStackEntry>();
         PageStackEntry _current;

@@ -19,7 +19,7 @@ namespace Windows.UI.Xaml.Controls
     public enum ListViewSelectionMode { None = 0, Single = 1, Multiple = 2, Extended = 3 }
     public enum ClickMode { Release = 0, Press = 1, Hover = 2 }
 
-    public class Control : FrameworkElement
+    public partial class Control : FrameworkElement
     {
         public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register(nameof(Foreground), typeof(Brush), typeof(Control), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits));
         public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
@@ -81,7 +81,7 @@ namespace Windows.UI.Xaml.Controls
 
     public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
-    public class ContentControl : Control
+    public partial class ContentControl : Control
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).UpdateContentChild()));
         public object Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
@@ -112,7 +112,7 @@ namespace Windows.UI.Xaml.Controls
         protected virtual void OnContentChanged(object oldContent, object newContent) { }
     }
 
-    public class UserControl : Control
+    public partial class UserControl : Control
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(UserControl), new PropertyMetadata(null, (d, e) =>
         {
@@ -123,7 +123,7 @@ namespace Windows.UI.Xaml.Controls
         public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
     }
 
-    public class Panel : FrameworkElement
+    public partial class Panel : FrameworkElement
     {
         public Panel()
         {
@@ -144,7 +144,7 @@ namespace Windows.UI.Xaml.Controls
         public UIElementCollection Children { get; }
     }
 
-    public sealed class UIElementCollection : DependencyObjectCollection<UIElement>
+    public sealed partial class UIElementCollection : DependencyObjectCollection<UIElement>
     {
         readonly UIElement _owner;
         internal UIElementCollection(UIElement owner) { _owner = owner; }
@@ -158,7 +158,7 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class RowDefinition : DependencyObject
+    public partial class RowDefinition : DependencyObject
     {
         public static readonly DependencyProperty HeightProperty = DependencyProperty.Register(nameof(Height), typeof(GridLength), typeof(RowDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
         public GridLength Height { get => (GridLength)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
@@ -167,7 +167,7 @@ namespace Windows.UI.Xaml.Controls
         public double ActualHeight => Height.GridUnitType == GridUnitType.Pixel ? Height.Value : 0;
     }
 
-    public class ColumnDefinition : DependencyObject
+    public partial class ColumnDefinition : DependencyObject
     {
         public static readonly DependencyProperty WidthProperty = DependencyProperty.Register(nameof(Width), typeof(GridLength), typeof(ColumnDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
         public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
@@ -176,10 +176,10 @@ namespace Windows.UI.Xaml.Controls
         public double ActualWidth => Width.GridUnitType == GridUnitType.Pixel ? Width.Value : 0;
     }
 
-    public sealed class RowDefinitionCollection : DependencyObjectCollection<RowDefinition> { }
-    public sealed class ColumnDefinitionCollection : DependencyObjectCollection<ColumnDefinition> { }
+    public sealed partial class RowDefinitionCollection : DependencyObjectCollection<RowDefinition> { }
+    public sealed partial class ColumnDefinitionCollection : DependencyObjectCollection<ColumnDefinition> { }
 
-    public class Grid : Panel
+    public partial class Grid : Panel
     {
         public RowDefinitionCollection RowDefinitions { get; } = new RowDefinitionCollection();
         public ColumnDefinitionCollection ColumnDefinitions { get; } = new ColumnDefinitionCollection();
@@ -203,7 +203,7 @@ namespace Windows.UI.Xaml.Controls
         public static void SetColumnSpan(DependencyObject element, int value) => element.SetValue(ColumnSpanProperty, value);
     }
 
-    public class StackPanel : Panel
+    public partial class StackPanel : Panel
     {
         public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(StackPanel), new PropertyMetadata(Orientation.Vertical));
         public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
@@ -211,7 +211,7 @@ namespace Windows.UI.Xaml.Controls
         public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
     }
 
-    public class Canvas : Panel
+    public partial class Canvas : Panel
     {
         public static readonly DependencyProperty LeftProperty = DependencyProperty.RegisterAttached("Left", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
         public static readonly DependencyProperty TopProperty = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
@@ -225,7 +225,7 @@ namespace Windows.UI.Xaml.Controls
         public static void SetZIndex(DependencyObject element, int value) => element.SetValue(ZIndexProperty, value);
     }
 
-    public class Border : FrameworkElement
+    public partial class Border : FrameworkElement
     {
         public static new readonly DependencyProperty BackgroundProperty = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Border), new PropertyMetadata(null));
         public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
@@ -246,7 +246,7 @@ namespace Windows.UI.Xaml.Controls
         public UIElement Child { get => (UIElement)GetValue(ChildProperty); set => SetValue(ChildProperty, value); }
     }
 
-    public class Viewbox : FrameworkElement
+    public partial class Viewbox : FrameworkElement
     {
         public static readonly DependencyProperty ChildProperty = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Viewbox), new PropertyMetadata(null, (d, e) =>
         {
@@ -259,7 +259,7 @@ namespace Windows.UI.Xaml.Controls
         public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
     }
 
-    public class ScrollViewer : ContentControl
+    public partial class ScrollViewer : ContentControl
     {
         public static readonly DependencyProperty VerticalScrollModeProperty = DependencyProperty.RegisterAttached("VerticalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
         public static readonly DependencyProperty HorizontalScrollModeProperty = DependencyProperty.RegisterAttached("HorizontalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
@@ -286,7 +286,7 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class TextBlock : FrameworkElement
+    public partial class TextBlock : FrameworkElement
     {
         public TextBlock()
         {
@@ -329,7 +329,7 @@ namespace Windows.UI.Xaml.Controls
         public InlineCollection Inlines { get; }
     }
 
-    public class TextBox : Control
+    public partial class TextBox : Control
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBox), new PropertyMetadata(string.Empty, (d, e) => ((TextBox)d).TextChanged?.Invoke(d, new TextChangedEventArgs())));
         public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value ?? string.Empty); }
@@ -352,9 +352,9 @@ namespace Windows.UI.Xaml.Controls
     }
 
     public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
-    public sealed class TextChangedEventArgs : RoutedEventArgs { }
+    public sealed partial class TextChangedEventArgs : RoutedEventArgs { }
 
-    public class Image : FrameworkElement
+    public partial class Image : FrameworkElement
     {
         public static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(Image), new PropertyMetadata(null));
         public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
@@ -365,19 +365,19 @@ namespace Windows.UI.Xaml.Controls
         public event ExceptionRoutedEventHandler ImageFailed;
     }
 
-    public class ProgressRing : Control
+    public partial class ProgressRing : Control
     {
         public static readonly DependencyProperty IsActiveProperty = DependencyProperty.Register(nameof(IsActive), typeof(bool), typeof(ProgressRing), new PropertyMetadata(false));
         public bool IsActive { get => (bool)GetValue(IsActiveProperty); set => SetValue(IsActiveProperty, value); }
     }
 
-    public class IconElement : FrameworkElement
+    public partial class IconElement : FrameworkElement
     {
         public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register(nameof(Foreground), typeof(Brush), typeof(IconElement), new PropertyMetadata(null));
         public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
     }
 
-    public class SymbolIcon : IconElement
+    public partial class SymbolIcon : IconElement
     {
         public SymbolIcon() { }
         public SymbolIcon(Symbol symbol) { Symbol = symbol; }
@@ -385,7 +385,7 @@ namespace Windows.UI.Xaml.Controls
         public Symbol Symbol { get => (Symbol)GetValue(SymbolProperty); set => SetValue(SymbolProperty, value); }
     }
 
-    public class FontIcon : IconElement
+    public partial class FontIcon : IconElement
     {
         public static readonly DependencyProperty GlyphProperty = DependencyProperty.Register(nameof(Glyph), typeof(string), typeof(FontIcon), new PropertyMetadata(string.Empty));
         public string Glyph { get => (string)GetValue(GlyphProperty); set => SetValue(GlyphProperty, value); }
@@ -400,5 +400,5 @@ namespace Windows.UI.Xaml.Controls
         Previous = 57600, Next, Play, Pause, Edit, Save, Clear, Delete, Remove, Add, Cancel, Accept, More, Redo, Undo, Home, Up, Forward, Back, Favorite, Camera, Setting, Video, Sync, Download, Mail, Find, Help, Upload, Emoji, TwoPage, LeaveChat, MailForward, Clock, Send, Crop, RotateCamera, People, OpenPane, ClosePane, World, Flag, PreviewLink, Globe, Trim, AttachCamera, ZoomIn, Bookmarks, Document, ProtectedDocument, Page, Bullets, Comment, MailFilled, ContactInfo, HangUp, ViewAll, MapPin, Phone, VideoChat, Switch, Contact, Rename, Pin = 57665, MusicInfo, Go, Keyboard, DockLeft, DockRight, DockBottom, Remote, Refresh, Rotate, Shuffle, List, Shop, SelectAll, Orientation, Import, ImportAll, BrowsePhotos = 57685, WebCam, Pictures = 57698, SaveLocal, Caption, Stop, ShowResults, Volume, Repair, Message, Page2, CalendarDay, CalendarWeek, Calendar, Character, MailReplyAll, Read, Link, Account, ShowBcc, HideBcc, Cut, Attach, Paste, Filter, Copy, Emoji2, Important, MailReply, SlideShow, Sort, Manage = 57784, AllApps, DisconnectDrive, MapDrive, NewWindow, OpenWith, ContactPresence = 57793, Priority, GoToToday = 57796, Font, FontColor, Contact2, Folder, Audio, Placeholder, View, SetLockScreen, SetTile, ClosedCaption = 57808, StopSlideShow, Permissions, Highlight, DisableUpdates, UnFavorite, UnPin, OpenLocal, Mute, Italic, Underline, Bold, MoveToFolder, LikeDislike, Dislike, Like, AlignRight, AlignCenter, AlignLeft, Zoom, ZoomOut, OpenFile, OtherUser, Admin, Street = 57859, Map, ClearSelection, FontDecrease, FontIncrease, FontSize, CellPhone, ReShare, Tag, RepeatOne, RepeatAll, OutlineStar, SolidStar, Calculator, Directions, Target, Library, PhoneBook, Memo, Microphone, PostUpdate, BackToWindow, FullScreen, NewFolder, CalendarReply, UnSyncFolder = 57891, ReportHacked, SyncFolder, BlockContact, SwitchApps, AddFriend, TouchPointer, GoToStart, ZeroBars, OneBar, TwoBars, ThreeBars, FourBars, Scan = 58004, Preview = 58005, GlobalNavigationButton = 59136, Share = 59181, Print = 59209, XboxOneConsole = 59792
     }
 
-    public class ItemsPanelTemplate : FrameworkTemplate { }
+    public partial class ItemsPanelTemplate : FrameworkTemplate { }
 }

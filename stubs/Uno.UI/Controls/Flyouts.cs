@@ -8,40 +8,40 @@ using Windows.UI.Xaml.Controls.Primitives;
 
 namespace Windows.UI.Xaml.Documents
 {
-    public class TextElement : DependencyObject
+    public partial class TextElement : DependencyObject
     {
         public string Name { get; set; }
     }
 
-    public class Inline : TextElement
+    public partial class Inline : TextElement
     {
         internal virtual string GetText() => string.Empty;
     }
 
-    public class Run : Inline
+    public partial class Run : Inline
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(Run), new PropertyMetadata(string.Empty));
         public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
         internal override string GetText() => Text;
     }
 
-    public class LineBreak : Inline
+    public partial class LineBreak : Inline
     {
         internal override string GetText() => Environment.NewLine;
     }
 
-    public class Span : Inline
+    public partial class Span : Inline
     {
         public Span() { Inlines = new InlineCollection(null); }
         public InlineCollection Inlines { get; }
         internal override string GetText() => Inlines.GetText();
     }
 
-    public class Bold : Span { }
-    public class Italic : Span { }
-    public class Underline : Span { }
+    public partial class Bold : Span { }
+    public partial class Italic : Span { }
+    public partial class Underline : Span { }
 
-    public sealed class InlineCollection : DependencyObjectCollection<Inline>
+    public sealed partial class InlineCollection : DependencyObjectCollection<Inline>
     {
         readonly TextBlock _owner;
         internal InlineCollection(TextBlock owner) { _owner = owner; }
@@ -53,7 +53,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 {
     public enum FlyoutPlacementMode { Top = 0, Bottom = 1, Left = 2, Right = 3, Full = 4, Auto = 13 }
 
-    public class FlyoutBase : DependencyObject
+    public partial class FlyoutBase : DependencyObject
     {
         public static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
         public static FlyoutBase GetAttachedFlyout(FrameworkElement element) => (FlyoutBase)element.GetValue(AttachedFlyoutProperty);
@@ -92,7 +92,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
     /// <summary>
     /// A layer above the window's content.
     /// </summary>
-    public sealed class Popup : FrameworkElement
+    public sealed partial class Popup : FrameworkElement
     {
         public static readonly DependencyProperty ChildProperty = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Popup), new PropertyMetadata(null, (d, e) =>
         {
@@ -127,7 +127,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 namespace Windows.UI.Xaml.Controls
 {
-    public class Flyout : FlyoutBase
+    public partial class Flyout : FlyoutBase
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(Flyout), new PropertyMetadata(null));
         public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
@@ -146,18 +146,18 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class FlyoutPresenter : ContentControl { }
+    public partial class FlyoutPresenter : ContentControl { }
 
-    public class MenuFlyoutItemBase : Control { }
+    public partial class MenuFlyoutItemBase : Control { }
 
-    public class MenuFlyoutItem : MenuFlyoutItemBase
+    public partial class MenuFlyoutItem : MenuFlyoutItemBase
     {
         public string Text { get; set; }
         public event RoutedEventHandler Click;
         internal void PerformClick() => Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
     }
 
-    public class MenuFlyout : FlyoutBase
+    public partial class MenuFlyout : FlyoutBase
     {
         public IList<MenuFlyoutItemBase> Items { get; } = new List<MenuFlyoutItemBase>();
 
@@ -169,7 +169,7 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class MenuFlyoutPresenter : ContentControl { }
+    public partial class MenuFlyoutPresenter : ContentControl { }
 }
 
 namespace Windows.UI.Xaml

@@ -11,9 +11,9 @@ namespace Windows.UI.Core
 
     public delegate void DispatchedHandler();
     public delegate void IdleDispatchedHandler(IdleDispatchedHandlerArgs e);
-    public sealed class IdleDispatchedHandlerArgs { public bool IsDispatcherIdle => true; }
+    public sealed partial class IdleDispatchedHandlerArgs { public bool IsDispatcherIdle => true; }
 
-    public sealed class CoreDispatcher
+    public sealed partial class CoreDispatcher
     {
         public static CoreDispatcher Main { get; } = new CoreDispatcher();
 
@@ -131,7 +131,7 @@ namespace Windows.UI.Core
         }
     }
 
-    public sealed class CoreWindow
+    public sealed partial class CoreWindow
     {
         public static CoreWindow GetForCurrentThread() => Instance;
         internal static readonly CoreWindow Instance = new CoreWindow();
@@ -140,7 +140,7 @@ namespace Windows.UI.Core
 
     public enum AppViewBackButtonVisibility { Visible = 0, Collapsed = 1, Disabled = 2 }
 
-    public sealed class BackRequestedEventArgs : EventArgs
+    public sealed partial class BackRequestedEventArgs : EventArgs
     {
         public bool Handled { get; set; }
     }
@@ -148,7 +148,7 @@ namespace Windows.UI.Core
     /// <summary>
     /// The hardware/system back button.
     /// </summary>
-    public sealed class SystemNavigationManager
+    public sealed partial class SystemNavigationManager
     {
         static readonly SystemNavigationManager _instance = new SystemNavigationManager();
         public static SystemNavigationManager GetForCurrentView() => _instance;
@@ -175,7 +175,7 @@ namespace Windows.UI.Core
 
 namespace Windows.UI.Xaml
 {
-    public class DispatcherTimer
+    public partial class DispatcherTimer
     {
         Timer _timer;
         int _generation;

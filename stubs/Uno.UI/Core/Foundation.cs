@@ -9,7 +9,7 @@ using global::System.Threading.Tasks;
 
 namespace Windows.Foundation
 {
-    public struct Point
+    public partial struct Point
     {
         public Point(double x, double y) { X = x; Y = y; }
         public double X { get; set; }
@@ -17,7 +17,7 @@ namespace Windows.Foundation
         public override string ToString() => $"{X},{Y}";
     }
 
-    public struct Size : IEquatable<Size>
+    public partial struct Size : IEquatable<Size>
     {
         public Size(double width, double height) { Width = width; Height = height; }
         public double Width { get; set; }
@@ -31,7 +31,7 @@ namespace Windows.Foundation
         public override string ToString() => $"{Width}x{Height}";
     }
 
-    public struct Rect
+    public partial struct Rect
     {
         public Rect(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
         public double X { get; set; }
@@ -69,7 +69,7 @@ namespace Windows.Foundation
     /// <summary>
     /// An IAsyncOperation over a task.
     /// </summary>
-    public sealed class AsyncOperation<TResult> : IAsyncOperation<TResult>
+    public sealed partial class AsyncOperation<TResult> : IAsyncOperation<TResult>
     {
         readonly Task<TResult> _task;
         readonly CancellationTokenSource _cts;
@@ -100,7 +100,7 @@ namespace Windows.Foundation.Collections
 
 namespace Windows.Foundation.Metadata
 {
-    public static class ApiInformation
+    public static partial class ApiInformation
     {
         /// <summary>
         /// Whether a type of that full name is in the framework stand-in.
@@ -113,7 +113,7 @@ namespace Windows.Foundation.Metadata
 
 namespace System
 {
-    public static class WindowsRuntimeSystemExtensions
+    public static partial class WindowsRuntimeSystemExtensions
     {
         public static TaskAwaiter<TResult> GetAwaiter<TResult>(this global::Windows.Foundation.IAsyncOperation<TResult> source) => source.AsTask().GetAwaiter();
         public static TaskAwaiter GetAwaiter(this global::Windows.Foundation.IAsyncAction source) => source.AsTask().GetAwaiter();
@@ -130,7 +130,7 @@ namespace Windows.Storage.Streams
         uint Length { get; set; }
     }
 
-    public sealed class Buffer : IBuffer
+    public sealed partial class Buffer : IBuffer
     {
         public Buffer(uint capacity) { Data = new byte[capacity]; }
         internal byte[] Data { get; }
@@ -146,7 +146,7 @@ namespace Windows.Storage.Streams
         Stream AsStreamInternal();
     }
 
-    public sealed class RandomAccessStream : IRandomAccessStream
+    public sealed partial class RandomAccessStream : IRandomAccessStream
     {
         readonly Stream _stream;
         public RandomAccessStream(Stream stream) { _stream = stream; }
@@ -157,7 +157,7 @@ namespace Windows.Storage.Streams
         public void Dispose() => _stream.Dispose();
     }
 
-    public sealed class InMemoryRandomAccessStream : IRandomAccessStream
+    public sealed partial class InMemoryRandomAccessStream : IRandomAccessStream
     {
         readonly MemoryStream _stream = new MemoryStream();
         public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
@@ -170,7 +170,7 @@ namespace Windows.Storage.Streams
 
 namespace System.Runtime.InteropServices.WindowsRuntime
 {
-    public static class WindowsRuntimeBufferExtensions
+    public static partial class WindowsRuntimeBufferExtensions
     {
         /// <summary>
         /// A stream over the buffer's own bytes.
@@ -196,7 +196,7 @@ namespace System.Runtime.InteropServices.WindowsRuntime
 
 namespace System.IO
 {
-    public static class WindowsRuntimeStreamExtensions
+    public static partial class WindowsRuntimeStreamExtensions
     {
         public static Stream AsStreamForRead(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
         public static Stream AsStreamForWrite(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();

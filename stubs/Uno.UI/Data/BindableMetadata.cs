@@ -32,7 +32,7 @@ namespace Uno.UI.DataBinding
         void ForceInitialize();
     }
 
-    public static class BindableMetadata
+    public static partial class BindableMetadata
     {
         /// <summary>
         /// The app's generated provider, set by App at start.
@@ -40,7 +40,7 @@ namespace Uno.UI.DataBinding
         public static IBindableMetadataProvider Provider { get; set; }
     }
 
-    public sealed class BindableProperty : IBindableProperty
+    public sealed partial class BindableProperty : IBindableProperty
     {
         public BindableProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter)
         {
@@ -58,7 +58,7 @@ namespace Uno.UI.DataBinding
     /// <summary>
     /// A type's bindable members by name, with the activator that creates one.
     /// </summary>
-    public class BindableType : IBindableType
+    public partial class BindableType : IBindableType
     {
         readonly Dictionary<string, IBindableProperty> _properties = new Dictionary<string, IBindableProperty>();
         ActivatorDelegate _activator;
@@ -95,7 +95,7 @@ namespace Uno.UI.DataBinding
         ManagedWeakReference WeakReference { get; }
     }
 
-    public sealed class ManagedWeakReference
+    public sealed partial class ManagedWeakReference
     {
         readonly WeakReference _reference;
         public ManagedWeakReference(object target) { _reference = new WeakReference(target); }

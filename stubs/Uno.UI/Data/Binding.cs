@@ -21,16 +21,16 @@ namespace Windows.UI.Xaml.Data
         object ConvertBack(object value, Type targetType, object parameter, string language);
     }
 
-    public class RelativeSource : DependencyObject
+    public partial class RelativeSource : DependencyObject
     {
         public RelativeSource() { }
         public RelativeSource(RelativeSourceMode mode) { Mode = mode; }
         public RelativeSourceMode Mode { get; set; }
     }
 
-    public abstract class BindingBase : DependencyObject { }
+    public abstract partial class BindingBase : DependencyObject { }
 
-    public class Binding : BindingBase
+    public partial class Binding : BindingBase
     {
         public Binding() { }
         public Binding(string path) { Path = new PropertyPath(path); }
@@ -54,7 +54,7 @@ namespace Windows.UI.Xaml.Data
         internal bool IsCompiled => CompiledGetter != null;
     }
 
-    public sealed class PropertyPath : DependencyObject
+    public sealed partial class PropertyPath : DependencyObject
     {
         public PropertyPath(string path) { Path = path ?? string.Empty; }
         public string Path { get; }
@@ -66,7 +66,7 @@ namespace Windows.UI.Xaml.Data
     /// One live binding: keeps the target property in step with the source path, and writes back
     /// in TwoWay mode.
     /// </summary>
-    public sealed class BindingExpression
+    public sealed partial class BindingExpression
     {
         readonly DependencyObject _target;
         readonly List<(INotifyPropertyChanged, PropertyChangedEventHandler)> _subscriptions = new List<(INotifyPropertyChanged, PropertyChangedEventHandler)>();
@@ -368,7 +368,7 @@ namespace Windows.UI.Xaml.Data
 
 namespace Uno.UI.Xaml
 {
-    public static class BindingHelper
+    public static partial class BindingHelper
     {
         /// <summary>
         /// Turns a Binding into an x:Bind binding on source: getter computes the value, and

@@ -3,7 +3,7 @@ using System;
 
 namespace Windows.UI.Xaml.Markup
 {
-    public static class XamlReader
+    public static partial class XamlReader
     {
         public static void LoadComponent(object component, Uri resourceLocator)
         {

@@ -6,9 +6,9 @@ namespace Windows.UI.Xaml.Media.Animation
 {
     public enum ClockState { Active = 0, Filling = 1, Stopped = 2 }
 
-    public class NavigationTransitionInfo : DependencyObject { }
+    public partial class NavigationTransitionInfo : DependencyObject { }
 
-    public class Timeline : DependencyObject
+    public partial class Timeline : DependencyObject
     {
         public Duration Duration { get; set; } = Duration.Automatic;
         public TimeSpan? BeginTime { get; set; }
@@ -21,7 +21,7 @@ namespace Windows.UI.Xaml.Media.Animation
         public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(string.Empty));
     }
 
-    public struct RepeatBehavior
+    public partial struct RepeatBehavior
     {
         public static RepeatBehavior Forever => new RepeatBehavior { Type = RepeatBehaviorType.Forever };
         public RepeatBehaviorType Type { get; set; }
@@ -30,12 +30,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
     public enum RepeatBehaviorType { Count = 0, Duration = 1, Forever = 2 }
 
-    public sealed class TimelineCollection : List<Timeline> { }
+    public sealed partial class TimelineCollection : List<Timeline> { }
 
     /// <summary>
     /// Records whether it was begun or stopped.
     /// </summary>
-    public sealed class Storyboard : Timeline
+    public sealed partial class Storyboard : Timeline
     {
         public TimelineCollection Children { get; } = new TimelineCollection();
         public ClockState CurrentState { get; private set; } = ClockState.Stopped;
@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml.Media.Animation
         public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
     }
 
-    public class DoubleAnimation : Timeline
+    public partial class DoubleAnimation : Timeline
     {
         public double? From { get; set; }
         public double? To { get; set; }
@@ -60,7 +60,7 @@ namespace Windows.UI.Xaml.Media.Animation
         public bool EnableDependentAnimation { get; set; }
     }
 
-    public class ColorAnimation : Timeline
+    public partial class ColorAnimation : Timeline
     {
         public Windows.UI.Color? From { get; set; }
         public Windows.UI.Color? To { get; set; }

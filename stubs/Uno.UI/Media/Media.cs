@@ -9,7 +9,7 @@ using Windows.UI.Xaml.Media;
 
 namespace Windows.UI
 {
-    public struct Color : IEquatable<Color>
+    public partial struct Color : IEquatable<Color>
     {
         public byte A { get; set; }
         public byte R { get; set; }
@@ -26,7 +26,7 @@ namespace Windows.UI
         public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
     }
 
-    public static class Colors
+    public static partial class Colors
     {
         public static Color Black => Color.FromArgb(255, 0, 0, 0);
         public static Color White => Color.FromArgb(255, 255, 255, 255);
@@ -56,12 +56,12 @@ namespace Windows.UI
 
 namespace Windows.UI.Text
 {
-    public struct FontWeight
+    public partial struct FontWeight
     {
         public ushort Weight { get; set; }
     }
 
-    public static class FontWeights
+    public static partial class FontWeights
     {
         public static FontWeight Thin => new FontWeight { Weight = 100 };
         public static FontWeight Light => new FontWeight { Weight = 300 };
@@ -80,7 +80,7 @@ namespace Windows.UI.Xaml
     /// <summary>
     /// Shared brushes used by generated code.
     /// </summary>
-    public static class SolidColorBrushHelper
+    public static partial class SolidColorBrushHelper
     {
         public static SolidColorBrush Red => new SolidColorBrush(Windows.UI.Colors.Red);
         public static SolidColorBrush White => new SolidColorBrush(Windows.UI.Colors.White);
@@ -96,13 +96,13 @@ namespace Windows.UI.Xaml.Media
     public enum AlignmentX { Left = 0, Center = 1, Right = 2 }
     public enum AlignmentY { Top = 0, Center = 1, Bottom = 2 }
 
-    public class Brush : DependencyObject
+    public partial class Brush : DependencyObject
     {
         public static readonly DependencyProperty OpacityProperty = DependencyProperty.Register(nameof(Opacity), typeof(double), typeof(Brush), new PropertyMetadata(1.0));
         public double Opacity { get => (double)GetValue(OpacityProperty); set => SetValue(OpacityProperty, value); }
     }
 
-    public class SolidColorBrush : Brush
+    public partial class SolidColorBrush : Brush
     {
         public SolidColorBrush() { }
         public SolidColorBrush(Windows.UI.Color color) { Color = color; }
@@ -111,9 +111,9 @@ namespace Windows.UI.Xaml.Media
         public override string ToString() => Color.ToString();
     }
 
-    public class ImageSource : DependencyObject { }
+    public partial class ImageSource : DependencyObject { }
 
-    public class ImageBrush : Brush
+    public partial class ImageBrush : Brush
     {
         public ImageSource ImageSource { get; set; }
         public Stretch Stretch { get; set; } = Stretch.Fill;
@@ -121,7 +121,7 @@ namespace Windows.UI.Xaml.Media
         public AlignmentY AlignmentY { get; set; }
     }
 
-    public class FontFamily
+    public partial class FontFamily
     {
         public FontFamily(string familyName) { Source = familyName; }
         public string Source { get; }
@@ -129,19 +129,19 @@ namespace Windows.UI.Xaml.Media
         public override string ToString() => Source;
     }
 
-    public class GeneralTransform : DependencyObject
+    public partial class GeneralTransform : DependencyObject
     {
         public Point TransformPoint(Point point) => point;
     }
 
-    public class Transform : GeneralTransform { }
-    public class MatrixTransform : Transform { }
-    public class TranslateTransform : Transform { public double X { get; set; } public double Y { get; set; } }
-    public class ScaleTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double CenterX { get; set; } public double CenterY { get; set; } }
-    public class RotateTransform : Transform { public double Angle { get; set; } public double CenterX { get; set; } public double CenterY { get; set; } }
-    public class CompositeTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double Rotation { get; set; } public double TranslateX { get; set; } public double TranslateY { get; set; } }
+    public partial class Transform : GeneralTransform { }
+    public partial class MatrixTransform : Transform { }
+    public partial class TranslateTransform : Transform { public double X { get; set; } public double Y { get; set; } }
+    public partial class ScaleTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double CenterX { get; set; } public double CenterY { get; set; } }
+    public partial class RotateTransform : Transform { public double Angle { get; set; } public double CenterX { get; set; } public double CenterY { get; set; } }
+    public partial class CompositeTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double Rotation { get; set; } public double TranslateX { get; set; } public double TranslateY { get; set; } }
 
-    public static class VisualTreeHelper
+    public static partial class VisualTreeHelper
     {
         public static int GetChildrenCount(DependencyObject reference) => (reference as UIElement)?.VisualChildren.Count ?? 0;
 
@@ -156,7 +156,7 @@ namespace Windows.UI.Xaml.Media
 
 namespace Windows.UI.Xaml.Media.Imaging
 {
-    public class BitmapSource : ImageSource
+    public partial class BitmapSource : ImageSource
     {
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
@@ -219,14 +219,14 @@ namespace Windows.UI.Xaml.Media.Imaging
         }
     }
 
-    public class BitmapImage : BitmapSource
+    public partial class BitmapImage : BitmapSource
     {
         public BitmapImage() { }
         public BitmapImage(Uri uriSource) { UriSource = uriSource; }
         public Uri UriSource { get; set; }
     }
 
-    public class WriteableBitmap : BitmapSource
+    public partial class WriteableBitmap : BitmapSource
     {
         public WriteableBitmap(int pixelWidth, int pixelHeight)
         {
@@ -243,7 +243,7 @@ namespace Windows.UI.Xaml.Media.Imaging
 
 namespace Windows.UI.Xaml.Shapes
 {
-    public class Shape : FrameworkElement
+    public partial class Shape : FrameworkElement
     {
         public static readonly DependencyProperty FillProperty = DependencyProperty.Register(nameof(Fill), typeof(Brush), typeof(Shape), new PropertyMetadata(null));
         public Brush Fill { get => (Brush)GetValue(FillProperty); set => SetValue(FillProperty, value); }
@@ -254,20 +254,20 @@ namespace Windows.UI.Xaml.Shapes
         public Stretch Stretch { get; set; }
     }
 
-    public class Rectangle : Shape
+    public partial class Rectangle : Shape
     {
         public double RadiusX { get; set; }
         public double RadiusY { get; set; }
     }
 
-    public class Ellipse : Shape { }
+    public partial class Ellipse : Shape { }
 
-    public class Polygon : Shape
+    public partial class Polygon : Shape
     {
         public PointCollection Points { get; set; } = new PointCollection();
     }
 
-    public class Line : Shape
+    public partial class Line : Shape
     {
         public double X1 { get; set; }
         public double Y1 { get; set; }
@@ -278,7 +278,7 @@ namespace Windows.UI.Xaml.Shapes
 
 namespace Windows.UI.Xaml.Media
 {
-    public sealed class PointCollection : List<Point> { }
+    public sealed partial class PointCollection : List<Point> { }
 }
 
 namespace Windows.UI.Xaml.Input
@@ -286,21 +286,21 @@ namespace Windows.UI.Xaml.Input
     public delegate void TappedEventHandler(object sender, TappedRoutedEventArgs e);
     public delegate void PointerEventHandler(object sender, PointerRoutedEventArgs e);
 
-    public sealed class TappedRoutedEventArgs : RoutedEventArgs
+    public sealed partial class TappedRoutedEventArgs : RoutedEventArgs
     {
         internal Point Position { get; set; }
         public bool Handled { get; set; }
         public Point GetPosition(UIElement relativeTo) => Position;
     }
 
-    public sealed class Pointer
+    public sealed partial class Pointer
     {
         public uint PointerId { get; internal set; } = 1;
         public Windows.Devices.Input.PointerDeviceType PointerDeviceType => Windows.Devices.Input.PointerDeviceType.Touch;
         public bool IsInContact { get; internal set; }
     }
 
-    public sealed class PointerRoutedEventArgs : RoutedEventArgs
+    public sealed partial class PointerRoutedEventArgs : RoutedEventArgs
     {
         internal Point Position { get; set; }
         public bool Handled { get; set; }
@@ -311,7 +311,7 @@ namespace Windows.UI.Xaml.Input
 
 namespace Windows.UI.Input
 {
-    public sealed class PointerPoint
+    public sealed partial class PointerPoint
     {
         internal PointerPoint(Point position) { Position = position; }
         public Point Position { get; }

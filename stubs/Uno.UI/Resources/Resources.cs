@@ -10,17 +10,17 @@ namespace Windows.UI.Xaml
 {
     public delegate object SetterValueProviderHandler();
 
-    public class SetterBase : DependencyObject
+    public partial class SetterBase : DependencyObject
     {
         public bool IsSealed { get; internal set; }
     }
 
-    public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
+    public sealed partial class SetterBaseCollection : DependencyObjectCollection<SetterBase>
     {
         public bool IsSealed { get; internal set; }
     }
 
-    public sealed class TargetPropertyPath
+    public sealed partial class TargetPropertyPath
     {
         public TargetPropertyPath() { }
         public TargetPropertyPath(DependencyProperty targetProperty) { Property = targetProperty; }
@@ -30,7 +30,7 @@ namespace Windows.UI.Xaml
         public object Target { get; set; }
     }
 
-    public class Setter : SetterBase
+    public partial class Setter : SetterBase
     {
         object _value;
 
@@ -51,7 +51,7 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public class Style : DependencyObject
+    public partial class Style : DependencyObject
     {
         public Style() { Setters = new SetterBaseCollection(); }
         public Style(Type targetType) : this() { TargetType = targetType; }
@@ -91,9 +91,9 @@ namespace Windows.UI.Xaml
     /// Keys to values, filled directly or lazily through ResourceInitializer entries, with merged
     /// dictionaries, theme dictionaries and a Source that pulls a registered dictionary in.
     /// </summary>
-    public class ResourceDictionary : DependencyObject, IDictionary<object, object>
+    public partial class ResourceDictionary : DependencyObject, IDictionary<object, object>
     {
-        public sealed class ResourceInitializer
+        public sealed partial class ResourceInitializer
         {
             readonly Func<object> _factory;
             public ResourceInitializer(Func<object> factory) { _factory = factory; }
@@ -168,7 +168,7 @@ namespace Windows.UI.Xaml
         internal IEnumerable<object> AllKeys => _values.Keys.Concat(MergedDictionaries.Where(d => d != null).SelectMany(d => d.AllKeys));
     }
 
-    public class FrameworkTemplate : DependencyObject
+    public partial class FrameworkTemplate : DependencyObject
     {
         readonly Func<Android.Views.View> _factory;
 
@@ -183,7 +183,7 @@ namespace Windows.UI.Xaml
         public UIElement LoadContent() => (UIElement)(_factory ?? Factory)?.Invoke();
     }
 
-    public class DataTemplate : FrameworkTemplate
+    public partial class DataTemplate : FrameworkTemplate
     {
         public DataTemplate() { }
         public DataTemplate(Func<Android.Views.View> factory) : base(factory) { }
@@ -192,7 +192,7 @@ namespace Windows.UI.Xaml
     /// <summary>
     /// Names registered for one XAML file (or template instance).
     /// </summary>
-    public class NameScope
+    public partial class NameScope
     {
         readonly Dictionary<string, object> _names = new Dictionary<string, object>();
         static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<DependencyObject, NameScope> _scopes = new global::System.Runtime.CompilerServices.ConditionalWeakTable<DependencyObject, NameScope>();
@@ -213,7 +213,7 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Controls
 {
-    public class ControlTemplate : FrameworkTemplate
+    public partial class ControlTemplate : FrameworkTemplate
     {
         public ControlTemplate() { }
         public ControlTemplate(Func<Android.Views.View> factory) : base(factory) { }
@@ -223,7 +223,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Uno.UI.Xaml
 {
-    public class XamlParseContext
+    public partial class XamlParseContext
     {
         public string AssemblyName { get; set; }
     }
@@ -237,7 +237,7 @@ namespace Uno.UI
     /// Finds resources by key for generated code: the element's own and its ancestors'
     /// resources, then the application's, then the dictionaries registered by source.
     /// </summary>
-    public static class ResourceResolver
+    public static partial class ResourceResolver
     {
         static readonly Dictionary<string, (Xaml.XamlParseContext, Func<ResourceDictionary>)> _bySource = new Dictionary<string, (Xaml.XamlParseContext, Func<ResourceDictionary>)>();
         static readonly Dictionary<string, ResourceDictionary> _built = new Dictionary<string, ResourceDictionary>();

@@ -15,7 +15,7 @@ namespace Uno.UI
     /// <summary>
     /// What the device's services were handed, one line each ("[launcher] …", "[email] …").
     /// </summary>
-    public static class DeviceOutput
+    public static partial class DeviceOutput
     {
         static readonly List<string> _lines = new List<string>();
 
@@ -35,12 +35,12 @@ namespace Uno.UI
 
 namespace Windows.System
 {
-    public sealed class LauncherOptions
+    public sealed partial class LauncherOptions
     {
         public bool TreatAsUntrusted { get; set; }
     }
 
-    public static class Launcher
+    public static partial class Launcher
     {
         public static Task<bool> LaunchUriAsync(Uri uri)
         {
@@ -60,7 +60,7 @@ namespace Windows.System
 
 namespace Windows.ApplicationModel.Email
 {
-    public sealed class EmailRecipient
+    public sealed partial class EmailRecipient
     {
         public EmailRecipient() { }
         public EmailRecipient(string address) { Address = address; }
@@ -69,7 +69,7 @@ namespace Windows.ApplicationModel.Email
         public string Name { get; set; }
     }
 
-    public sealed class EmailAttachment
+    public sealed partial class EmailAttachment
     {
         public EmailAttachment() { }
         public EmailAttachment(string fileName, Windows.Storage.Streams.IRandomAccessStreamReference data) { FileName = fileName; Data = data; }
@@ -77,7 +77,7 @@ namespace Windows.ApplicationModel.Email
         public Windows.Storage.Streams.IRandomAccessStreamReference Data { get; set; }
     }
 
-    public sealed class EmailMessage
+    public sealed partial class EmailMessage
     {
         public IList<EmailRecipient> To { get; } = new List<EmailRecipient>();
         public IList<EmailRecipient> CC { get; } = new List<EmailRecipient>();
@@ -86,7 +86,7 @@ namespace Windows.ApplicationModel.Email
         public string Body { get; set; } = string.Empty;
     }
 
-    public static class EmailManager
+    public static partial class EmailManager
     {
         public static Task ShowComposeNewEmailAsync(EmailMessage message)
         {
@@ -108,13 +108,13 @@ namespace Windows.Storage.Streams
 
 namespace Windows.ApplicationModel.DataTransfer
 {
-    public sealed class DataPackagePropertySet
+    public sealed partial class DataPackagePropertySet
     {
         public string Title { get; set; }
         public string Description { get; set; }
     }
 
-    public sealed class DataPackage
+    public sealed partial class DataPackage
     {
         public DataPackagePropertySet Properties { get; } = new DataPackagePropertySet();
         internal string Text { get; private set; }
@@ -124,7 +124,7 @@ namespace Windows.ApplicationModel.DataTransfer
         public DataPackageView GetView() => new DataPackageView(this);
     }
 
-    public sealed class DataPackageView
+    public sealed partial class DataPackageView
     {
         readonly DataPackage _package;
         internal DataPackageView(DataPackage package) { _package = package; }
@@ -132,13 +132,13 @@ namespace Windows.ApplicationModel.DataTransfer
         public bool Contains(string formatId) => formatId == StandardDataFormats.Text && _package?.Text != null;
     }
 
-    public static class StandardDataFormats
+    public static partial class StandardDataFormats
     {
         public static string Text => "Text";
         public static string WebLink => "UniformResourceLocatorW";
     }
 
-    public static class Clipboard
+    public static partial class Clipboard
     {
         static DataPackage _content;
         public static void SetContent(DataPackage content)
@@ -149,18 +149,18 @@ namespace Windows.ApplicationModel.DataTransfer
         public static DataPackageView GetContent() => new DataPackageView(_content);
     }
 
-    public sealed class DataRequest
+    public sealed partial class DataRequest
     {
         public DataPackage Data { get; set; } = new DataPackage();
         public void FailWithDisplayText(string value) => Uno.UI.DeviceOutput.Write("[share] failed: " + value);
     }
 
-    public sealed class DataRequestedEventArgs
+    public sealed partial class DataRequestedEventArgs
     {
         public DataRequest Request { get; } = new DataRequest();
     }
 
-    public sealed class DataTransferManager
+    public sealed partial class DataTransferManager
     {
         static readonly DataTransferManager _instance = new DataTransferManager();
         public static DataTransferManager GetForCurrentView() => _instance;
@@ -183,7 +183,7 @@ namespace Windows.ApplicationModel.DataTransfer
 
 namespace Windows.ApplicationModel
 {
-    public struct PackageVersion
+    public partial struct PackageVersion
     {
         public ushort Major { get; set; }
         public ushort Minor { get; set; }
@@ -191,7 +191,7 @@ namespace Windows.ApplicationModel
         public ushort Revision { get; set; }
     }
 
-    public sealed class PackageId
+    public sealed partial class PackageId
     {
         public PackageVersion Version { get; internal set; }
         public string Name { get; internal set; }
@@ -200,7 +200,7 @@ namespace Windows.ApplicationModel
     /// <summary>
     /// The installed package: its version is the app assembly's.
     /// </summary>
-    public sealed class Package
+    public sealed partial class Package
     {
         public static Package Current { get; } = new Package();
 
@@ -222,7 +222,7 @@ namespace Windows.ApplicationModel
 
 namespace Windows.ApplicationModel.Resources
 {
-    public sealed class ResourceLoader
+    public sealed partial class ResourceLoader
     {
         static readonly List<Assembly> _lookupAssemblies = new List<Assembly>();
 
@@ -237,7 +237,7 @@ namespace Windows.ApplicationModel.Resources
 
 namespace Windows.UI.ViewManagement
 {
-    public sealed class ApplicationViewTitleBar
+    public sealed partial class ApplicationViewTitleBar
     {
         public Windows.UI.Color? BackgroundColor { get; set; }
         public Windows.UI.Color? ForegroundColor { get; set; }
@@ -249,7 +249,7 @@ namespace Windows.UI.ViewManagement
         public Windows.UI.Color? ButtonInactiveForegroundColor { get; set; }
     }
 
-    public sealed class ApplicationView
+    public sealed partial class ApplicationView
     {
         static readonly ApplicationView _instance = new ApplicationView();
         public static ApplicationView GetForCurrentView() => _instance;
@@ -271,7 +271,7 @@ namespace Windows.UI.Popups
         UICommandInvokedHandler Invoked { get; set; }
     }
 
-    public sealed class UICommand : IUICommand
+    public sealed partial class UICommand : IUICommand
     {
         public UICommand() { }
         public UICommand(string label) { Label = label; }
@@ -286,7 +286,7 @@ namespace Windows.UI.Popups
     /// A dialog on the screen with its title, message and one button per command; a tap on a
     /// button closes it and completes ShowAsync with that command.
     /// </summary>
-    public sealed class MessageDialog
+    public sealed partial class MessageDialog
     {
         public MessageDialog(string content) { Content = content; }
         public MessageDialog(string content, string title) { Content = content; Title = title; }
@@ -324,7 +324,7 @@ namespace Windows.UI.Popups
 
 namespace Windows.Graphics.Display
 {
-    public sealed class DisplayInformation
+    public sealed partial class DisplayInformation
     {
         static readonly DisplayInformation _instance = new DisplayInformation();
         public static DisplayInformation GetForCurrentView() => _instance;

@@ -26,7 +26,7 @@ namespace Windows.Storage
     public interface IStorageFolder : IStorageItem { }
     public interface IStorageFile : IStorageItem { }
 
-    public sealed class ApplicationData
+    public sealed partial class ApplicationData
     {
         static ApplicationData _current;
         static readonly object _lock = new object();
@@ -65,7 +65,7 @@ namespace Windows.Storage
         public ApplicationDataContainer RoamingSettings => LocalSettings;
     }
 
-    public sealed class ApplicationDataContainer
+    public sealed partial class ApplicationDataContainer
     {
         internal ApplicationDataContainer(string file) { Values = new PersistedPropertySet(file); }
         public IPropertySet Values { get; }
@@ -138,7 +138,7 @@ namespace Windows.Storage
         public bool TryGetValue(string key, out object value) => _values.TryGetValue(key, out value);
     }
 
-    public sealed class StorageFolder : IStorageFolder
+    public sealed partial class StorageFolder : IStorageFolder
     {
         internal StorageFolder(string path) { Path = path; }
 
@@ -242,7 +242,7 @@ namespace Windows.Storage
             => CreateFileAsync(relativePath, creationCollisionOption).ContinueWith(t => t.Result.OpenStreamForWriteAsync().Result);
     }
 
-    public sealed class StorageFile : IStorageFile, Windows.Storage.Streams.IRandomAccessStreamReference
+    public sealed partial class StorageFile : IStorageFile, Windows.Storage.Streams.IRandomAccessStreamReference
     {
         internal StorageFile(string path) { Path = path; }
 
@@ -275,7 +275,7 @@ namespace Windows.Storage
         }
     }
 
-    public static class FileIO
+    public static partial class FileIO
     {
         public static Task WriteTextAsync(IStorageFile file, string contents) => File.WriteAllTextAsync(file.Path, contents);
         public static Task<string> ReadTextAsync(IStorageFile file) => File.ReadAllTextAsync(file.Path);
@@ -285,13 +285,13 @@ namespace Windows.Storage
 
 namespace Windows.Storage.AccessCache
 {
-    public struct AccessListEntry
+    public partial struct AccessListEntry
     {
         public string Token { get; set; }
         public string Metadata { get; set; }
     }
 
-    public sealed class StorageItemAccessList
+    public sealed partial class StorageItemAccessList
     {
         readonly List<(AccessListEntry, IStorageItem)> _entries = new List<(AccessListEntry, IStorageItem)>();
 
@@ -314,7 +314,7 @@ namespace Windows.Storage.AccessCache
         public IStorageItem GetItem(string token) => _entries.FirstOrDefault(e => e.Item1.Token == token).Item2;
     }
 
-    public static class StorageApplicationPermissions
+    public static partial class StorageApplicationPermissions
     {
         public static StorageItemAccessList FutureAccessList { get; } = new StorageItemAccessList();
     }

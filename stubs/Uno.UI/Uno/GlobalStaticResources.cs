@@ -4,7 +4,7 @@ namespace Uno.UI
     /// <summary>
     /// The library's resource entry points; it has no resources in this stand-in.
     /// </summary>
-    public sealed class GlobalStaticResources
+    public sealed partial class GlobalStaticResources
     {
         public static void Initialize() { }
         public static void RegisterDefaultStyles() { }
@@ -17,7 +17,7 @@ namespace Uno.UI.FluentTheme
     /// <summary>
     /// The library's resource entry points; it has no resources in this stand-in.
     /// </summary>
-    public sealed class GlobalStaticResources
+    public sealed partial class GlobalStaticResources
     {
         public static void Initialize() { }
         public static void RegisterDefaultStyles() { }
@@ -30,7 +30,7 @@ namespace Uno.UI.Toolkit
     /// <summary>
     /// The library's resource entry points; it has no resources in this stand-in.
     /// </summary>
-    public sealed class GlobalStaticResources
+    public sealed partial class GlobalStaticResources
     {
         public static void Initialize() { }
         public static void RegisterDefaultStyles() { }

@@ -8,7 +8,7 @@ namespace Uno.Threading
     /// <summary>
     /// An async mutual-exclusion lock, handed on to SemaphoreSlim.
     /// </summary>
-    public sealed class AsyncLock
+    public sealed partial class AsyncLock
     {
         readonly SemaphoreSlim _semaphore = new SemaphoreSlim(1, 1);
 

@@ -13,7 +13,7 @@ namespace Windows.UI.Xaml
     public delegate void SuspendingEventHandler(object sender, SuspendingEventArgs e);
     public delegate void UnhandledExceptionEventHandler(object sender, UnhandledExceptionEventArgs e);
 
-    public sealed class UnhandledExceptionEventArgs : EventArgs
+    public sealed partial class UnhandledExceptionEventArgs : EventArgs
     {
         internal UnhandledExceptionEventArgs(Exception ex) { Exception = ex; Message = ex.Message; }
         public Exception Exception { get; }
@@ -21,7 +21,7 @@ namespace Windows.UI.Xaml
         public bool Handled { get; set; }
     }
 
-    public class Application
+    public partial class Application
     {
         public static Application Current { get; private set; }
 
@@ -70,14 +70,14 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public sealed class WindowSizeChangedEventArgs : EventArgs
+    public sealed partial class WindowSizeChangedEventArgs : EventArgs
     {
         internal WindowSizeChangedEventArgs(Size size) { Size = size; }
         public Size Size { get; }
         public bool Handled { get; set; }
     }
 
-    public sealed class Window
+    public sealed partial class Window
     {
         public static Window Current { get; } = new Window();
 
@@ -196,18 +196,18 @@ namespace Windows.UI.Xaml
 
 namespace Windows.ApplicationModel
 {
-    public sealed class SuspendingEventArgs : EventArgs
+    public sealed partial class SuspendingEventArgs : EventArgs
     {
         public SuspendingOperation SuspendingOperation { get; } = new SuspendingOperation();
     }
 
-    public sealed class SuspendingOperation
+    public sealed partial class SuspendingOperation
     {
         public DateTimeOffset Deadline { get; } = DateTimeOffset.Now.AddSeconds(5);
         public SuspendingDeferral GetDeferral() => new SuspendingDeferral();
     }
 
-    public sealed class SuspendingDeferral
+    public sealed partial class SuspendingDeferral
     {
         public bool IsCompleted { get; private set; }
         public void Complete() => IsCompleted = true;
@@ -218,7 +218,7 @@ namespace Windows.ApplicationModel.Activation
 {
     public enum ApplicationExecutionState { NotRunning = 0, Running = 1, Suspended = 2, Terminated = 3, ClosedByUser = 4 }
 
-    public sealed class LaunchActivatedEventArgs
+    public sealed partial class LaunchActivatedEventArgs
     {
         public LaunchActivatedEventArgs(string arguments = "") { Arguments = arguments; }
         public string Arguments { get; }

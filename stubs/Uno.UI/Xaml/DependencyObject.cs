@@ -22,7 +22,7 @@ namespace Windows.UI.Xaml
         DefaultValue
     }
 
-    public class PropertyMetadata
+    public partial class PropertyMetadata
     {
         public PropertyMetadata(object defaultValue) { DefaultValue = defaultValue; }
         public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback)
@@ -34,7 +34,7 @@ namespace Windows.UI.Xaml
         public PropertyChangedCallback PropertyChangedCallback { get; }
     }
 
-    public class FrameworkPropertyMetadata : PropertyMetadata
+    public partial class FrameworkPropertyMetadata : PropertyMetadata
     {
         public FrameworkPropertyMetadata(object defaultValue) : base(defaultValue) { }
         public FrameworkPropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback) : base(defaultValue, propertyChangedCallback) { }
@@ -45,7 +45,7 @@ namespace Windows.UI.Xaml
     [Flags]
     public enum FrameworkPropertyMetadataOptions { None = 0, Inherits = 1, AffectsMeasure = 2, AffectsArrange = 4, AffectsRender = 8 }
 
-    public sealed class DependencyPropertyChangedEventArgs : EventArgs
+    public sealed partial class DependencyPropertyChangedEventArgs : EventArgs
     {
         public DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue)
         {
@@ -58,7 +58,7 @@ namespace Windows.UI.Xaml
         public object NewValue { get; }
     }
 
-    public sealed class DependencyProperty
+    public sealed partial class DependencyProperty
     {
         static readonly Dictionary<(Type, string), DependencyProperty> _registry = new Dictionary<(Type, string), DependencyProperty>();
 
@@ -117,7 +117,7 @@ namespace Windows.UI.Xaml
     /// Stand-in for the framework's DependencyObject: each property keeps one value per
     /// precedence, and the highest set one is the effective value.
     /// </summary>
-    public class DependencyObject : Uno.UI.DataBinding.IWeakReferenceProvider
+    public partial class DependencyObject : Uno.UI.DataBinding.IWeakReferenceProvider
     {
         Uno.UI.DataBinding.ManagedWeakReference _weakReference;
         Uno.UI.DataBinding.ManagedWeakReference Uno.UI.DataBinding.IWeakReferenceProvider.WeakReference
@@ -257,7 +257,7 @@ namespace Windows.UI.Xaml
         internal virtual IEnumerable<DependencyObject> GetInheritanceChildren() { yield break; }
     }
 
-    public static class DependencyObjectExtensions
+    public static partial class DependencyObjectExtensions
     {
         public static object GetValue(this DependencyObject instance, DependencyProperty property, DependencyPropertyValuePrecedences? precedence)
             => precedence == null ? instance.GetValue(property) : instance.GetValue(property, precedence.Value);
@@ -269,7 +269,7 @@ namespace Windows.UI.Xaml
             => instance.ClearValue(property, precedence ?? DependencyPropertyValuePrecedences.Local);
     }
 
-    public class DependencyObjectCollection<T> : DependencyObject, IList<T>, global::System.Collections.IList
+    public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>, global::System.Collections.IList
     {
         protected readonly List<T> _items = new List<T>();
 

@@ -8,7 +8,7 @@ using Windows.UI.Xaml.Media.Imaging;
 
 namespace Windows.UI.Xaml.Markup
 {
-    public static class XamlBindingHelper
+    public static partial class XamlBindingHelper
     {
         /// <summary>
         /// The value as the type: strings are parsed as XAML writes them ("#AARRGGBB", "10,5",
@@ -109,7 +109,7 @@ namespace Windows.UI.Xaml
 {
     public enum DurationType { Automatic = 0, TimeSpan = 1, Forever = 2 }
 
-    public struct Duration
+    public partial struct Duration
     {
         public Duration(TimeSpan timeSpan) { TimeSpan = timeSpan; Type = DurationType.TimeSpan; }
         public TimeSpan TimeSpan { get; }

@@ -13,7 +13,7 @@ namespace Uno.UI.Controls
     /// <summary>
     /// The bindable base of every visual element (an Android ViewGroup in Uno).
     /// </summary>
-    public class BindableView : Android.Views.ViewGroup
+    public partial class BindableView : Android.Views.ViewGroup
     {
         internal readonly List<BindingExpression> _bindings = new List<BindingExpression>();
 
@@ -57,25 +57,25 @@ namespace Windows.UI.Xaml
     public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
     public delegate void ExceptionRoutedEventHandler(object sender, ExceptionRoutedEventArgs e);
 
-    public class RoutedEventArgs : EventArgs
+    public partial class RoutedEventArgs : EventArgs
     {
         public object OriginalSource { get; internal set; }
         internal bool HandledInternal { get; set; }
     }
 
-    public class ExceptionRoutedEventArgs : RoutedEventArgs
+    public partial class ExceptionRoutedEventArgs : RoutedEventArgs
     {
         public string ErrorMessage { get; internal set; }
     }
 
-    public sealed class SizeChangedEventArgs : RoutedEventArgs
+    public sealed partial class SizeChangedEventArgs : RoutedEventArgs
     {
         internal SizeChangedEventArgs(Size previousSize, Size newSize) { PreviousSize = previousSize; NewSize = newSize; }
         public Size PreviousSize { get; }
         public Size NewSize { get; }
     }
 
-    public struct Thickness
+    public partial struct Thickness
     {
         public Thickness(double uniformLength) { Left = Top = Right = Bottom = uniformLength; }
         public Thickness(double left, double top, double right, double bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
@@ -86,7 +86,7 @@ namespace Windows.UI.Xaml
         public override string ToString() => $"{Left},{Top},{Right},{Bottom}";
     }
 
-    public struct CornerRadius
+    public partial struct CornerRadius
     {
         public CornerRadius(double uniformRadius) { TopLeft = TopRight = BottomRight = BottomLeft = uniformRadius; }
         public CornerRadius(double topLeft, double topRight, double bottomRight, double bottomLeft) { TopLeft = topLeft; TopRight = topRight; BottomRight = bottomRight; BottomLeft = bottomLeft; }
@@ -98,7 +98,7 @@ namespace Windows.UI.Xaml
 
     public enum GridUnitType { Auto = 0, Pixel = 1, Star = 2 }
 
-    public struct GridLength
+    public partial struct GridLength
     {
         public GridLength(double pixels) : this(pixels, GridUnitType.Pixel) { }
         public GridLength(double value, GridUnitType type) { Value = value; GridUnitType = type; }
@@ -109,7 +109,7 @@ namespace Windows.UI.Xaml
         public static GridLength Auto => new GridLength(1, GridUnitType.Auto);
     }
 
-    public class UIElement : Uno.UI.Controls.BindableView
+    public partial class UIElement : Uno.UI.Controls.BindableView
     {
         internal UIElement VisualParent { get; private set; }
         internal readonly List<UIElement> VisualChildren = new List<UIElement>();
@@ -229,7 +229,7 @@ namespace Windows.UI.Xaml
         public GeneralTransform TransformToVisual(UIElement visual) => new MatrixTransform();
     }
 
-    public class FrameworkElement : UIElement
+    public partial class FrameworkElement : UIElement
     {
         static FrameworkElement()
         {
