@@ -1715,7 +1715,7 @@ namespace ClassLibraryUno
 
                 if (!string.IsNullOrEmpty(seMailAddress))
                 {
-                    var emailRecipient = new EmailRecipient("tech@cyritro.com");
+                    var emailRecipient = new EmailRecipient(seMailAddress);
                     // Recipient must be added before this command
                     em.To.Add(emailRecipient);
                 }
@@ -1729,12 +1729,12 @@ namespace ClassLibraryUno
                     sMessageBody += Environment.NewLine;
                     sMessageBody += PCLUtility.sLog?.ToString();
                 }
-                // Attach the log if the body is too long.
+                // Attach the body if it is too long.
                 if (sMessageBody.Length > iMaxBodyLength)
                 {
                     string sFileName = "Message.txt";
                     StorageFile sfFile = await ApplicationData.Current.LocalFolder.CreateFileAsync(sFileName, CreationCollisionOption.ReplaceExisting);
-                    await FileIO.WriteTextAsync(sfFile, PCLUtility.sLog.ToString());
+                    await FileIO.WriteTextAsync(sfFile, sMessageBody);
 
                     em.Attachments.Add(
                             new Windows.ApplicationModel.Email.EmailAttachment(
@@ -1745,7 +1745,7 @@ namespace ClassLibraryUno
                         "Please examine it before sending it out." + Environment.NewLine +
                         "If there is no attachment, please paste the log here.  The log is already copied to the clipboard." + Environment.NewLine +
                         sMessageBody;
-                    CopyToClipboard(dispatcher, PCLUtility.sLog.ToString());
+                    CopyToClipboard(dispatcher, await FileIO.ReadTextAsync(sfFile));
                     sMessageBody = Environment.NewLine + "The text has been copied to the clipboard.  Please paste it here: " + Environment.NewLine;
                 }
                 sMessageBody += Environment.NewLine;
@@ -1824,7 +1824,7 @@ namespace ClassLibraryUno
 
                 if (!string.IsNullOrEmpty(seMailAddress))
                 {
-                    var emailRecipient = new EmailRecipient("tech@cyritro.com");
+                    var emailRecipient = new EmailRecipient(seMailAddress);
                     em.To.Add(emailRecipient);  // Recipient must be added before reading any other property
                 }
                 string sMessageBody = GetAppNameVer();
