@@ -38,7 +38,7 @@ namespace ColorVisionTest
 			/// </summary>
 			internal static object CreateBooleanToVisibilityConverter()
 			{
-				return new global::ClassLibraryUno.BooleanToVisibilityConverter();
+				return new global::ClassLibraryUno.Common.BooleanToVisibilityConverter();
 			}
 
 			/// <summary>
@@ -46,7 +46,7 @@ namespace ColorVisionTest
 			/// </summary>
 			internal static object CreateBooleanToVisibilityInverseConverter()
 			{
-				return new global::ClassLibraryUno.BooleanToVisibilityInverseConverter();
+				return new global::ClassLibraryUno.Common.BooleanToVisibilityInverseConverter();
 			}
 
 			/// <summary>

@@ -28,8 +28,8 @@ namespace ColorVisionTest
 		/// </summary>
 		private void InitializeComponent()
 		{
-			Resources["BooleanToVisibilityConverter"] = new ClassLibraryUno.BooleanToVisibilityConverter();
-			Resources["BooleanToVisibilityInverseConverter"] = new ClassLibraryUno.BooleanToVisibilityInverseConverter();
+			Resources["BooleanToVisibilityConverter"] = new ClassLibraryUno.Common.BooleanToVisibilityConverter();
+			Resources["BooleanToVisibilityInverseConverter"] = new ClassLibraryUno.Common.BooleanToVisibilityInverseConverter();
 			Resources["XRConverter"] = new XResourceUtils.XRStringConverter();
 			Resources["buttonInfo"] = CreateStyle(typeof(Button),
 				new Setter(Control.ForegroundProperty, new SolidColorBrush(Colors.White)),
