@@ -19,7 +19,7 @@ namespace XResourceUtils
 
         /// <summary>
         /// Adds the strings of typeInAssembly's assembly; bReset drops those added before. An
-        /// empty sLanguageCode keeps the device's language.
+        /// empty or unknown sLanguageCode keeps the device's language.
         /// </summary>
         public static void Initialize(Type typeInAssembly, bool bReset, string sLanguageCode)
         {
@@ -29,7 +29,14 @@ namespace XResourceUtils
                 {
                     listResourceManagers.Clear();
                 }
-                ciUsed = string.IsNullOrEmpty(sLanguageCode) ? CultureInfo.CurrentUICulture : new CultureInfo(sLanguageCode);
+                try
+                {
+                    ciUsed = string.IsNullOrEmpty(sLanguageCode) ? CultureInfo.CurrentUICulture : new CultureInfo(sLanguageCode);
+                }
+                catch (CultureNotFoundException)
+                {
+                    ciUsed = CultureInfo.CurrentUICulture;
+                }
                 sLanguageCodeUsed = ciUsed.Name;
                 Assembly assembly = typeInAssembly.GetTypeInfo().Assembly;
                 if (assembly.GetManifestResourceInfo("XRStrings.resources") != null)
