@@ -131,7 +131,8 @@ namespace Windows.UI.Xaml.Controls
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(Flyout), new PropertyMetadata(null));
         public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
-        public Style FlyoutPresenterStyle { get; set; }
+        public static readonly DependencyProperty FlyoutPresenterStyleProperty = DependencyProperty.Register(nameof(FlyoutPresenterStyle), typeof(Style), typeof(Flyout), new PropertyMetadata(null));
+        public Style FlyoutPresenterStyle { get => (Style)GetValue(FlyoutPresenterStyleProperty); set => SetValue(FlyoutPresenterStyleProperty, value); }
 
         protected override Control CreatePresenter()
         {
@@ -152,14 +153,17 @@ namespace Windows.UI.Xaml.Controls
 
     public partial class MenuFlyoutItem : MenuFlyoutItemBase
     {
-        public string Text { get; set; }
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(MenuFlyoutItem), new PropertyMetadata(string.Empty));
+        public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
         public event RoutedEventHandler Click;
         internal void PerformClick() => Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
     }
 
     public partial class MenuFlyout : FlyoutBase
     {
-        public IList<MenuFlyoutItemBase> Items { get; } = new List<MenuFlyoutItemBase>();
+        public MenuFlyout() { SetValue(ItemsProperty, new List<MenuFlyoutItemBase>()); }
+        public static readonly DependencyProperty ItemsProperty = DependencyProperty.Register(nameof(Items), typeof(IList<MenuFlyoutItemBase>), typeof(MenuFlyout), new PropertyMetadata(null));
+        public IList<MenuFlyoutItemBase> Items => (IList<MenuFlyoutItemBase>)GetValue(ItemsProperty);
 
         protected override Control CreatePresenter()
         {

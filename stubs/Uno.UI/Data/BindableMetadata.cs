@@ -64,14 +64,19 @@ namespace Uno.UI.DataBinding
         ActivatorDelegate _activator;
 
         /// <summary>
-        /// Builders pass the first number under several names (id, providerIndex, index, token);
-        /// it is only recorded.
+        /// Builders pass the first number under several names (id, providerIndex, index, token,
+        /// parentIndex); it is only recorded.
         /// </summary>
-        public BindableType(int id = 0, Type type = null, int providerIndex = 0, int index = 0, int token = 0)
+        public BindableType(int id = 0, Type type = null, int providerIndex = 0, int index = 0, int token = 0, int parentIndex = 0)
         {
-            Id = id | providerIndex | index | token;
+            Id = id | providerIndex | index | token | parentIndex;
             Type = type;
         }
+
+        /// <summary>
+        /// The form where the number is named type and the type clrType.
+        /// </summary>
+        public BindableType(Type clrType, int type) : this(type, clrType) { }
 
         public int Id { get; }
         public Type Type { get; }

@@ -10,10 +10,14 @@ namespace Windows.UI.Xaml.Media.Animation
 
     public partial class Timeline : DependencyObject
     {
-        public Duration Duration { get; set; } = Duration.Automatic;
-        public TimeSpan? BeginTime { get; set; }
-        public bool AutoReverse { get; set; }
-        public RepeatBehavior RepeatBehavior { get; set; }
+        public static readonly DependencyProperty DurationProperty = DependencyProperty.Register(nameof(Duration), typeof(Duration), typeof(Timeline), new PropertyMetadata(Duration.Automatic));
+        public Duration Duration { get => (Duration)GetValue(DurationProperty); set => SetValue(DurationProperty, value); }
+        public static readonly DependencyProperty BeginTimeProperty = DependencyProperty.Register(nameof(BeginTime), typeof(TimeSpan?), typeof(Timeline), new PropertyMetadata(null));
+        public TimeSpan? BeginTime { get => (TimeSpan?)GetValue(BeginTimeProperty); set => SetValue(BeginTimeProperty, value); }
+        public static readonly DependencyProperty AutoReverseProperty = DependencyProperty.Register(nameof(AutoReverse), typeof(bool), typeof(Timeline), new PropertyMetadata(false));
+        public bool AutoReverse { get => (bool)GetValue(AutoReverseProperty); set => SetValue(AutoReverseProperty, value); }
+        public static readonly DependencyProperty RepeatBehaviorProperty = DependencyProperty.Register(nameof(RepeatBehavior), typeof(RepeatBehavior), typeof(Timeline), new PropertyMetadata(null));
+        public RepeatBehavior RepeatBehavior { get => (RepeatBehavior)GetValue(RepeatBehaviorProperty); set => SetValue(RepeatBehaviorProperty, value); }
         public event EventHandler<object> Completed;
         internal void RaiseCompleted() => Completed?.Invoke(this, null);
 
@@ -62,7 +66,9 @@ namespace Windows.UI.Xaml.Media.Animation
 
     public partial class ColorAnimation : Timeline
     {
-        public Windows.UI.Color? From { get; set; }
-        public Windows.UI.Color? To { get; set; }
+        public static readonly DependencyProperty FromProperty = DependencyProperty.Register(nameof(From), typeof(Windows.UI.Color?), typeof(ColorAnimation), new PropertyMetadata(null));
+        public Windows.UI.Color? From { get => (Windows.UI.Color?)GetValue(FromProperty); set => SetValue(FromProperty, value); }
+        public static readonly DependencyProperty ToProperty = DependencyProperty.Register(nameof(To), typeof(Windows.UI.Color?), typeof(ColorAnimation), new PropertyMetadata(null));
+        public Windows.UI.Color? To { get => (Windows.UI.Color?)GetValue(ToProperty); set => SetValue(ToProperty, value); }
     }
 }

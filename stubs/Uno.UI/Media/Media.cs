@@ -136,7 +136,13 @@ namespace Windows.UI.Xaml.Media
 
     public partial class Transform : GeneralTransform { }
     public partial class MatrixTransform : Transform { }
-    public partial class TranslateTransform : Transform { public double X { get; set; } public double Y { get; set; } }
+    public partial class TranslateTransform : Transform
+    {
+        public static readonly DependencyProperty XProperty = DependencyProperty.Register(nameof(X), typeof(double), typeof(TranslateTransform), new PropertyMetadata(0.0));
+        public double X { get => (double)GetValue(XProperty); set => SetValue(XProperty, value); }
+        public static readonly DependencyProperty YProperty = DependencyProperty.Register(nameof(Y), typeof(double), typeof(TranslateTransform), new PropertyMetadata(0.0));
+        public double Y { get => (double)GetValue(YProperty); set => SetValue(YProperty, value); }
+    }
     public partial class ScaleTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double CenterX { get; set; } public double CenterY { get; set; } }
     public partial class RotateTransform : Transform { public double Angle { get; set; } public double CenterX { get; set; } public double CenterY { get; set; } }
     public partial class CompositeTransform : Transform { public double ScaleX { get; set; } = 1; public double ScaleY { get; set; } = 1; public double Rotation { get; set; } public double TranslateX { get; set; } public double TranslateY { get; set; } }
