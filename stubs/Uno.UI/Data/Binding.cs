@@ -54,13 +54,6 @@ namespace Windows.UI.Xaml.Data
         internal bool IsCompiled => CompiledGetter != null;
     }
 
-    public sealed partial class PropertyPath : DependencyObject
-    {
-        public PropertyPath(string path) { Path = path ?? string.Empty; }
-        public string Path { get; }
-        public static implicit operator PropertyPath(string path) => new PropertyPath(path);
-        public override string ToString() => Path;
-    }
 
     /// <summary>
     /// One live binding: keeps the target property in step with the source path, and writes back
@@ -385,5 +378,16 @@ namespace Uno.UI.Xaml
 
         public static Windows.UI.Xaml.Data.Binding SetBindingXBindProvider(Windows.UI.Xaml.Data.Binding binding, object source, Func<object, object> getter, string[] propertyPaths = null)
             => SetBindingXBindProvider(binding, source, getter, null, propertyPaths);
+    }
+}
+
+namespace Windows.UI.Xaml
+{
+    public sealed partial class PropertyPath : DependencyObject
+    {
+        public PropertyPath(string path) { Path = path ?? string.Empty; }
+        public string Path { get; }
+        public static implicit operator PropertyPath(string path) => new PropertyPath(path);
+        public override string ToString() => Path;
     }
 }

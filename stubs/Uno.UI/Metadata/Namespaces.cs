@@ -6,4 +6,3 @@ namespace Uno.UI.Xaml.Internal { internal static class NamespaceMarker { } }
 namespace Uno.UI.Xaml.Controls { internal static class NamespaceMarker { } }
 namespace Windows.UI.Xaml.Ink { internal static class NamespaceMarker { } }
 namespace MUXControlsTestApp.Utilities { internal static class NamespaceMarker { } }
-namespace Uno.Extensions { internal static class NamespaceMarker { } }

@@ -141,7 +141,9 @@ namespace Windows.UI.Xaml
             }
             foreach (var theme in new object[] { "Light", "Default" })
             {
-                if (ThemeDictionaries.TryGetValue(theme, out var td) && td is ResourceDictionary d && d.TryGetValue(key, out value)) { return true; }
+                if (!ThemeDictionaries.TryGetValue(theme, out var td)) { continue; }
+                if (td is ResourceInitializer themeInit) { ThemeDictionaries[theme] = td = themeInit.Create(); }
+                if (td is ResourceDictionary d && d.TryGetValue(key, out value)) { return true; }
             }
             value = null;
             return false;
@@ -248,12 +250,16 @@ namespace Uno.UI
             _built.Remove(uri);
         }
 
+        static readonly HashSet<string> _building = new HashSet<string>();
+
         public static ResourceDictionary RetrieveDictionaryForSource(string source, string currentAbsolutePath)
         {
             if (_built.TryGetValue(source, out var built)) { return built; }
             if (_bySource.TryGetValue(source, out var entry))
             {
-                return _built[source] = entry.Item2();
+                _building.Add(source);
+                try { return _built[source] = entry.Item2(); }
+                finally { _building.Remove(source); }
             }
             throw new InvalidOperationException("Cannot locate resource dictionary from " + source);
         }
@@ -263,7 +269,8 @@ namespace Uno.UI
         public static bool ResolveResourceStatic(object key, out object value, object context = null)
         {
             if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value)) { return true; }
-            foreach (var source in _bySource.Keys.ToList())
+            // A dictionary being built is skipped: its entries may look up the others.
+            foreach (var source in _bySource.Keys.Where(k => !_building.Contains(k)).ToList())
             {
                 ResourceDictionary d;
                 try { d = RetrieveDictionaryForSource(source, null); }

@@ -72,7 +72,7 @@ namespace Windows.UI.Xaml.Markup
             if (target == typeof(Windows.Foundation.Size)) { var n = Numbers(s); return new Windows.Foundation.Size(n[0], n[1]); }
             if (target == typeof(TimeSpan)) { return TimeSpan.Parse(s, CultureInfo.InvariantCulture); }
             if (target == typeof(Duration)) { return s == "Forever" ? Duration.Forever : s == "Automatic" ? Duration.Automatic : new Duration(TimeSpan.Parse(s, CultureInfo.InvariantCulture)); }
-            if (target == typeof(Windows.UI.Xaml.Data.PropertyPath)) { return new Windows.UI.Xaml.Data.PropertyPath(s); }
+            if (target == typeof(Windows.UI.Xaml.PropertyPath)) { return new Windows.UI.Xaml.PropertyPath(s); }
             if (target == typeof(Windows.UI.Xaml.Media.PointCollection))
             {
                 var n = Numbers(s);

@@ -101,7 +101,7 @@ namespace Windows.UI.Xaml
     public partial struct GridLength
     {
         public GridLength(double pixels) : this(pixels, GridUnitType.Pixel) { }
-        public GridLength(double value, GridUnitType type) { Value = value; GridUnitType = type; }
+        public GridLength(double value, GridUnitType gridUnitType) { Value = value; GridUnitType = gridUnitType; }
         public double Value { get; }
         public GridUnitType GridUnitType { get; }
         public bool IsAuto => GridUnitType == GridUnitType.Auto;
