@@ -112,7 +112,8 @@ namespace Windows.UI.Xaml
             set
             {
                 _source = value;
-                if (value != null) { MergedDictionaries.Add(Uno.UI.ResourceResolver.RetrieveDictionaryForSource(value.OriginalString, null)); }
+                // While generated code builds a dictionary, Source only names where it comes from.
+                if (value != null && !IsParsing) { MergedDictionaries.Add(Uno.UI.ResourceResolver.RetrieveDictionaryForSource(value.OriginalString, null)); }
             }
         }
 
