@@ -43,6 +43,7 @@ namespace ColorVisionTest.Tests
             Assert.Equal(12.0, type.GetProperty("Width").Getter(control, null));
             Assert.Null(type.GetProperty("FocusState").Setter);
             Assert.Null(provider.GetBindableTypeByFullName("No.Such.Type"));
+            provider.ForceInitialize();
         }
 
         [Fact]
