@@ -20,7 +20,6 @@ using System.Diagnostics;
 using ClassLibraryUno;
 using ColorVisionTest.Droid;
 using Microsoft.Extensions.Logging;
-using ColorVisionTest.Common;
 using XResourceUtils;
 
 namespace ColorVisionTest
@@ -53,10 +52,10 @@ namespace ColorVisionTest
             {
                 switch (ClassLibraryUno.Utility.GetAppMode(iTrialDuration))
                 {
-                    case ClassLibraryUno.Utility.AppMode.ProVersion:
+                    case ClassLibraryUno.Utility.AppMode.Pro:
                     return true;
-                    case ClassLibraryUno.Utility.AppMode.Expired:
-                    case ClassLibraryUno.Utility.AppMode.FreeVersion:
+                    case ClassLibraryUno.Utility.AppMode.Trial:
+                    case ClassLibraryUno.Utility.AppMode.Free:
                     return false;
                     default:
                     // Any mode other than the three listed is logged and treated as not pro;

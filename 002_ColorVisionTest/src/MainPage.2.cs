@@ -27,6 +27,24 @@ namespace ColorVisionTest
     public sealed partial class MainPage : global::Windows.UI.Xaml.Controls.Page, global::System.ComponentModel.INotifyPropertyChanged
     {
         // Sub-controls and properties with XName
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btMenuSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btResultsSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btFeedbackSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btHelpSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btAboutSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btSettingsSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _canvasIntegratedButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btIntegratedSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _canvasProtanopiaButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btProtanopiaSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _canvasDeuteranopiaButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btDeuteranopiaSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _canvasTritanopiaButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _btTritanopiaSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _buttonTritanopiaHelpSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _spButtonsSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _gridContentSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+        private readonly global::Windows.UI.Xaml.Data.ElementNameSubject _gridRootSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
         private global::Windows.UI.Xaml.Controls.Button btMenu
         {
             // Explicit cast: a null element comes back as null, while an element of another type

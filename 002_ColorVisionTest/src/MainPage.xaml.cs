@@ -11,10 +11,6 @@ namespace ColorVisionTest
 {
 	public sealed partial class MainPage : Page, global::System.ComponentModel.INotifyPropertyChanged
 	{
-		public MainPage()
-		{
-			this.InitializeComponent();
-		}
 #pragma warning disable 1591
 		public MainPage(bool IsMobile)
 #pragma warning restore 1591
@@ -71,7 +67,13 @@ namespace ColorVisionTest
 				new Setter(StackPanel.PaddingProperty, new Thickness(5d)),
 				new Setter(StackPanel.BackgroundProperty, new SolidColorBrush(Color.FromArgb(136, 0, 0, 0))));
 
+			var nameScope = new NameScope();
+			NameScope.SetNameScope(this, nameScope);
+			IMainPage_Bindings bindings = new MainPage_Bindings(this);
+			PropertyChanged += (s, e) => bindings.Update();
+
 			gridRoot = new Grid { Name = "gridRoot" };
+			gridRoot.SizeChanged += gridRoot_SizeChanged;
 			gridRoot.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1d, GridUnitType.Auto) });
 			gridRoot.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1d, GridUnitType.Star) });
 			gridRoot.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1d, GridUnitType.Auto) });
@@ -91,16 +93,18 @@ namespace ColorVisionTest
 				Background = new SolidColorBrush(Colors.Transparent),
 				Content = new FontIcon { Glyph = "\uE14C" }
 			};
+			InitializeMenuToggleButton(nameScope, btMenu);
 			menuPanel.Children.Add(btMenu);
-			btResults = CreateMenuButton("btResults", new SymbolIcon { Symbol = Symbol.Folder });
+			InitializeResultsButton(nameScope, CreateMenuButton("btResults", new SymbolIcon { Symbol = Symbol.Folder }, "test_results"));
 			menuPanel.Children.Add(btResults);
-			btFeedback = CreateMenuButton("btFeedback", new SymbolIcon { Symbol = Symbol.Emoji });
+			InitializeFeedbackButton(nameScope, CreateMenuButton("btFeedback", new SymbolIcon { Symbol = Symbol.Emoji }, "feedback"));
 			menuPanel.Children.Add(btFeedback);
-			btHelp = CreateMenuButton("btHelp", new SymbolIcon { Symbol = Symbol.Help });
+			InitializeHelpButton(nameScope, CreateMenuButton("btHelp", new SymbolIcon { Symbol = Symbol.Help }, "help"));
 			menuPanel.Children.Add(btHelp);
-			btAbout = CreateMenuButton("btAbout", new FontIcon { Glyph = "🅘", FontFamily = new FontFamily("Segoe UI Symbol") });
+			InitializeAboutButton(nameScope, CreateMenuButton("btAbout", new FontIcon { Glyph = "🅘", FontFamily = new FontFamily("Segoe UI Symbol") }, "about"));
 			menuPanel.Children.Add(btAbout);
-			btSettings = CreateMenuButton("btSettings", new SymbolIcon { Symbol = Symbol.Setting });
+			btSettings = CreateMenuButton("btSettings", new SymbolIcon { Symbol = Symbol.Setting }, "settings");
+			InitializeMenuItemButton(btSettings);
 			menuPanel.Children.Add(btSettings);
 			gridRoot.Children.Add(menuPanel);
 
@@ -117,6 +121,7 @@ namespace ColorVisionTest
 			var integratedPanel = new StackPanel { Background = new SolidColorBrush(Color.FromArgb(255, 102, 102, 102)) };
 			canvasIntegratedButton = new Canvas { Name = "canvasIntegratedButton" };
 			btIntegrated = new Button { Name = "btIntegrated", Content = CreateTestButtonGrid(new Grid(), canvasIntegratedButton) };
+			btIntegrated.Click += btIntegrated_Click;
 			integratedPanel.Children.Add(btIntegrated);
 			integratedPanel.Children.Add(CreateHelpButton("This tests all three types of color vision deficiency (a.k.a. color blindness) - protanopia, deuteranopia and tritanopia. It may take a few minutes to obtain acceptable results."));
 			ApplyStyle(integratedPanel, "TestButtonStackPanel");
@@ -132,6 +137,7 @@ namespace ColorVisionTest
 			var protanopiaPanel = new StackPanel { Background = new SolidColorBrush(Colors.Red) };
 			canvasProtanopiaButton = new Canvas { Name = "canvasProtanopiaButton" };
 			btProtanopia = new Button { Name = "btProtanopia", Content = CreateTestButtonGrid(CreateStretchedGrid(), canvasProtanopiaButton) };
+			btProtanopia.Click += btProtanopia_Click;
 			protanopiaPanel.Children.Add(btProtanopia);
 			protanopiaPanel.Children.Add(CreateHelpButton("This tests protanopia - one of the two red-green color vision deficiencies (a.k.a. color blindness). The other one is deuteranopia. It is caused by missing the long wavelength (a.k.a. red) photoreceptors. It usually takes less than a minute to obtain acceptable results."));
 			ApplyStyle(protanopiaPanel, "TestButtonStackPanel");
@@ -140,6 +146,7 @@ namespace ColorVisionTest
 			var deuteranopiaPanel = new StackPanel { Background = new SolidColorBrush(Colors.Green) };
 			canvasDeuteranopiaButton = new Canvas { Name = "canvasDeuteranopiaButton" };
 			btDeuteranopia = new Button { Name = "btDeuteranopia", Content = CreateTestButtonGrid(CreateStretchedGrid(), canvasDeuteranopiaButton) };
+			btDeuteranopia.Click += btDeuteranopia_Click;
 			deuteranopiaPanel.Children.Add(btDeuteranopia);
 			deuteranopiaPanel.Children.Add(CreateHelpButton("This tests deuteranopia - one of the two red-green color vision deficiencies (a.k.a. color blindness). The other one is protanopia. It is caused by missing the middle wavelength (a.k.a. green) photoreceptors. It usually takes less than a minute to obtain acceptable results."));
 			Grid.SetColumn(deuteranopiaPanel, 1);
@@ -149,6 +156,7 @@ namespace ColorVisionTest
 			var tritanopiaPanel = new StackPanel { Background = new SolidColorBrush(Colors.Blue) };
 			canvasTritanopiaButton = new Canvas { Name = "canvasTritanopiaButton" };
 			btTritanopia = new Button { Name = "btTritanopia", Content = CreateTestButtonGrid(CreateStretchedGrid(), canvasTritanopiaButton) };
+			btTritanopia.Click += btTritanopia_Click;
 			tritanopiaPanel.Children.Add(btTritanopia);
 			buttonTritanopiaHelp = CreateHelpButton("This tests tritanopia - a blue-yellow color vision deficiency (a.k.a. color blindness). It is caused by missing the short wavelength (a.k.a. blue) photoreceptors. It usually takes less than a minute to obtain acceptable results.");
 			buttonTritanopiaHelp.Name = "buttonTritanopiaHelp";
@@ -185,11 +193,13 @@ namespace ColorVisionTest
 			}
 		}
 
-		private Button CreateMenuButton(string name, IconElement icon)
+		private Button CreateMenuButton(string name, IconElement icon, string textKey)
 		{
 			var itemPanel = new StackPanel();
 			itemPanel.Children.Add(icon);
-			itemPanel.Children.Add(new TextBlock());
+			var textBlock = new TextBlock();
+			InitializeMenuItemText(textBlock, textKey);
+			itemPanel.Children.Add(textBlock);
 			ApplyStyle(itemPanel, "stackPanelMenuItem");
 			return new Button { Name = name, Content = itemPanel };
 		}

@@ -28,6 +28,7 @@ namespace AndroidDevice
         {
             if (dataDir != null) { Environment.SetEnvironmentVariable("DEVICE_DATA_DIR", dataDir); }
             CoreDispatcher.Main.AttachToCurrentThread();
+            SystemNavigationManager.GetForCurrentView().Reset();
             Window.Current.Content = null;
             foreach (var popup in Window.Current.Popups.ToList()) { Window.Current.ClosePopup(popup); }
             Window.Current.Resize(width, height);
@@ -216,6 +217,7 @@ namespace AndroidDevice
             var text = TextOf(e);
             if (!string.IsNullOrEmpty(text)) { line.Append(" \"").Append(text.Replace("\r", "").Replace("\n", "\\n")).Append('"'); }
             if (e is Shape shape) { line.Append(" fill ").Append(Describe(shape.Fill)); }
+            if (e is StackPanel sp && sp.Orientation == Orientation.Horizontal) { line.Append(" [horizontal]"); }
             if (e is Control c && !c.IsEnabled) { line.Append(" [disabled]"); }
             sb.AppendLine(line.ToString());
 

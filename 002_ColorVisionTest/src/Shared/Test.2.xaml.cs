@@ -54,7 +54,7 @@ namespace ColorVisionTest.Shared
             float fOverallSigma = 0;
             // With all three types, progress is only as good as the weakest type: the widest
             // interval and the smallest trial count.
-            if (eTestType == TESTTYPE.All)
+            if (eTestType == TESTTYPE.Integrated)
             {
                 fOverallSigma = Math.Max(fOverallSigma, WaldAdjustedInterval(_trResults.trProtanopia, fZ5Percent));
                 fOverallSigma = Math.Max(fOverallSigma, WaldAdjustedInterval(_trResults.trDeuteranopia, fZ5Percent));
@@ -485,7 +485,7 @@ namespace ColorVisionTest.Shared
         /// </summary>
         private void PickNewConfusionLine()
         {
-            if (eTestType == TESTTYPE.All)
+            if (eTestType == TESTTYPE.Integrated)
             {//处理类型为ALL的情况
                 float fProtanopiaWaldInterval = WaldAdjustedInterval(_trResults.trProtanopia, fZ5Percent);
                 float fDeuteranopiaWaldInterval = WaldAdjustedInterval(_trResults.trDeuteranopia, fZ5Percent);
@@ -603,7 +603,7 @@ namespace ColorVisionTest.Shared
         int GetAdditionalTestCount(float fInterval)
         {
             int iTestCount;
-            if (eTestType == TESTTYPE.All)
+            if (eTestType == TESTTYPE.Integrated)
             {
                 // In All mode the trials still needed by the three types are added together.
                 iTestCount = WaldAdjustedRequiredTestCount(_trResults.trProtanopia, fZ5Percent, fInterval) +

@@ -193,7 +193,7 @@ namespace ColorVisionTest.Shared
                 tbScoreReliability.Text = sReliabilityDiagnosis;
 
                 // For general test results
-                if (tr.ttType == Test.TESTTYPE.General)
+                if (tr.ttType == Test.TESTTYPE.Integrated)
                 {
                     ProcessResults(trProtanopia, tr.trProtanopia);
                     ProcessResults(trDeuteranopia, tr.trDeuteranopia);

@@ -158,6 +158,11 @@ namespace Windows.UI.Core
         public AppViewBackButtonVisibility AppViewBackButtonVisibility { get; set; } = AppViewBackButtonVisibility.Collapsed;
 
         /// <summary>
+        /// A new app process starts with no handlers.
+        /// </summary>
+        internal void Reset() => BackRequested = null;
+
+        /// <summary>
         /// Raises BackRequested; returns whether a handler handled it.
         /// </summary>
         public bool RequestBack()

@@ -90,7 +90,7 @@ namespace Windows.ApplicationModel.Email
     {
         public static Task ShowComposeNewEmailAsync(EmailMessage message)
         {
-            var line = "[email] to=" + string.Join(",", message.To.Select(r => r.Address)) + " subject=" + message.Subject + " body=" + message.Body;
+            var line = "[email] to=" + string.Join(",", message.To.Select(r => r.Address)) + " subject=" + message.Subject + " body=" + message.Body.Replace("\r", "").Replace("\n", "\\n");
             if (message.Attachments.Count > 0)
             {
                 line += " attachments=" + string.Join(",", message.Attachments.Select(a => a.FileName));

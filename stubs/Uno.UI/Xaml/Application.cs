@@ -42,12 +42,12 @@ namespace Windows.UI.Xaml
         /// <summary>
         /// What the host calls when the user starts the app.
         /// </summary>
-        public void Launch(LaunchActivatedEventArgs args) => OnLaunched(args);
+        internal void Launch(LaunchActivatedEventArgs args) => OnLaunched(args);
 
         /// <summary>
         /// What the host calls when the app goes to the background.
         /// </summary>
-        public void Suspend()
+        internal void Suspend()
         {
             Suspending?.Invoke(this, new SuspendingEventArgs());
         }

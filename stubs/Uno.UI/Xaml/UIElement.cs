@@ -84,6 +84,10 @@ namespace Windows.UI.Xaml
         public double Right { get; set; }
         public double Bottom { get; set; }
         public override string ToString() => $"{Left},{Top},{Right},{Bottom}";
+        public override bool Equals(object obj) => obj is Thickness t && t.Left == Left && t.Top == Top && t.Right == Right && t.Bottom == Bottom;
+        public override int GetHashCode() => (Left, Top, Right, Bottom).GetHashCode();
+        public static bool operator ==(Thickness a, Thickness b) => a.Equals(b);
+        public static bool operator !=(Thickness a, Thickness b) => !a.Equals(b);
     }
 
     public partial struct CornerRadius
