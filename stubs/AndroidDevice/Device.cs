@@ -218,8 +218,13 @@ namespace AndroidDevice
             if (!string.IsNullOrEmpty(text)) { line.Append(" \"").Append(text.Replace("\r", "").Replace("\n", "\\n")).Append('"'); }
             if (e is Shape shape) { line.Append(" fill ").Append(Describe(shape.Fill)); }
             if (e is StackPanel sp && sp.Orientation == Orientation.Horizontal) { line.Append(" [horizontal]"); }
+            if (e is Border border && border.BorderBrush != null) { line.Append(" border ").Append(Describe(border.BorderBrush)); }
             if (e is Control c && !c.IsEnabled) { line.Append(" [disabled]"); }
             sb.AppendLine(line.ToString());
+            if (e is Image image && image.Source is Windows.UI.Xaml.Media.Imaging.WriteableBitmap bitmap)
+            {
+                foreach (var row in Picture(bitmap)) { sb.Append(' ', 2 * depth + 2).AppendLine(row); }
+            }
 
             var children = e.VisualChildren.Where(ch => ch.Visibility == Visibility.Visible).ToList();
             for (int i = 0; i < children.Count;)
@@ -237,6 +242,44 @@ namespace AndroidDevice
                 }
                 Print(sb, children[i], depth + 1);
                 i++;
+            }
+        }
+
+        /// <summary>
+        /// A bitmap as 32 x 16 characters: '.' where nothing is painted, else a letter per colour,
+        /// colours told apart by their chromaticity (brightness aside), so that areas of one
+        /// colour read as one letter.
+        /// </summary>
+        static IEnumerable<string> Picture(Windows.UI.Xaml.Media.Imaging.WriteableBitmap bitmap)
+        {
+            const int iColumns = 32, iRows = 16;
+            var data = ((Windows.Storage.Streams.Buffer)bitmap.PixelBuffer).Data;
+            int w = bitmap.PixelWidth, h = bitmap.PixelHeight;
+            var clusters = new List<(double, double)>();
+            static double Linear(byte c) { double v = c / 255.0; return v <= 0.04045 ? v / 12.92 : Math.Pow((v + 0.055) / 1.055, 2.4); }
+            for (int row = 0; row < iRows; row++)
+            {
+                var line = new StringBuilder();
+                for (int col = 0; col < iColumns; col++)
+                {
+                    var votes = new Dictionary<int, int>();
+                    for (int y = row * h / iRows; y < (row + 1) * h / iRows; y++)
+                    {
+                        for (int x = col * w / iColumns; x < (col + 1) * w / iColumns; x++)
+                        {
+                            int i = 4 * (y * w + x);
+                            if (data[i + 3] == 0) { continue; }
+                            double r = Linear(data[i]), g = Linear(data[i + 1]), b = Linear(data[i + 2]), sum = r + g + b;
+                            if (sum <= 0) { continue; }
+                            var c = (r / sum, g / sum);
+                            int k = clusters.FindIndex(o => Math.Abs(o.Item1 - c.Item1) < 0.01 && Math.Abs(o.Item2 - c.Item2) < 0.01);
+                            if (k < 0) { clusters.Add(c); k = clusters.Count - 1; }
+                            votes[k] = votes.TryGetValue(k, out var n) ? n + 1 : 1;
+                        }
+                    }
+                    line.Append(votes.Count == 0 ? '.' : (char)('a' + votes.OrderByDescending(v => v.Value).First().Key % 26));
+                }
+                yield return line.ToString();
             }
         }
 

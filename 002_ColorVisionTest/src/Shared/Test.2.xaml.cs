@@ -657,7 +657,7 @@ namespace ColorVisionTest.Shared
                 DispatcherTimer dt = new DispatcherTimer();
                 dt.Interval = border.Name == "none" ? TimeSpan.FromSeconds(1.5) : TimeSpan.FromSeconds(dbTimerInterval);
 
-                dt.Tick += async (timeseender, timereventargs) => { await DrawTestPanel(); };
+                dt.Tick += ChoiceTimer_Tick;
                 dt.Start();
             }
         }

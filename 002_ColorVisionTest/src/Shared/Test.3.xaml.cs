@@ -95,10 +95,10 @@ namespace ColorVisionTest.Shared
 
                 Windows.Storage.StorageFolder storageFolder =
                  Windows.Storage.ApplicationData.Current.LocalFolder;
-                // If a "results" folder already exists, GenerateUniqueName creates a new folder
-                // with a generated name, so each finished test gets its own folder.
+                // Every finished test is saved in the one "results" folder that the Results page
+                // lists.
                 Windows.Storage.StorageFolder folder =
-                    await storageFolder.CreateFolderAsync("results", Windows.Storage.CreationCollisionOption.GenerateUniqueName);
+                    await storageFolder.CreateFolderAsync("results", Windows.Storage.CreationCollisionOption.OpenIfExists);
 
                 // The name only changes once per second, and ReplaceExisting overwrites a file
                 // with the same name. The current culture decides the calendar used for the year.
