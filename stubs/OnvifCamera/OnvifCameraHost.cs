@@ -20,6 +20,7 @@ namespace OnvifCamera
     ///   check (PasswordDigest = Base64(SHA1(nonce + Created + password)), Created within the
     ///   tolerance of the camera's clock). A failed check: HTTP 400, Fault env:Sender/ter:NotAuthorized.
     ///   any other operation: HTTP 500, Fault env:Receiver/ter:ActionNotSupported.
+    ///   GET /: the camera's web page, behind HTTP Basic authentication (user and password).
     /// The camera's clock is the machine's UTC clock plus tsClockOffset.
     /// </summary>
     public static class OnvifCameraHost
@@ -104,6 +105,11 @@ namespace OnvifCamera
             XElement xeBodyContent = null;
             string sOperation = "-";
             string sPath = hlc.Request.Url.AbsolutePath.TrimEnd('/');
+            if (sPath == "" && hlc.Request.HttpMethod == "GET")
+            {
+                AnswerWebPage(hlc, cam);
+                return;
+            }
             if (sPath != "/onvif/device_service" && sPath != "/onvif/media_service")
             {
                 iStatus = 404;
@@ -143,6 +149,28 @@ namespace OnvifCamera
             {
                 // The client went away; nothing to answer.
             }
+        }
+
+        /// <summary>
+        /// The camera's web page, behind HTTP Basic authentication with the camera's user and
+        /// password: 401 with a challenge until they are given.
+        /// </summary>
+        private static void AnswerWebPage(HttpListenerContext hlc, Camera cam)
+        {
+            string sAuthorization = hlc.Request.Headers["Authorization"] ?? string.Empty;
+            string sExpected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(cam.sUser + ":" + cam.sPassword));
+            bool bAuthorized = sAuthorization == sExpected;
+            cam.twLog?.WriteLine($"[onvif-camera] GET / -> {(bAuthorized ? 200 : 401)}");
+            byte[] bAnswer = Encoding.UTF8.GetBytes(bAuthorized ? "<html><body>ONVIF camera</body></html>" : "Unauthorized");
+            hlc.Response.StatusCode = bAuthorized ? 200 : 401;
+            if (!bAuthorized)
+            {
+                hlc.Response.AddHeader("WWW-Authenticate", "Basic realm=\"camera\"");
+            }
+            hlc.Response.ContentType = bAuthorized ? "text/html" : "text/plain";
+            hlc.Response.ContentLength64 = bAnswer.Length;
+            hlc.Response.OutputStream.Write(bAnswer, 0, bAnswer.Length);
+            hlc.Response.Close();
         }
 
         /// <summary>
