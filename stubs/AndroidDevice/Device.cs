@@ -30,7 +30,15 @@ namespace AndroidDevice
             CoreDispatcher.Main.AttachToCurrentThread();
             SystemNavigationManager.GetForCurrentView().Reset();
             Window.Current.Content = null;
-            foreach (var popup in Window.Current.Popups.ToList()) { Window.Current.ClosePopup(popup); }
+            // What is still open is dismissed: a dialog by its first command, so that whoever
+            // waits for it goes on.
+            foreach (var popup in Window.Current.Popups.OfType<Popup>().ToList())
+            {
+                var command = (popup.Child as StackPanel)?.Children.OfType<Button>().FirstOrDefault();
+                if (command != null) { command.PerformClick(); }
+                popup.IsOpen = false;
+            }
+            CoreDispatcher.Main.RunUntilIdle(TimeSpan.FromMilliseconds(10), TimeSpan.FromSeconds(1));
             Window.Current.Resize(width, height);
         }
 

@@ -72,10 +72,10 @@ namespace ColorVisionTest.Tests
         [Fact]
         public void UCFeedbackPrompt_ShowsPastTheThreshold_AndItsAnswersUpdateTheCounters()
         {
-            Utility.resetReviewParameters();
-            Utility.SetSettingValue<int>("PositiveExperienceCount", 20);
             var prompt = new UCFeedbackPrompt();
             Ui.Show(prompt);
+            Utility.resetReviewParameters();
+            Utility.SetSettingValue<int>("PositiveExperienceCount", 20);
             prompt.DetermineDisplay();
             Assert.Equal(Visibility.Collapsed, prompt.Visibility);
 

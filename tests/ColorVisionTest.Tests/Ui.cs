@@ -18,7 +18,7 @@ namespace ColorVisionTest.Tests
     {
         internal static void Show(UIElement content)
         {
-            CoreDispatcher.Main.AttachToCurrentThread();
+            TestDevice.Create();
             Window.Current.Content = content;
             Run();
         }
