@@ -36,9 +36,9 @@ namespace ClassLibraryUno
             }
         }
 
-        public void IncreasePositiveExperience()
+        public async void IncreasePositiveExperience()
         {
-            Utility.IncreasePositiveExperience();
+            await Utility.IncreasePositiveExperience();
             // Re-evaluates immediately so the increment that crosses the threshold shows the
             // prompt at once.
             DetermineDisplay();      

@@ -518,7 +518,7 @@ namespace ClassLibraryUno
             }
         }
 
-        public static async void IncreasePositiveExperience()
+        public static async Task IncreasePositiveExperience()
         {
             try
             {

@@ -79,9 +79,10 @@ namespace ColorVisionTest.Tests
             prompt.DetermineDisplay();
             Assert.Equal(Visibility.Collapsed, prompt.Visibility);
 
-            Utility.SetSettingValue<int>("PositiveExperienceCount", 21);
-            prompt.DetermineDisplay();
-            Assert.Equal(Visibility.Visible, prompt.Visibility);
+            // The experience that crosses the threshold shows the prompt.
+            prompt.IncreasePositiveExperience();
+            Assert.True(Ui.RunUntil(() => prompt.Visibility == Visibility.Visible));
+            Assert.Equal(21, Utility.GetPositiveExperienceCount());
             // The buttons wear the control's buttonStyle (a StaticResource).
             Assert.Equal(new Thickness(10), Ui.Find<Button>("btYes").Margin);
 

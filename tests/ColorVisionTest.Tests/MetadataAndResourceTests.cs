@@ -20,15 +20,17 @@ namespace ColorVisionTest.Tests
         [Fact]
         public void ProviderAnswersFromABuilderFile()
         {
-            var type = provider.GetBindableTypeByFullName("Windows.UI.Xaml.Controls.Page");
-            var page = (Page)type.CreateInstance()();
-            var topAppBar = type.GetProperty("TopAppBar");
+            TestDevice.Create();
+            var type = provider.GetBindableTypeByFullName("ClassLibraryUno.About");
+            var about = (ClassLibraryUno.About)type.CreateInstance()();
+            type.GetProperty("sAppVer").Setter(about, "Name 1.2", null);
+            Assert.Equal("Name 1.2", about.sAppVer);
+            Assert.Equal("Name 1.2", type.GetProperty("sAppVer").Getter(about, null));
+            // Chained through Page, UserControl and ContentControl: their members are there too.
             var bar = new AppBar();
-            topAppBar.Setter(page, bar, null);
-            Assert.Same(bar, page.TopAppBar);
-            Assert.Same(bar, topAppBar.Getter(page, null));
-            // Chained through UserControl and ContentControl: a ContentControl member is there too.
-            Assert.NotNull(type.GetProperty("ContentTemplate"));
+            type.GetProperty("TopAppBar").Setter(about, bar, null);
+            Assert.Same(bar, about.TopAppBar);
+            Assert.Same(about.Content, type.GetProperty("Content").Getter(about, null));
         }
 
         [Fact]
@@ -43,22 +45,27 @@ namespace ColorVisionTest.Tests
             Assert.Equal(12.0, type.GetProperty("Width").Getter(control, null));
             Assert.Null(type.GetProperty("FocusState").Setter);
             Assert.Null(provider.GetBindableTypeByFullName("No.Such.Type"));
+            // An app page's builder is generated too, with the page's own properties.
+            Assert.NotNull(provider.GetBindableTypeByFullName("ColorVisionTest.Shared.Results").GetProperty("Files"));
             provider.ForceInitialize();
         }
 
         [Fact]
         public void BindingReadsThroughTheProvider()
         {
-            var observing = new ObservingProvider(provider);
+            TestDevice.Create().Launch();
+            var source = (ColorVisionTest.MainPage)((Frame)Window.Current.Content).Content;
+            var observing = new ObservingProvider(BindableMetadata.Provider);
             var previous = BindableMetadata.Provider;
             BindableMetadata.Provider = observing;
             try
             {
-                var source = new Page { Tag = "tagged" };
                 var text = new TextBlock();
-                text.SetBinding(TextBlock.TextProperty, new Binding { Path = new PropertyPath("Tag"), Source = source });
-                Assert.Equal("tagged", text.Text);
-                Assert.Contains("Page.Tag", observing.Reads);
+                text.SetBinding(TextBlock.TextProperty, new Binding { Path = new PropertyPath("bShowMenu"), Source = source });
+                Assert.Equal("True", text.Text);
+                Assert.Contains("MainPage.bShowMenu", observing.Reads);
+                source.bShowMenu = false;
+                Assert.Equal("False", text.Text);
             }
             finally
             {

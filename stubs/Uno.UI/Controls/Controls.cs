@@ -112,15 +112,11 @@ namespace Windows.UI.Xaml.Controls
         protected virtual void OnContentChanged(object oldContent, object newContent) { }
     }
 
-    public partial class UserControl : Control
+    /// <summary>
+    /// A ContentControl, as in Uno (the binding metadata chains it so).
+    /// </summary>
+    public partial class UserControl : ContentControl
     {
-        public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(UserControl), new PropertyMetadata(null, (d, e) =>
-        {
-            var uc = (UserControl)d;
-            uc.RemoveVisualChild(e.OldValue as UIElement);
-            uc.AddVisualChild(e.NewValue as UIElement);
-        }));
-        public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
     }
 
     public partial class Panel : FrameworkElement

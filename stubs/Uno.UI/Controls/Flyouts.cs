@@ -167,13 +167,13 @@ namespace Windows.UI.Xaml.Controls
 
         protected override Control CreatePresenter()
         {
-            var panel = new StackPanel();
-            foreach (var item in Items) { panel.Children.Add(item); }
-            return new MenuFlyoutPresenter { Content = panel };
+            var presenter = new MenuFlyoutPresenter();
+            foreach (var item in Items) { presenter.Items.Add(item); }
+            return presenter;
         }
     }
 
-    public partial class MenuFlyoutPresenter : ContentControl { }
+    public partial class MenuFlyoutPresenter : ItemsControl { }
 }
 
 namespace Windows.UI.Xaml
