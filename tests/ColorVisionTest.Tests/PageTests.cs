@@ -69,6 +69,13 @@ namespace ColorVisionTest.Tests
                     Assert.DoesNotContain("Obtaining trial license.  Please wait...", Ui.Texts());
                     Assert.Equal(Utility.ProTrialStatus.NoTrial, Utility.GetProTrialStatus(7));
                     Assert.Equal(Utility.AppMode.Free, Utility.GetAppMode(7));
+
+                    // Checking the licence polls the (empty) in-app purchase status until closed.
+                    Ui.Tap("btCheckProLicense");
+                    Assert.True(Ui.RunUntil(() => Ui.Texts().Contains("Retrieved")));
+                    Ui.Tap("abbCloseLicenseChecking");
+                    Assert.DoesNotContain("Retrieved", Ui.Texts());
+                    Assert.Equal(Utility.AppMode.Free, Utility.GetAppMode(7));
                 }
                 finally
                 {

@@ -208,7 +208,7 @@ namespace Windows.ApplicationModel
         {
             get
             {
-                var assembly = Assembly.GetEntryAssembly();
+                var assembly = Windows.UI.Xaml.Application.Current?.GetType().Assembly ?? Assembly.GetEntryAssembly();
                 var v = assembly?.GetName().Version ?? new Version(1, 0, 0, 0);
                 return new PackageId
                 {
