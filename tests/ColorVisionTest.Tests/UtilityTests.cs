@@ -145,7 +145,7 @@ namespace ColorVisionTest.Tests
         }
 
         [Fact]
-        public void CopyToClipboard_PutsTheTextThere_AndNothingToCopyShowsAMessage()
+        public void CopyToClipboardAndShare_HandTheTextToTheDevice_AndNothingToCopyShowsAMessage()
         {
             var device = TestDevice.Create();
             Utility.CopyToClipboard(CoreDispatcher.Main, "some text");
@@ -157,6 +157,9 @@ namespace ColorVisionTest.Tests
             Assert.Contains("Nothing to copy to the clipboard.", device.Screen());
             device.Tap("Close");
             Assert.DoesNotContain("Nothing to copy", device.Screen());
+
+            Utility.SimpleShare("Color Vision Test", "A test.", "http://example.com/cvt");
+            Assert.Contains("[share] title=Color Vision Test description=A test. text= link=http://example.com/cvt", Uno.UI.DeviceOutput.Lines);
         }
 
         [Fact]
