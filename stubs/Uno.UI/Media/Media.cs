@@ -39,9 +39,6 @@ namespace Windows.UI
         public static Color DarkSlateGray => Color.FromArgb(255, 47, 79, 79);
         public static Color SandyBrown => Color.FromArgb(255, 244, 164, 96);
         public static Color DarkGoldenrod => Color.FromArgb(255, 184, 134, 11);
-        public static Color LightGray => Color.FromArgb(255, 211, 211, 211);
-        public static Color DarkGray => Color.FromArgb(255, 169, 169, 169);
-        public static Color Orange => Color.FromArgb(255, 255, 165, 0);
 
         /// <summary>
         /// The named colour, or null when there is none of that name.
