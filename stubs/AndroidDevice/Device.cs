@@ -185,7 +185,7 @@ namespace AndroidDevice
                 case TextBlock tb: return tb.Text;
                 case TextBox box: return box.Text;
                 case AppBarButton abb when !string.IsNullOrEmpty(abb.Label): return abb.Label;
-                case ContentControl cc when cc.Content is string s: return s;
+                case ContentControl cc when cc.Content is string s && cc.ContentTemplate == null: return s;
                 case ContentControl cc when cc.Content != null && !(cc.Content is UIElement) && cc.ContentTemplate == null: return cc.Content.ToString();
                 case SymbolIcon si: return si.Symbol.ToString();
                 case FontIcon fi: return fi.Glyph;

@@ -16,9 +16,11 @@ namespace ColorVisionTest.Tests
     /// </summary>
     internal static class Ui
     {
+        static AndroidDevice.Device device;
+
         internal static void Show(UIElement content)
         {
-            TestDevice.Create();
+            device = TestDevice.Create();
             Window.Current.Content = content;
             Run();
         }
@@ -79,14 +81,9 @@ namespace ColorVisionTest.Tests
                 ?? throw new InvalidOperationException("Not on the screen: " + sNameOrText);
 
         /// <summary>
-        /// A user's tap on a shown button, then the UI loop.
+        /// A user's tap on what is shown, through the device.
         /// </summary>
-        internal static void Tap(string sNameOrText)
-        {
-            var button = Find<ButtonBase>(sNameOrText);
-            typeof(ButtonBase).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
-            Run();
-        }
+        internal static void Tap(string sNameOrText) => device.Tap(sNameOrText);
 
         /// <summary>
         /// Answers every open message dialog with its first button.

@@ -95,10 +95,6 @@ namespace Windows.UI.Xaml.Data
                 // Follows the DataContext, which for the DataContext property itself is the parent's.
                 var contextProperty = FrameworkElement.DataContextProperty;
                 target.RegisterPropertyChangedCallback(contextProperty, (s, p) => { if (dp != contextProperty) { expression.Refresh(); } });
-                if (target is UIElement ue && dp == contextProperty)
-                {
-                    // Re-evaluated when the element moves in the tree.
-                }
             }
             if (binding.ElementName != null && target is FrameworkElement fe)
             {
