@@ -23,8 +23,8 @@ namespace ClassLibraryUno
 			{
 				ucTextForEmail.sText = PCLUtility.sLog.ToString();
 			}
-			// Debugging mode: the email goes to the developer with the log appended.
-			ucTextForEmail.Show(true);
+			// The log is the text itself; debugging mode would append it to the email a second time.
+			ucTextForEmail.Show(false);
 		}
 
 		private void GoBack(object sender, RoutedEventArgs e)

@@ -486,8 +486,6 @@ namespace ClassLibraryUno
                     }
                     else
                         Value = (T)localSettings.Values[sKey];
-
-                    Value = (T)localSettings.Values[sKey];
                 }
             }
             catch (Exception ex)

@@ -105,11 +105,14 @@ namespace AndroidDevice
         }
 
         /// <summary>
-        /// Sets a text box's text as typing would.
+        /// Sets a text box's text as typing would; the name "TextBox" reaches the topmost visible,
+        /// editable text box that has no x:Name.
         /// </summary>
         public void Type(string name, string text)
         {
-            var box = Find(name) as TextBox ?? throw new ArgumentException("No text box named " + name);
+            var box = Find(name) as TextBox
+                ?? (name == "TextBox" ? Roots().SelectMany(Visible).OfType<TextBox>().FirstOrDefault(b => string.IsNullOrEmpty(b.Name) && !b.IsReadOnly) : null)
+                ?? throw new ArgumentException("No text box named " + name);
             box.Text = text;
             Settle();
         }

@@ -57,8 +57,7 @@ namespace ColorVisionTest.Tests
             Assert.Contains("The log text", Ui.Texts());
 
             Ui.Tap("abbMail");
-            var tbSubject = Ui.Tree(uc).OfType<TextBox>().Single(t => t.Name != "tbText" && Ui.IsShown(t));
-            tbSubject.Text = "Why I send it";
+            Ui.Type("TextBox", "Why I send it");
             DeviceOutput.Clear();
             Ui.Tap("abbAccept");
 

@@ -19,6 +19,7 @@ namespace ColorVisionTest.Tests
         {
             XRUtils.Initialize(typeof(Utility), true, "en");
             PCLUtility.sAppVersion = "1.2.3";
+            PCLUtility.sLog.Clear();
             PCLUtility.AddLog("A line of the library's log");
             var frame = Ui.ShowFrame();
             frame.Navigate(typeof(About), new AboutData(PCLUtility.sAdFreeLicenseStatusKey, "What the app does.", "1.2.3: first release", "https://privacy.example/"));
@@ -38,7 +39,13 @@ namespace ColorVisionTest.Tests
             Ui.Tap("Debugging Log");
             Assert.IsType<DebuggingLog>(frame.Content);
             Assert.Contains(Ui.Texts(), s => s.Contains("A line of the library's log"));
-            Ui.Tap("backButton");
+            // Emailed, the log goes once into the body, and the page goes back.
+            Ui.Tap("abbMail");
+            Ui.Type("TextBox", "Why I send it");
+            Ui.Tap("abbAccept");
+            var sEmail = DeviceOutput.Lines.Single(l => l.StartsWith("[email]"));
+            Assert.Contains("subject=Why I send it", sEmail);
+            Assert.Equal(2, sEmail.Split("A line of the library's log").Length);
             Assert.IsType<About>(frame.Content);
         }
 

@@ -85,8 +85,8 @@ namespace ColorVisionTest.Tests
             Assert.Equal("Protanopia test", ((TextBlock)device.Find("tbType")).Text);
             device.Tap("btStart");
 
-            // right, wrong, none, right, right: 3 correct, 2 wrong of which 1 "none".
-            foreach (var answer in new[] { "right", "wrong", "none", "right", "right" })
+            // right, wrong, none, right, wrong: 2 correct, 3 wrong of which 1 "none".
+            foreach (var answer in new[] { "right", "wrong", "none", "right", "wrong" })
             {
                 var shown = HiddenShape(Plate(device));
                 var tapped = answer == "right" ? Border(shown) : answer == "none" ? "none" : Border(asShapes.First(s => s != shown));
@@ -100,15 +100,15 @@ namespace ColorVisionTest.Tests
 
             device.Tap("Finish");
             Assert.Contains("  TestResultsDisplay", device.Screen());
-            Assert.Equal("3", ((TextBlock)device.Find("lblCorrectResponsesProtanopia")).Text);
-            Assert.Equal("1", ((TextBlock)device.Find("lblWrongResponsesProtanopia")).Text);
+            Assert.Equal("2", ((TextBlock)device.Find("lblCorrectResponsesProtanopia")).Text);
+            Assert.Equal("2", ((TextBlock)device.Find("lblWrongResponsesProtanopia")).Text);
             Assert.Equal("1", ((TextBlock)device.Find("lblDoNotKnowResponsesProtanopia")).Text);
 
             var file = Directory.GetFiles(Path.Combine(ApplicationData.Current.LocalFolder.Path, "results")).Single();
             Assert.StartsWith("Test Results Protanopia_", Path.GetFileName(file));
             var saved = JsonConvert.DeserializeObject<Test.TestResults>(File.ReadAllText(file));
             Assert.Equal(Test.TESTTYPE.Protanopia, saved.ttType);
-            Assert.Equal((3, 2, 1, 5), (saved.trProtanopia.iCorrectCount, saved.trProtanopia.iWrongCount, saved.trProtanopia.iNone, saved.trProtanopia.listResponseTime.Count));
+            Assert.Equal((2, 3, 1, 5), (saved.trProtanopia.iCorrectCount, saved.trProtanopia.iWrongCount, saved.trProtanopia.iNone, saved.trProtanopia.listResponseTime.Count));
 
             // A second finished test is saved beside the first, and Results lists both.
             device.Back();
@@ -127,6 +127,9 @@ namespace ColorVisionTest.Tests
             var screen = device.Screen();
             Assert.Contains("Test Results Protanopia_", screen);
             Assert.Contains("Test Results Tritanopia_", screen);
+            // Opened after the Tritanopia test, the saved result still reads as a Protanopia one.
+            device.Tap(Path.GetFileName(file));
+            Assert.Contains("difficult to distinguish between protanopia and deuteranopia", ((TextBlock)device.Find("tbDiagnosis")).Text);
         }
 
         [Fact]

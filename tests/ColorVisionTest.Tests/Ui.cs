@@ -86,6 +86,11 @@ namespace ColorVisionTest.Tests
         internal static void Tap(string sNameOrText) => device.Tap(sNameOrText);
 
         /// <summary>
+        /// A user's typing into a text box, through the device.
+        /// </summary>
+        internal static void Type(string sName, string sText) => device.Type(sName, sText);
+
+        /// <summary>
         /// Answers every open message dialog with its first button.
         /// </summary>
         internal static void CloseDialogs()

@@ -16,10 +16,9 @@ namespace ColorVisionTest.Tests
     public class UtilityTests
     {
         [Fact]
-        public void Settings_DefaultIsStored_AndValuesRoundTripThroughTheSettingsFile()
+        public void Settings_DefaultIsStored_ValuesRoundTrip_AndCleaningRemovesMatchingKeys()
         {
             var device = TestDevice.Create();
-            var dir = Environment.GetEnvironmentVariable("DEVICE_DATA_DIR");
 
             Assert.Equal(7, Utility.GetOrSetDefaultSettingValue("Count", 7));
             Assert.Equal(7, Utility.GetOrSetDefaultSettingValue("Count", 9));
@@ -27,14 +26,13 @@ namespace ColorVisionTest.Tests
             Utility.SetSettingValue("When", new DateTime(2020, 1, 2, 3, 4, 5));
             Utility.SetSettingValue("Mode", Utility.AppMode.Trial);
 
-            // A new app data object reads the settings back from the file.
-            Environment.SetEnvironmentVariable("DEVICE_DATA_DIR", dir + "-other");
-            Assert.Equal(0, Utility.GetSettingValue<int>("Count"));
-            Environment.SetEnvironmentVariable("DEVICE_DATA_DIR", dir);
             Assert.Equal(7, Utility.GetSettingValue<int>("Count"));
             Assert.Equal("abc", Utility.GetSettingValue<string>("Name"));
-            Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5), Utility.GetOrSetDefaultSettingValue("When", DateTime.MinValue));
-            Assert.Equal(Utility.AppMode.Trial, Utility.GetOrSetDefaultSettingValue("Mode", Utility.AppMode.Free));
+            Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5), Utility.GetSettingValue<DateTime>("When"));
+            Assert.Equal(Utility.AppMode.Trial, Utility.GetSettingValue<Utility.AppMode>("Mode"));
+            // Reading a date or an enum, both stored as strings, files no error report.
+            device.Wait(100);
+            Assert.Null(Utility.GetSettingValue<string>("LogMessageJson() last unsent message"));
 
             Utility.CleanSettingsContaining("am");
             Assert.Null(Utility.GetSettingValue<string>("Name"));

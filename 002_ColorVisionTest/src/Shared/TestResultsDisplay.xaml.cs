@@ -393,7 +393,7 @@ namespace ColorVisionTest.Shared
                     else
                     {
                         tbDiagnosis.Text += "You may have " + sProblemName + ". ";
-                        if (Test.eTestType == Test.TESTTYPE.Protanopia || Test.eTestType == Test.TESTTYPE.Deuteranopia)
+                        if (tr.ttType == Test.TESTTYPE.Protanopia || tr.ttType == Test.TESTTYPE.Deuteranopia)
                         {
                             tbDiagnosis.Text += "Please note that it is difficult to distinguish between protanopia and deuteranopia.";
                         }
