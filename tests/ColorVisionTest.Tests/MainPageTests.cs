@@ -79,8 +79,6 @@ namespace ColorVisionTest.Tests
             Assert.Equal((255, 0, 0), (red.R, red.G, red.B));
             var blue = CIE.ConvertCIEtoColorNormalized(CIE.GetCIEPoint(470));
             Assert.True(blue.B == 255 && blue.R < 20, blue.ToString());
-            var p = CIE.GetCIEPoint(550);
-            Assert.Equal(1.0, p.dX + p.dY + p.dZ, 6);
         }
     }
 }

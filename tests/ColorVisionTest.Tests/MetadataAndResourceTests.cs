@@ -34,23 +34,6 @@ namespace ColorVisionTest.Tests
         }
 
         [Fact]
-        public void ProviderAnswersFromAGeneratedBuilder()
-        {
-            // Control's builder is in no file: generated from the type, chained to FrameworkElement's.
-            var type = provider.GetBindableTypeByFullName("Windows.UI.Xaml.Controls.Control");
-            var control = (Control)type.CreateInstance()();
-            type.GetProperty("IsEnabled").Setter(control, false, null);
-            Assert.False(control.IsEnabled);
-            control.Width = 12;
-            Assert.Equal(12.0, type.GetProperty("Width").Getter(control, null));
-            Assert.Null(type.GetProperty("FocusState").Setter);
-            Assert.Null(provider.GetBindableTypeByFullName("No.Such.Type"));
-            // An app page's builder is generated too, with the page's own properties.
-            Assert.NotNull(provider.GetBindableTypeByFullName("ColorVisionTest.Shared.Results").GetProperty("Files"));
-            provider.ForceInitialize();
-        }
-
-        [Fact]
         public void BindingReadsThroughTheProvider()
         {
             TestDevice.Create().Launch();

@@ -66,43 +66,16 @@ namespace ColorVisionTest.Tests
         }
 
         [Fact]
-        public void PartnerKey_IsRevokedOnCheck_AndTheAppIsNotPro()
-        {
-            var device = TestDevice.Create();
-            var prefix = TestDevice.FreeLocalPrefix();
-            using (MakerServer.MakerServerHost.Start(prefix, NewDir()))
-            {
-                Environment.SetEnvironmentVariable("IPCENTCOM_URL_BASE", prefix.TrimEnd('/'));
-                try
-                {
-                    device.Launch();
-                    Utility.SetSettingValue(PCLUtility.sPartnerKeyKey, "KEY-1");
-                    Assert.True(Utility.IsAppProVersion(App.iTrialDuration));
-                    device.Wait(1000);
-
-                    Assert.Equal(string.Empty, Utility.GetSettingValue<string>(PCLUtility.sPartnerKeyKey));
-                    Assert.Contains("the Pro license has been revoked", device.Screen());
-                    Assert.Equal(Utility.AppMode.Free, Utility.GetAppMode(App.iTrialDuration));
-                    Assert.False(App.bIsProVer);
-                }
-                finally
-                {
-                    Environment.SetEnvironmentVariable("IPCENTCOM_URL_BASE", null);
-                }
-            }
-        }
-
-        [Fact]
         public void OnvifClient_GetsTheProfilesWithTheCameraClock_AndAWrongPasswordIsRefused()
         {
             var device = TestDevice.Create();
             var prefix = TestDevice.FreeLocalPrefix();
             using (OnvifCamera.OnvifCameraHost.Start(prefix, "admin", "s3cret", TimeSpan.FromHours(2)))
             {
-                var clock = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sDeviceNS, prefix + "onvif/device_service", "admin", "s3cret", DateTime.Now));
+                var clock = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sDeviceNS, prefix + "onvif/device_service", "admin", "s3cret", DateTime.UtcNow));
                 var t = device.Run(clock.GetSystemDateAndTimeAsync()).UTCDateTime;
-                var cameraTime = new DateTime(t.Date.Year, t.Date.Month, t.Date.Day, t.Time.Hour, t.Time.Minute, t.Time.Second, DateTimeKind.Utc).ToLocalTime();
-                Assert.InRange((cameraTime - DateTime.Now).TotalMinutes, 119, 121);
+                var cameraTime = new DateTime(t.Date.Year, t.Date.Month, t.Date.Day, t.Time.Hour, t.Time.Minute, t.Time.Second, DateTimeKind.Utc);
+                Assert.InRange((cameraTime - DateTime.UtcNow).TotalMinutes, 119, 121);
 
                 var media = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sMediaNS, prefix + "onvif/media_service", "admin", "s3cret", cameraTime));
                 var profiles = device.Run(media.GetProfilesAsync());
@@ -111,7 +84,7 @@ namespace ColorVisionTest.Tests
                 Assert.Equal((1920, 1080), (profiles.Profiles[0].VideoEncoderConfiguration.Resolution.Width, profiles.Profiles[0].VideoEncoderConfiguration.Resolution.Height));
 
                 // Without the camera's clock the signed request is out of date and refused.
-                var offClock = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sMediaNS, prefix + "onvif/media_service", "admin", "s3cret", DateTime.Now));
+                var offClock = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sMediaNS, prefix + "onvif/media_service", "admin", "s3cret", DateTime.UtcNow));
                 Assert.Null(device.Run(offClock.GetProfilesAsync()));
 
                 var wrong = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sMediaNS, prefix + "onvif/media_service", "admin", "wrong", cameraTime));

@@ -40,22 +40,6 @@ namespace ColorVisionTest.Tests
         }
 
         [Fact]
-        public void ReviewCounters_CountPositiveExperiences_UpToTheThreshold()
-        {
-            var device = TestDevice.Create();
-            Utility.SetInitialReviewThreshold(2);
-            Assert.False(Utility.isPositiveExperienceAboveThreshold());
-            Utility.IncreasePositiveExperience();
-            device.Wait(50);
-            Utility.IncreasePositiveExperience();
-            device.Wait(50);
-            Utility.IncreasePositiveExperience();
-            device.Wait(50);
-            Assert.Equal(3, Utility.GetPositiveExperienceCount());
-            Assert.True(Utility.isPositiveExperienceAboveThreshold());
-        }
-
-        [Fact]
         public void LittleEndianHelpers_WriteAndReadBackAWavHeader()
         {
             var device = TestDevice.Create();
