@@ -50,9 +50,6 @@ namespace ClassLibraryUno
         /// </summary>
         public class CIEPoint
         {
-            public CIEPoint()
-            {
-            }
 
             public CIEPoint(double dX, double dY, double dZ)
             {
@@ -66,14 +63,12 @@ namespace ClassLibraryUno
             public double dZ { get; set; }
         }
 
-        private readonly string sObserver;
-
         /// <summary>
-        /// Takes the observer name, "31" for the CIE 1931 2-degree standard observer.
+        /// Takes the observer name, "31" for the CIE 1931 2-degree standard observer, the only
+        /// one the tables below hold.
         /// </summary>
         public CIE(string sObserver)
         {
-            this.sObserver = sObserver;
         }
 
         // CIE 1931 2-degree standard observer colour matching functions, 380 to 780 nm in 5 nm

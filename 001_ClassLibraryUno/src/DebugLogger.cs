@@ -1,15 +1,12 @@
 namespace ClassLibraryUno
 {
     /// <summary>
-    /// A named debugging log.
+    /// A named debugging log; nothing reads the name.
     /// </summary>
     public class DebugLogger
     {
-        public string sTitle;
-
         public DebugLogger(string sTitle)
         {
-            this.sTitle = sTitle;
         }
     }
 }

@@ -41,11 +41,6 @@ namespace ClassLibraryUno
         public HEAACWaveFormat heaacwf = new HEAACWaveFormat();
 
         /// <summary>
-        /// Set by StartDecoding; nothing else happens, as there is no RTSP client.
-        /// </summary>
-        public bool bDecodingRequested = false;
-
-        /// <summary>
         /// A new list holding the current video groups; the groups themselves are shared.
         /// </summary>
         public List<SampleGroup> GetListSmapleGroupsVideoCopy()
@@ -81,7 +76,6 @@ namespace ClassLibraryUno
 
         public override void StartDecoding()
         {
-            bDecodingRequested = true;
             LogMessage("RTSPDecoder.StartDecoding(): no RTSP client in this port; nothing is decoded.");
         }
 

@@ -5,8 +5,5 @@ namespace ClassLibraryUno
     /// </summary>
     public enum TransportProtocol
     {
-        TCP,
-        UDP,
-        HTTP
     }
 }

@@ -138,9 +138,8 @@ namespace AndroidDevice
             }
             else
             {
-                element.RaisePointer("Pressed", new PointerRoutedEventArgs { OriginalSource = element });
-                element.RaisePointer("Released", new PointerRoutedEventArgs { OriginalSource = element });
-                element.RaiseTapped(new TappedRoutedEventArgs { OriginalSource = element });
+                element.RaisePointer("Released", new PointerRoutedEventArgs());
+                element.RaiseTapped(new TappedRoutedEventArgs());
             }
             Settle();
         }

@@ -37,7 +37,6 @@ namespace OnvifCamera
         private static readonly XNamespace xnTds = sDeviceNS;
         private static readonly XNamespace xnTrt = sMediaNS;
         private static readonly XNamespace xnTt = sSchemaNS;
-        private static readonly XNamespace xnTer = sErrorNS;
 
         private sealed class Camera
         {

@@ -12,12 +12,6 @@ namespace ClassLibraryUno.NVT
         public class SPS
         {
             public byte profile_idc;
-            /// <summary>
-            /// The byte of constraint_set0..5 flags and reserved bits that follows profile_idc.
-            /// </summary>
-            public byte constraint_flags;
-            public byte level_idc;
-            public uint seq_parameter_set_id;
             public uint chroma_format_idc = 1;
             public uint bit_depth_luma_minus8;
             public uint bit_depth_chroma_minus8;
@@ -31,9 +25,9 @@ namespace ClassLibraryUno.NVT
                     throw new FormatException("Not an H.264 SPS NAL unit.");
                 NALBitReader reader = new NALBitReader(listNAL, 1);
                 profile_idc = (byte)reader.ReadBits(8);
-                constraint_flags = (byte)reader.ReadBits(8);
-                level_idc = (byte)reader.ReadBits(8);
-                seq_parameter_set_id = reader.ReadUE();
+                reader.ReadBits(8); // constraint_set0..5 flags and reserved bits
+                reader.ReadBits(8); // level_idc
+                reader.ReadUE(); // seq_parameter_set_id
                 if (profile_idc == 100 || profile_idc == 110 || profile_idc == 122 || profile_idc == 244 ||
                     profile_idc == 44 || profile_idc == 83 || profile_idc == 86 || profile_idc == 118 ||
                     profile_idc == 128 || profile_idc == 138 || profile_idc == 139 || profile_idc == 134 ||

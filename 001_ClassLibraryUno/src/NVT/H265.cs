@@ -10,10 +10,7 @@ namespace ClassLibraryUno.NVT
         /// </summary>
         public class NALUnitHeader
         {
-            public byte forbidden_zero_bit;
             public byte nal_unit_type;
-            public byte nuh_layer_id;
-            public byte nuh_temporal_id_plus1;
 
             /// <summary>
             /// abNAL starts with the NAL header, without start code.
@@ -22,10 +19,7 @@ namespace ClassLibraryUno.NVT
             {
                 if (abNAL == null || abNAL.Length < 2)
                     throw new FormatException("An HEVC NAL unit header needs 2 bytes.");
-                forbidden_zero_bit = (byte)PCLUtility.GetBigEndianBits(abNAL[0], 0, 1);
                 nal_unit_type = (byte)PCLUtility.GetBigEndianBits(abNAL[0], 1, 6);
-                nuh_layer_id = (byte)((PCLUtility.GetBigEndianBits(abNAL[0], 7, 1) << 5) | PCLUtility.GetBigEndianBits(abNAL[1], 0, 5));
-                nuh_temporal_id_plus1 = (byte)PCLUtility.GetBigEndianBits(abNAL[1], 5, 3);
             }
         }
 

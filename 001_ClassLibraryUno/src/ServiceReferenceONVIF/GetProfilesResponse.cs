@@ -66,8 +66,6 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
     /// </summary>
     public enum VideoEncoding
     {
-        JPEG,
-        MPEG4,
         H264
     }
 

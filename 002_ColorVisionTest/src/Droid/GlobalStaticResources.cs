@@ -67,17 +67,6 @@ namespace ColorVisionTest.Droid
 			}
 		}
 
-		public static void RegisterDefaultStyles()
-		{
-		}
-
-		/// <summary>
-		/// The app's dictionaries under their assembly-qualified paths: there are none.
-		/// </summary>
-		public static void RegisterResourceDictionariesBySource()
-		{
-		}
-
 		/// <summary>
 		/// The app's dictionaries under their local paths: there are none.
 		/// </summary>

@@ -28,7 +28,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         /// </summary>
         internal virtual void PerformClick()
         {
-            Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+            Click?.Invoke(this, new RoutedEventArgs());
             if (Command != null && Command.CanExecute(CommandParameter)) { Command.Execute(CommandParameter); }
             OnClick();
         }
@@ -48,13 +48,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
     {
         public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register(nameof(IsChecked), typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false));
         public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
-        public event RoutedEventHandler Checked;
-        public event RoutedEventHandler Unchecked;
 
         internal override void PerformClick()
         {
             IsChecked = IsChecked != true;
-            (IsChecked == true ? Checked : Unchecked)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
             base.PerformClick();
         }
     }
@@ -103,26 +100,11 @@ namespace Windows.UI.Xaml.Controls
 
     public partial class ToggleSwitch : Control
     {
-        public static readonly DependencyProperty IsOnProperty = DependencyProperty.Register(nameof(IsOn), typeof(bool), typeof(ToggleSwitch), new PropertyMetadata(false, (d, e) => ((ToggleSwitch)d).Toggled?.Invoke(d, new RoutedEventArgs())));
+        public static readonly DependencyProperty IsOnProperty = DependencyProperty.Register(nameof(IsOn), typeof(bool), typeof(ToggleSwitch), new PropertyMetadata(false));
         public bool IsOn { get => (bool)GetValue(IsOnProperty); set => SetValue(IsOnProperty, value); }
         public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(nameof(Header), typeof(object), typeof(ToggleSwitch), new PropertyMetadata(null));
         public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
-        public event RoutedEventHandler Toggled;
     }
-
-    public partial class ItemClickEventArgs : RoutedEventArgs
-    {
-        public object ClickedItem { get; internal set; }
-    }
-    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
-
-    public partial class SelectionChangedEventArgs : RoutedEventArgs
-    {
-        public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
-        public IList<object> AddedItems { get; }
-        public IList<object> RemovedItems { get; }
-    }
-    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
     public partial class ItemCollection : ObservableCollection<object> { }
 
@@ -188,11 +170,6 @@ namespace Windows.UI.Xaml.Controls
         }
 
         internal virtual ContentControl CreateContainer() => new ContentPresenterContainer();
-
-        public DependencyObject ContainerFromItem(object item)
-            => _itemsHost?.Children.OfType<ContentControl>().FirstOrDefault(c => Equals(c.Content, item));
-
-        public object ItemFromContainer(DependencyObject container) => (container as ContentControl)?.Content;
     }
 
     internal sealed class ContentPresenterContainer : ContentControl { }
@@ -206,8 +183,6 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty IsSwipeEnabledProperty = DependencyProperty.Register(nameof(IsSwipeEnabled), typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
         public bool IsSwipeEnabled { get => (bool)GetValue(IsSwipeEnabledProperty); set => SetValue(IsSwipeEnabledProperty, value); }
 
-        public event ItemClickEventHandler ItemClick;
-
         internal override ContentControl CreateContainer() => new ListViewItem();
 
         /// <summary>
@@ -216,7 +191,6 @@ namespace Windows.UI.Xaml.Controls
         internal void OnItemTapped(object item)
         {
             if (SelectionMode != ListViewSelectionMode.None) { SelectedItem = item; }
-            if (IsItemClickEnabled) { ItemClick?.Invoke(this, new ItemClickEventArgs { ClickedItem = item, OriginalSource = this }); }
         }
     }
 
@@ -247,59 +221,40 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register(nameof(SelectedIndex), typeof(int), typeof(Selector), new PropertyMetadata(-1));
         public int SelectedIndex { get => (int)GetValue(SelectedIndexProperty); set => SetValue(SelectedIndexProperty, value); }
 
-        public event SelectionChangedEventHandler SelectionChanged;
-
         void OnSelectedItemChanged(object oldValue, object newValue)
         {
             SelectedIndex = newValue == null ? -1 : CurrentItems.ToList().IndexOf(newValue);
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(
-                oldValue == null ? new List<object>() : new List<object> { oldValue },
-                newValue == null ? new List<object>() : new List<object> { newValue }) { OriginalSource = this });
         }
     }
 }
 
 namespace Windows.UI.Xaml.Navigation
 {
-    public enum NavigationMode { New = 0, Back = 1, Forward = 2, Refresh = 3 }
-    public enum NavigationCacheMode { Disabled = 0, Required = 1, Enabled = 2 }
+    public enum NavigationMode { New = 0, Back = 1 }
+    public enum NavigationCacheMode { Disabled = 0 }
 
     public partial class NavigationEventArgs : EventArgs
     {
         internal NavigationEventArgs(object content, object parameter, Type sourcePageType, NavigationMode mode)
         {
-            Content = content;
             Parameter = parameter;
-            SourcePageType = sourcePageType;
-            NavigationMode = mode;
         }
-        public object Content { get; }
         public object Parameter { get; }
-        public Type SourcePageType { get; }
-        public NavigationMode NavigationMode { get; }
-        public Uri Uri { get; set; }
     }
 
     public sealed partial class NavigatingCancelEventArgs : EventArgs
     {
-        internal NavigatingCancelEventArgs(Type sourcePageType, object parameter, NavigationMode mode) { SourcePageType = sourcePageType; Parameter = parameter; NavigationMode = mode; }
+        internal NavigatingCancelEventArgs(Type sourcePageType, object parameter, NavigationMode mode) { }
         public bool Cancel { get; set; }
-        public Type SourcePageType { get; }
-        public object Parameter { get; }
-        public NavigationMode NavigationMode { get; }
     }
 
     public sealed partial class NavigationFailedEventArgs : EventArgs
     {
-        internal NavigationFailedEventArgs(Type sourcePageType, Exception exception) { SourcePageType = sourcePageType; Exception = exception; }
+        internal NavigationFailedEventArgs(Type sourcePageType, Exception exception) { SourcePageType = sourcePageType; }
         public Type SourcePageType { get; }
-        public Exception Exception { get; }
         public bool Handled { get; set; }
     }
-
-    public delegate void NavigatedEventHandler(object sender, NavigationEventArgs e);
     public delegate void NavigationFailedEventHandler(object sender, NavigationFailedEventArgs e);
-    public delegate void NavigatingCancelEventHandler(object sender, NavigatingCancelEventArgs e);
 
     public sealed partial class PageStackEntry
     {
@@ -348,10 +303,7 @@ namespace Windows.UI.Xaml.Controls
     {
         readonly List<PageStackEntry> _backStack = new List<PageStackEntry>();
         PageStackEntry _current;
-
-        public event NavigatedEventHandler Navigated;
         public event NavigationFailedEventHandler NavigationFailed;
-        public event NavigatingCancelEventHandler Navigating;
 
         public IList<PageStackEntry> BackStack => _backStack;
         public int BackStackDepth => _backStack.Count;
@@ -398,12 +350,9 @@ namespace Windows.UI.Xaml.Controls
             Show(entry, NavigationMode.Back);
         }
 
-        public void GoForward() { }
-
         bool LeaveCurrent(Type target, object parameter, NavigationMode mode)
         {
             var navigating = new NavigatingCancelEventArgs(target, parameter, mode);
-            Navigating?.Invoke(this, navigating);
             _current?.Instance?.RaiseNavigatingFrom(navigating);
             if (navigating.Cancel) { return false; }
             if (_current?.Instance != null)
@@ -421,7 +370,6 @@ namespace Windows.UI.Xaml.Controls
             Content = page;
             var args = new NavigationEventArgs(page, entry.Parameter, entry.SourcePageType, mode);
             page.RaiseNavigatedTo(args);
-            Navigated?.Invoke(this, args);
         }
     }
 }

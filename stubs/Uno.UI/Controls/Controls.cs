@@ -15,9 +15,9 @@ namespace Windows.UI.Xaml.Controls
 {
     public enum Orientation { Vertical = 0, Horizontal = 1 }
     public enum ScrollMode { Disabled = 0, Enabled = 1, Auto = 2 }
-    public enum ScrollBarVisibility { Disabled = 0, Auto = 1, Hidden = 2, Visible = 3 }
-    public enum ListViewSelectionMode { None = 0, Single = 1, Multiple = 2, Extended = 3 }
-    public enum ClickMode { Release = 0, Press = 1, Hover = 2 }
+    public enum ScrollBarVisibility { Disabled = 0, Auto = 1, Visible = 3 }
+    public enum ListViewSelectionMode { None = 0, Single = 1 }
+    public enum ClickMode { Release = 0 }
 
     public partial class Control : FrameworkElement
     {
@@ -39,7 +39,7 @@ namespace Windows.UI.Xaml.Controls
         public FontStyle FontStyle { get => (FontStyle)GetValue(FontStyleProperty); set => SetValue(FontStyleProperty, value); }
         public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(nameof(FontFamily), typeof(FontFamily), typeof(Control), new PropertyMetadata(null));
         public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
-        public static readonly DependencyProperty IsEnabledProperty = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(Control), new PropertyMetadata(true, (d, e) => ((Control)d).IsEnabledChanged?.Invoke(d, e)));
+        public static readonly DependencyProperty IsEnabledProperty = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(Control), new PropertyMetadata(true));
         public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
         public static readonly DependencyProperty IsTabStopProperty = DependencyProperty.Register(nameof(IsTabStop), typeof(bool), typeof(Control), new PropertyMetadata(true));
         public bool IsTabStop { get => (bool)GetValue(IsTabStopProperty); set => SetValue(IsTabStopProperty, value); }
@@ -54,15 +54,7 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty TemplateProperty = DependencyProperty.Register(nameof(Template), typeof(ControlTemplate), typeof(Control), new PropertyMetadata(null));
         public ControlTemplate Template { get => (ControlTemplate)GetValue(TemplateProperty); set => SetValue(TemplateProperty, value); }
 
-        public event DependencyPropertyChangedEventHandler IsEnabledChanged;
-
         public FocusState FocusState { get; private set; }
-
-        public bool Focus(FocusState value)
-        {
-            FocusState = value;
-            return true;
-        }
 
         internal bool IsEffectivelyEnabled
         {
@@ -75,11 +67,7 @@ namespace Windows.UI.Xaml.Controls
                 return true;
             }
         }
-
-        protected DependencyObject GetTemplateChild(string childName) => FindName(childName) as DependencyObject;
     }
-
-    public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
     public partial class ContentControl : Control
     {
@@ -146,12 +134,6 @@ namespace Windows.UI.Xaml.Controls
         internal UIElementCollection(UIElement owner) { _owner = owner; }
         protected override void OnAdded(UIElement item) => _owner.AddVisualChild(item);
         protected override void OnRemoved(UIElement item) => _owner.RemoveVisualChild(item);
-        public void Move(uint oldIndex, uint newIndex)
-        {
-            var item = _items[(int)oldIndex];
-            _items.RemoveAt((int)oldIndex);
-            _items.Insert((int)newIndex, item);
-        }
     }
 
     public partial class RowDefinition : DependencyObject
@@ -273,13 +255,6 @@ namespace Windows.UI.Xaml.Controls
 
         public double VerticalOffset { get; private set; }
         public double HorizontalOffset { get; private set; }
-
-        public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
-        {
-            HorizontalOffset = horizontalOffset ?? HorizontalOffset;
-            VerticalOffset = verticalOffset ?? VerticalOffset;
-            return true;
-        }
     }
 
     public partial class TextBlock : FrameworkElement
@@ -327,7 +302,7 @@ namespace Windows.UI.Xaml.Controls
 
     public partial class TextBox : Control
     {
-        public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBox), new PropertyMetadata(string.Empty, (d, e) => ((TextBox)d).TextChanged?.Invoke(d, new TextChangedEventArgs())));
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBox), new PropertyMetadata(string.Empty));
         public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value ?? string.Empty); }
         public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register(nameof(IsReadOnly), typeof(bool), typeof(TextBox), new PropertyMetadata(false));
         public bool IsReadOnly { get => (bool)GetValue(IsReadOnlyProperty); set => SetValue(IsReadOnlyProperty, value); }
@@ -340,15 +315,10 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(nameof(Header), typeof(object), typeof(TextBox), new PropertyMetadata(null));
         public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
 
-        public event TextChangedEventHandler TextChanged;
-
         public int SelectionStart { get; set; }
         public int SelectionLength { get; set; }
         public void SelectAll() { SelectionStart = 0; SelectionLength = Text.Length; }
     }
-
-    public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
-    public sealed partial class TextChangedEventArgs : RoutedEventArgs { }
 
     public partial class Image : FrameworkElement
     {
@@ -356,9 +326,6 @@ namespace Windows.UI.Xaml.Controls
         public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
         public static readonly DependencyProperty StretchProperty = DependencyProperty.Register(nameof(Stretch), typeof(Stretch), typeof(Image), new PropertyMetadata(Stretch.Uniform));
         public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
-
-        public event RoutedEventHandler ImageOpened;
-        public event ExceptionRoutedEventHandler ImageFailed;
     }
 
     public partial class ProgressRing : Control
@@ -393,8 +360,7 @@ namespace Windows.UI.Xaml.Controls
 
     public enum Symbol
     {
-        Previous = 57600, Next, Play, Pause, Edit, Save, Clear, Delete, Remove, Add, Cancel, Accept, More, Redo, Undo, Home, Up, Forward, Back, Favorite, Camera, Setting, Video, Sync, Download, Mail, Find, Help, Upload, Emoji, TwoPage, LeaveChat, MailForward, Clock, Send, Crop, RotateCamera, People, OpenPane, ClosePane, World, Flag, PreviewLink, Globe, Trim, AttachCamera, ZoomIn, Bookmarks, Document, ProtectedDocument, Page, Bullets, Comment, MailFilled, ContactInfo, HangUp, ViewAll, MapPin, Phone, VideoChat, Switch, Contact, Rename, Pin = 57665, MusicInfo, Go, Keyboard, DockLeft, DockRight, DockBottom, Remote, Refresh, Rotate, Shuffle, List, Shop, SelectAll, Orientation, Import, ImportAll, BrowsePhotos = 57685, WebCam, Pictures = 57698, SaveLocal, Caption, Stop, ShowResults, Volume, Repair, Message, Page2, CalendarDay, CalendarWeek, Calendar, Character, MailReplyAll, Read, Link, Account, ShowBcc, HideBcc, Cut, Attach, Paste, Filter, Copy, Emoji2, Important, MailReply, SlideShow, Sort, Manage = 57784, AllApps, DisconnectDrive, MapDrive, NewWindow, OpenWith, ContactPresence = 57793, Priority, GoToToday = 57796, Font, FontColor, Contact2, Folder, Audio, Placeholder, View, SetLockScreen, SetTile, ClosedCaption = 57808, StopSlideShow, Permissions, Highlight, DisableUpdates, UnFavorite, UnPin, OpenLocal, Mute, Italic, Underline, Bold, MoveToFolder, LikeDislike, Dislike, Like, AlignRight, AlignCenter, AlignLeft, Zoom, ZoomOut, OpenFile, OtherUser, Admin, Street = 57859, Map, ClearSelection, FontDecrease, FontIncrease, FontSize, CellPhone, ReShare, Tag, RepeatOne, RepeatAll, OutlineStar, SolidStar, Calculator, Directions, Target, Library, PhoneBook, Memo, Microphone, PostUpdate, BackToWindow, FullScreen, NewFolder, CalendarReply, UnSyncFolder = 57891, ReportHacked, SyncFolder, BlockContact, SwitchApps, AddFriend, TouchPointer, GoToStart, ZeroBars, OneBar, TwoBars, ThreeBars, FourBars, Scan = 58004, Preview = 58005, GlobalNavigationButton = 59136, Share = 59181, Print = 59209, XboxOneConsole = 59792
-    }
+Play, Pause, Delete, Remove, Add, Cancel, Accept, Back, Setting, Mail, Help, Emoji, Send, Page, Rotate, List, SelectAll, Orientation, Message, Copy, Folder, View, Italic, Underline, Bold, FontSize, Tag, Target    }
 
     public partial class ItemsPanelTemplate : FrameworkTemplate { }
 }

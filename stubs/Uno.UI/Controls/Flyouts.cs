@@ -43,22 +43,20 @@ namespace Windows.UI.Xaml.Documents
 
     public sealed partial class InlineCollection : DependencyObjectCollection<Inline>
     {
-        readonly TextBlock _owner;
-        internal InlineCollection(TextBlock owner) { _owner = owner; }
+        internal InlineCollection(TextBlock owner) { }
         internal string GetText() => string.Concat(this.Select(i => i.GetText()));
     }
 }
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public enum FlyoutPlacementMode { Top = 0, Bottom = 1, Left = 2, Right = 3, Full = 4, Auto = 13 }
+    public enum FlyoutPlacementMode { Top = 0, Bottom = 1, Left = 2, Right = 3, Auto = 13 }
 
     public partial class FlyoutBase : DependencyObject
     {
         public static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
         public static FlyoutBase GetAttachedFlyout(FrameworkElement element) => (FlyoutBase)element.GetValue(AttachedFlyoutProperty);
         public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase value) => element.SetValue(AttachedFlyoutProperty, value);
-        public static void ShowAttachedFlyout(FrameworkElement flyoutOwner) => GetAttachedFlyout(flyoutOwner)?.ShowAt(flyoutOwner);
 
         internal Popup PopupHost { get; private set; }
 
@@ -66,26 +64,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public bool IsOpen => PopupHost?.IsOpen == true;
         public FrameworkElement Target { get; private set; }
 
-        public event EventHandler<object> Opened;
-        public event EventHandler<object> Closed;
-        public event EventHandler<object> Opening;
-
         protected virtual Control CreatePresenter() => new ContentControl();
 
         public void ShowAt(FrameworkElement placementTarget)
         {
             if (IsOpen) { return; }
             Target = placementTarget;
-            Opening?.Invoke(this, null);
-            PopupHost = new Popup { Child = CreatePresenter(), IsLightDismissEnabled = true, Owner = this };
-            PopupHost.Closed += (s, e) => Closed?.Invoke(this, null);
+            PopupHost = new Popup { Child = CreatePresenter(), IsLightDismissEnabled = true};
             PopupHost.IsOpen = true;
-            Opened?.Invoke(this, null);
-        }
-
-        public void Hide()
-        {
-            if (PopupHost != null) { PopupHost.IsOpen = false; }
         }
     }
 
@@ -104,22 +90,16 @@ namespace Windows.UI.Xaml.Controls.Primitives
         public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register(nameof(IsOpen), typeof(bool), typeof(Popup), new PropertyMetadata(false, (d, e) => ((Popup)d).OnIsOpenChanged((bool)e.NewValue)));
         public bool IsOpen { get => (bool)GetValue(IsOpenProperty); set => SetValue(IsOpenProperty, value); }
         public bool IsLightDismissEnabled { get; set; }
-        internal object Owner { get; set; }
-
-        public event EventHandler<object> Opened;
-        public event EventHandler<object> Closed;
 
         void OnIsOpenChanged(bool bOpen)
         {
             if (bOpen)
             {
                 Window.Current.OpenPopup(this);
-                Opened?.Invoke(this, null);
             }
             else
             {
                 Window.Current.ClosePopup(this);
-                Closed?.Invoke(this, null);
             }
         }
     }
@@ -156,7 +136,6 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(MenuFlyoutItem), new PropertyMetadata(string.Empty));
         public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
         public event RoutedEventHandler Click;
-        internal void PerformClick() => Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
     }
 
     public partial class MenuFlyout : FlyoutBase

@@ -7,11 +7,9 @@ using global::System.Threading.Tasks;
 
 namespace Windows.UI.Core
 {
-    public enum CoreDispatcherPriority { Idle = -2, Low = -1, Normal = 0, High = 1 }
+    public enum CoreDispatcherPriority { Normal = 0 }
 
     public delegate void DispatchedHandler();
-    public delegate void IdleDispatchedHandler(IdleDispatchedHandlerArgs e);
-    public sealed partial class IdleDispatchedHandlerArgs { public bool IsDispatcherIdle => true; }
 
     public sealed partial class CoreDispatcher
     {
@@ -53,8 +51,6 @@ namespace Windows.UI.Core
             }, null);
             return tcs.Task;
         }
-
-        public Task RunIdleAsync(IdleDispatchedHandler agileCallback) => RunAsync(CoreDispatcherPriority.Idle, () => agileCallback(new IdleDispatchedHandlerArgs()));
 
         /// <summary>
         /// Runs queued work on the calling (UI) thread until the time is up.
@@ -101,17 +97,7 @@ namespace Windows.UI.Core
             }
         }
 
-        void Execute((SendOrPostCallback, object) item)
-        {
-            try
-            {
-                item.Item1(item.Item2);
-            }
-            catch (Exception ex)
-            {
-                if (!Windows.UI.Xaml.Application.RaiseUnhandledException(ex)) { throw; }
-            }
-        }
+        void Execute((SendOrPostCallback, object) item) => item.Item1(item.Item2);
 
         sealed class UISynchronizationContext : SynchronizationContext
         {
@@ -129,13 +115,6 @@ namespace Windows.UI.Core
             }
             public override SynchronizationContext CreateCopy() => this;
         }
-    }
-
-    public sealed partial class CoreWindow
-    {
-        public static CoreWindow GetForCurrentThread() => Instance;
-        internal static readonly CoreWindow Instance = new CoreWindow();
-        public CoreDispatcher Dispatcher => CoreDispatcher.Main;
     }
 
     public enum AppViewBackButtonVisibility { Visible = 0, Collapsed = 1, Disabled = 2 }

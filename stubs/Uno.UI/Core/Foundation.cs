@@ -22,7 +22,6 @@ namespace Windows.Foundation
         public Size(double width, double height) { Width = width; Height = height; }
         public double Width { get; set; }
         public double Height { get; set; }
-        public static Size Empty => new Size(double.NegativeInfinity, double.NegativeInfinity);
         public bool Equals(Size other) => Width.Equals(other.Width) && Height.Equals(other.Height);
         public override bool Equals(object obj) => obj is Size s && Equals(s);
         public override int GetHashCode() => Width.GetHashCode() ^ Height.GetHashCode();
@@ -42,7 +41,6 @@ namespace Windows.Foundation
         public double Top => Y;
         public double Right => X + Width;
         public double Bottom => Y + Height;
-        public bool Contains(Point point) => point.X >= X && point.X <= Right && point.Y >= Y && point.Y <= Bottom;
     }
 
     public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
@@ -59,11 +57,6 @@ namespace Windows.Foundation
     {
         TResult GetResults();
         Task<TResult> AsTask();
-    }
-
-    public interface IAsyncAction : IAsyncInfo
-    {
-        Task AsTask();
     }
 
     /// <summary>
@@ -87,7 +80,6 @@ namespace Windows.Foundation
         public void Cancel() => _cts?.Cancel();
         public TResult GetResults() => _task.Result;
         public Task<TResult> AsTask() => _task;
-        public TaskAwaiter<TResult> GetAwaiter() => _task.GetAwaiter();
     }
 }
 
@@ -106,8 +98,6 @@ namespace Windows.Foundation.Metadata
         /// Whether a type of that full name is in the framework stand-in.
         /// </summary>
         public static bool IsTypePresent(string typeName) => typeof(ApiInformation).Assembly.GetType(typeName) != null;
-
-        public static bool IsApiContractPresent(string contractName, ushort majorVersion) => false;
     }
 }
 
@@ -116,9 +106,6 @@ namespace System
     public static partial class WindowsRuntimeSystemExtensions
     {
         public static TaskAwaiter<TResult> GetAwaiter<TResult>(this global::Windows.Foundation.IAsyncOperation<TResult> source) => source.AsTask().GetAwaiter();
-        public static TaskAwaiter GetAwaiter(this global::Windows.Foundation.IAsyncAction source) => source.AsTask().GetAwaiter();
-        public static Task<TResult> AsTask<TResult>(this Task<TResult> source) => source;
-        public static Task AsTask(this Task source) => source;
     }
 }
 
@@ -141,8 +128,6 @@ namespace Windows.Storage.Streams
     public interface IRandomAccessStream : IDisposable
     {
         ulong Size { get; set; }
-        ulong Position { get; }
-        void Seek(ulong position);
         Stream AsStreamInternal();
     }
 
@@ -151,8 +136,6 @@ namespace Windows.Storage.Streams
         readonly Stream _stream;
         public RandomAccessStream(Stream stream) { _stream = stream; }
         public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
-        public ulong Position => (ulong)_stream.Position;
-        public void Seek(ulong position) => _stream.Position = (long)position;
         public Stream AsStreamInternal() => _stream;
         public void Dispose() => _stream.Dispose();
     }
@@ -161,8 +144,6 @@ namespace Windows.Storage.Streams
     {
         readonly MemoryStream _stream = new MemoryStream();
         public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
-        public ulong Position => (ulong)_stream.Position;
-        public void Seek(ulong position) => _stream.Position = (long)position;
         public Stream AsStreamInternal() => _stream;
         public void Dispose() => _stream.Dispose();
     }
@@ -184,13 +165,6 @@ namespace System.Runtime.InteropServices.WindowsRuntime
             Array.Copy(((global::Windows.Storage.Streams.Buffer)source).Data, copy, copy.Length);
             return copy;
         }
-
-        public static global::Windows.Storage.Streams.IBuffer AsBuffer(this byte[] source)
-        {
-            var buffer = new global::Windows.Storage.Streams.Buffer((uint)source.Length) { Length = (uint)source.Length };
-            Array.Copy(source, buffer.Data, source.Length);
-            return buffer;
-        }
     }
 }
 
@@ -199,8 +173,5 @@ namespace System.IO
     public static partial class WindowsRuntimeStreamExtensions
     {
         public static Stream AsStreamForRead(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
-        public static Stream AsStreamForWrite(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
-        public static Stream AsStream(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
-        public static global::Windows.Storage.Streams.IRandomAccessStream AsRandomAccessStream(this Stream stream) => new global::Windows.Storage.Streams.RandomAccessStream(stream);
     }
 }

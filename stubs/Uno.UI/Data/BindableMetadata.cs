@@ -69,7 +69,6 @@ namespace Uno.UI.DataBinding
         /// </summary>
         public BindableType(int id = 0, Type type = null, int providerIndex = 0, int index = 0, int token = 0, int parentIndex = 0)
         {
-            Id = id | providerIndex | index | token | parentIndex;
             Type = type;
         }
 
@@ -77,8 +76,6 @@ namespace Uno.UI.DataBinding
         /// The form where the number is named type and the type clrType.
         /// </summary>
         public BindableType(Type clrType, int type) : this(type, clrType) { }
-
-        public int Id { get; }
         public Type Type { get; }
 
         public void AddActivator(ActivatorDelegate activator) => _activator = activator;
@@ -91,8 +88,6 @@ namespace Uno.UI.DataBinding
         public ActivatorDelegate CreateInstance() => _activator;
 
         public IBindableProperty GetProperty(string name) => _properties.TryGetValue(name, out var p) ? p : null;
-
-        public IEnumerable<string> PropertyNames => _properties.Keys;
     }
 
     public interface IWeakReferenceProvider
@@ -105,6 +100,5 @@ namespace Uno.UI.DataBinding
         readonly WeakReference _reference;
         public ManagedWeakReference(object target) { _reference = new WeakReference(target); }
         public object Target => _reference.Target;
-        public bool IsAlive => _reference.IsAlive;
     }
 }

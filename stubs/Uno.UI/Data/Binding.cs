@@ -12,7 +12,7 @@ using Uno.UI.DataBinding;
 namespace Windows.UI.Xaml.Data
 {
     public enum BindingMode { OneWay = 1, OneTime = 2, TwoWay = 3 }
-    public enum UpdateSourceTrigger { Default = 0, PropertyChanged = 1, Explicit = 2, LostFocus = 3 }
+    public enum UpdateSourceTrigger { Default = 0 }
     public enum RelativeSourceMode { None = 0, TemplatedParent = 1, Self = 2 }
 
     public interface IValueConverter
@@ -23,7 +23,6 @@ namespace Windows.UI.Xaml.Data
 
     public partial class RelativeSource : DependencyObject
     {
-        public RelativeSource() { }
         public RelativeSource(RelativeSourceMode mode) { Mode = mode; }
         public RelativeSourceMode Mode { get; set; }
     }
@@ -78,7 +77,6 @@ namespace Windows.UI.Xaml.Data
 
         public Binding ParentBinding { get; }
         public DependencyProperty TargetProperty { get; }
-        public object DataItem { get; private set; }
         internal bool IsCompiled => ParentBinding.IsCompiled;
 
         internal static BindingExpression Attach(DependencyObject target, DependencyProperty dp, BindingBase bindingBase)
@@ -157,7 +155,6 @@ namespace Windows.UI.Xaml.Data
             bool bResolved;
             if (b.IsCompiled)
             {
-                DataItem = b.Source;
                 if (b.Mode != BindingMode.OneTime && b.Source is INotifyPropertyChanged npc && b.CompiledPaths != null)
                 {
                     var roots = new HashSet<string>(b.CompiledPaths.Select(p => p.Split('.')[0]));
@@ -177,7 +174,6 @@ namespace Windows.UI.Xaml.Data
             else
             {
                 var root = ResolveRoot();
-                DataItem = root;
                 bResolved = Walk(root, b.Path?.Path ?? string.Empty, b.Mode != BindingMode.OneTime, out value);
             }
             SetTarget(bResolved, value);

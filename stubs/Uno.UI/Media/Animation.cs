@@ -4,7 +4,7 @@ using global::System.Collections.Generic;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
-    public enum ClockState { Active = 0, Filling = 1, Stopped = 2 }
+    public enum ClockState { Active = 0, Stopped = 2 }
 
     public partial class NavigationTransitionInfo : DependencyObject { }
 
@@ -18,8 +18,6 @@ namespace Windows.UI.Xaml.Media.Animation
         public bool AutoReverse { get => (bool)GetValue(AutoReverseProperty); set => SetValue(AutoReverseProperty, value); }
         public static readonly DependencyProperty RepeatBehaviorProperty = DependencyProperty.Register(nameof(RepeatBehavior), typeof(RepeatBehavior), typeof(Timeline), new PropertyMetadata(null));
         public RepeatBehavior RepeatBehavior { get => (RepeatBehavior)GetValue(RepeatBehaviorProperty); set => SetValue(RepeatBehaviorProperty, value); }
-        public event EventHandler<object> Completed;
-        internal void RaiseCompleted() => Completed?.Invoke(this, null);
 
         public static readonly DependencyProperty TargetNameProperty = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), new PropertyMetadata(string.Empty));
         public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(string.Empty));
@@ -27,12 +25,9 @@ namespace Windows.UI.Xaml.Media.Animation
 
     public partial struct RepeatBehavior
     {
-        public static RepeatBehavior Forever => new RepeatBehavior { Type = RepeatBehaviorType.Forever };
-        public RepeatBehaviorType Type { get; set; }
+        public static RepeatBehavior Forever => new RepeatBehavior();
         public double Count { get; set; }
     }
-
-    public enum RepeatBehaviorType { Count = 0, Duration = 1, Forever = 2 }
 
     public sealed partial class TimelineCollection : List<Timeline> { }
 
@@ -47,12 +42,10 @@ namespace Windows.UI.Xaml.Media.Animation
         public void Begin() => CurrentState = ClockState.Active;
         public void Stop() => CurrentState = ClockState.Stopped;
         public void Pause() { }
-        public void Resume() { }
         public ClockState GetCurrentState() => CurrentState;
 
         public static string GetTargetName(Timeline element) => (string)element.GetValue(TargetNameProperty);
         public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
-        public static string GetTargetProperty(Timeline element) => (string)element.GetValue(TargetPropertyProperty);
         public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
     }
 

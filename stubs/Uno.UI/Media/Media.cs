@@ -55,21 +55,19 @@ namespace Windows.UI.Text
 {
     public partial struct FontWeight
     {
-        public ushort Weight { get; set; }
     }
 
     public static partial class FontWeights
     {
-        public static FontWeight Thin => new FontWeight { Weight = 100 };
-        public static FontWeight Light => new FontWeight { Weight = 300 };
-        public static FontWeight Normal => new FontWeight { Weight = 400 };
-        public static FontWeight SemiLight => new FontWeight { Weight = 350 };
-        public static FontWeight SemiBold => new FontWeight { Weight = 600 };
-        public static FontWeight Bold => new FontWeight { Weight = 700 };
-        public static FontWeight Black => new FontWeight { Weight = 900 };
+        public static FontWeight Light => new FontWeight();
+        public static FontWeight Normal => new FontWeight();
+        public static FontWeight SemiLight => new FontWeight();
+        public static FontWeight SemiBold => new FontWeight();
+        public static FontWeight Bold => new FontWeight();
+        public static FontWeight Black => new FontWeight();
     }
 
-    public enum FontStyle { Normal = 0, Oblique = 1, Italic = 2 }
+    public enum FontStyle { Normal = 0, Italic = 2 }
 }
 
 namespace Windows.UI.Xaml
@@ -122,13 +120,11 @@ namespace Windows.UI.Xaml.Media
     {
         public FontFamily(string familyName) { Source = familyName; }
         public string Source { get; }
-        public static FontFamily XamlAutoFontFamily { get; } = new FontFamily("Segoe UI");
         public override string ToString() => Source;
     }
 
     public partial class GeneralTransform : DependencyObject
     {
-        public Point TransformPoint(Point point) => point;
     }
 
     public partial class Transform : GeneralTransform { }
@@ -165,12 +161,6 @@ namespace Windows.UI.Xaml.Media.Imaging
         public int PixelHeight { get; protected set; }
 
         public void SetSource(Windows.Storage.Streams.IRandomAccessStream streamSource) => Decode(streamSource.AsStreamForRead());
-
-        public Task SetSourceAsync(Windows.Storage.Streams.IRandomAccessStream streamSource)
-        {
-            SetSource(streamSource);
-            return Task.CompletedTask;
-        }
 
         public Task SetSourceAsync(Stream streamSource)
         {
@@ -291,37 +281,19 @@ namespace Windows.UI.Xaml.Input
 
     public sealed partial class TappedRoutedEventArgs : RoutedEventArgs
     {
-        internal Point Position { get; set; }
         public bool Handled { get; set; }
-        public Point GetPosition(UIElement relativeTo) => Position;
-    }
-
-    public sealed partial class Pointer
-    {
-        public uint PointerId { get; internal set; } = 1;
-        public Windows.Devices.Input.PointerDeviceType PointerDeviceType => Windows.Devices.Input.PointerDeviceType.Touch;
-        public bool IsInContact { get; internal set; }
     }
 
     public sealed partial class PointerRoutedEventArgs : RoutedEventArgs
     {
-        internal Point Position { get; set; }
         public bool Handled { get; set; }
-        public Pointer Pointer { get; internal set; } = new Pointer();
-        public Windows.UI.Input.PointerPoint GetCurrentPoint(UIElement relativeTo) => new Windows.UI.Input.PointerPoint(Position);
     }
 }
 
 namespace Windows.UI.Input
 {
-    public sealed partial class PointerPoint
-    {
-        internal PointerPoint(Point position) { Position = position; }
-        public Point Position { get; }
-    }
 }
 
 namespace Windows.Devices.Input
 {
-    public enum PointerDeviceType { Touch = 0, Pen = 1, Mouse = 2 }
 }

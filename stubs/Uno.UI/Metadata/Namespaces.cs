@@ -11,3 +11,4 @@ namespace Windows.Storage.Pickers { internal static class NamespaceMarker { } }
 namespace Uno.UI.Extensions { internal static class NamespaceMarker { } }
 namespace Uno.UI.Data { internal static class NamespaceMarker { } }
 namespace Uno.UI.Converters { internal static class NamespaceMarker { } }
+namespace Windows.UI.Input { internal static class NamespaceMarker { } }

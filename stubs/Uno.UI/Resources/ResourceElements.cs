@@ -29,7 +29,6 @@ namespace Uno.UI.Helpers.Xaml
         /// </summary>
         public static Windows.UI.Xaml.Setter ApplyThemeResourceUpdateValues(this Windows.UI.Xaml.Setter setter, string themeResourceKey, object context)
         {
-            setter.ThemeResourceKey = themeResourceKey;
             return setter;
         }
     }
@@ -39,12 +38,11 @@ namespace Windows.UI.Xaml
 {
     public partial class Setter
     {
-        internal string ThemeResourceKey { get; set; }
     }
 
     public partial class TargetPropertyPath
     {
-        public TargetPropertyPath(ElementNameSubject target, string path) { Target = target; Path = path; }
+        public TargetPropertyPath(ElementNameSubject target, string path) { }
     }
 
     public partial class VisualState
@@ -68,8 +66,7 @@ namespace Windows.UI.Xaml.Media.Animation
 {
     public partial struct KeyTime
     {
-        public TimeSpan TimeSpan { get; set; }
-        public static implicit operator KeyTime(TimeSpan timeSpan) => new KeyTime { TimeSpan = timeSpan };
+        public static implicit operator KeyTime(TimeSpan timeSpan) => new KeyTime();
     }
 
     public partial class ObjectKeyFrame

@@ -22,12 +22,6 @@ namespace Windows.UI.Xaml
 
     public sealed partial class TargetPropertyPath
     {
-        public TargetPropertyPath() { }
-        public TargetPropertyPath(DependencyProperty targetProperty) { Property = targetProperty; }
-        public TargetPropertyPath(string path) { Path = path; }
-        public DependencyProperty Property { get; set; }
-        public string Path { get; set; }
-        public object Target { get; set; }
     }
 
     public partial class Setter : SetterBase
@@ -60,8 +54,6 @@ namespace Windows.UI.Xaml
         public Style BasedOn { get; set; }
         public SetterBaseCollection Setters { get; }
         public bool IsSealed { get; private set; }
-
-        public void Seal() => IsSealed = true;
 
         IEnumerable<Setter> AllSetters()
         {
@@ -201,7 +193,6 @@ namespace Windows.UI.Xaml
         static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<DependencyObject, NameScope> _scopes = new global::System.Runtime.CompilerServices.ConditionalWeakTable<DependencyObject, NameScope>();
 
         public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
-        public void UnregisterName(string name) => _names.Remove(name);
         public object FindName(string name) => name != null && _names.TryGetValue(name, out var v) ? v : null;
 
         public static NameScope GetNameScope(DependencyObject dependencyObject) => _scopes.TryGetValue(dependencyObject, out var scope) ? scope : null;
@@ -265,8 +256,6 @@ namespace Uno.UI
             throw new InvalidOperationException("Cannot locate resource dictionary from " + source);
         }
 
-        internal static IEnumerable<string> RegisteredSources => _bySource.Keys;
-
         public static bool ResolveResourceStatic(object key, out object value, object context = null)
         {
             if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value)) { return true; }
@@ -280,9 +269,6 @@ namespace Uno.UI
             }
             return SystemResources.TryGetValue(key, out value);
         }
-
-        public static T ResolveResourceStatic<T>(object key, object context = null)
-            => ResolveResourceStatic(key, out var value, context) && value is T t ? t : default(T);
 
         /// <summary>
         /// Looks the key up from the element upwards, then as ResolveResourceStatic does.

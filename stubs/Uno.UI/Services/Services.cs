@@ -35,24 +35,12 @@ namespace Uno.UI
 
 namespace Windows.System
 {
-    public sealed partial class LauncherOptions
-    {
-        public bool TreatAsUntrusted { get; set; }
-    }
 
     public static partial class Launcher
     {
         public static Task<bool> LaunchUriAsync(Uri uri)
         {
             Uno.UI.DeviceOutput.Write("[launcher] " + uri.OriginalString);
-            return Task.FromResult(true);
-        }
-
-        public static Task<bool> LaunchUriAsync(Uri uri, LauncherOptions options) => LaunchUriAsync(uri);
-
-        public static Task<bool> LaunchFileAsync(Windows.Storage.IStorageFile file)
-        {
-            Uno.UI.DeviceOutput.Write("[launcher] " + file.Path);
             return Task.FromResult(true);
         }
     }
@@ -62,25 +50,20 @@ namespace Windows.ApplicationModel.Email
 {
     public sealed partial class EmailRecipient
     {
-        public EmailRecipient() { }
         public EmailRecipient(string address) { Address = address; }
-        public EmailRecipient(string address, string name) { Address = address; Name = name; }
+        public EmailRecipient(string address, string name) { Address = address; }
         public string Address { get; set; }
-        public string Name { get; set; }
     }
 
     public sealed partial class EmailAttachment
     {
-        public EmailAttachment() { }
-        public EmailAttachment(string fileName, Windows.Storage.Streams.IRandomAccessStreamReference data) { FileName = fileName; Data = data; }
+        public EmailAttachment(string fileName, Windows.Storage.Streams.IRandomAccessStreamReference data) { FileName = fileName; }
         public string FileName { get; set; }
-        public Windows.Storage.Streams.IRandomAccessStreamReference Data { get; set; }
     }
 
     public sealed partial class EmailMessage
     {
         public IList<EmailRecipient> To { get; } = new List<EmailRecipient>();
-        public IList<EmailRecipient> CC { get; } = new List<EmailRecipient>();
         public IList<EmailAttachment> Attachments { get; } = new List<EmailAttachment>();
         public string Subject { get; set; } = string.Empty;
         public string Body { get; set; } = string.Empty;
@@ -129,13 +112,6 @@ namespace Windows.ApplicationModel.DataTransfer
         readonly DataPackage _package;
         internal DataPackageView(DataPackage package) { _package = package; }
         public Task<string> GetTextAsync() => Task.FromResult(_package?.Text ?? string.Empty);
-        public bool Contains(string formatId) => formatId == StandardDataFormats.Text && _package?.Text != null;
-    }
-
-    public static partial class StandardDataFormats
-    {
-        public static string Text => "Text";
-        public static string WebLink => "UniformResourceLocatorW";
     }
 
     public static partial class Clipboard
@@ -152,7 +128,6 @@ namespace Windows.ApplicationModel.DataTransfer
     public sealed partial class DataRequest
     {
         public DataPackage Data { get; set; } = new DataPackage();
-        public void FailWithDisplayText(string value) => Uno.UI.DeviceOutput.Write("[share] failed: " + value);
     }
 
     public sealed partial class DataRequestedEventArgs
@@ -194,7 +169,6 @@ namespace Windows.ApplicationModel
     public sealed partial class PackageId
     {
         public PackageVersion Version { get; internal set; }
-        public string Name { get; internal set; }
     }
 
     /// <summary>
@@ -212,7 +186,6 @@ namespace Windows.ApplicationModel
                 var v = assembly?.GetName().Version ?? new Version(1, 0, 0, 0);
                 return new PackageId
                 {
-                    Name = assembly?.GetName().Name,
                     Version = new PackageVersion { Major = (ushort)v.Major, Minor = (ushort)v.Minor, Build = (ushort)Math.Max(0, v.Build), Revision = (ushort)Math.Max(0, v.Revision) }
                 };
             }
@@ -244,9 +217,7 @@ namespace Windows.UI.ViewManagement
         public Windows.UI.Color? ButtonBackgroundColor { get; set; }
         public Windows.UI.Color? ButtonForegroundColor { get; set; }
         public Windows.UI.Color? InactiveBackgroundColor { get; set; }
-        public Windows.UI.Color? InactiveForegroundColor { get; set; }
         public Windows.UI.Color? ButtonInactiveBackgroundColor { get; set; }
-        public Windows.UI.Color? ButtonInactiveForegroundColor { get; set; }
     }
 
     public sealed partial class ApplicationView
@@ -256,7 +227,6 @@ namespace Windows.UI.ViewManagement
 
         public string Title { get; set; } = string.Empty;
         public ApplicationViewTitleBar TitleBar { get; } = new ApplicationViewTitleBar();
-        public Windows.Foundation.Rect VisibleBounds => Window.Current.Bounds;
     }
 }
 
@@ -273,7 +243,6 @@ namespace Windows.UI.Popups
 
     public sealed partial class UICommand : IUICommand
     {
-        public UICommand() { }
         public UICommand(string label) { Label = label; }
         public UICommand(string label, UICommandInvokedHandler action) { Label = label; Invoked = action; }
         public UICommand(string label, UICommandInvokedHandler action, object commandId) { Label = label; Invoked = action; Id = commandId; }
@@ -295,7 +264,6 @@ namespace Windows.UI.Popups
         public string Title { get; set; } = string.Empty;
         public IList<IUICommand> Commands { get; } = new List<IUICommand>();
         public uint DefaultCommandIndex { get; set; }
-        public uint CancelCommandIndex { get; set; } = uint.MaxValue;
 
         public Windows.Foundation.IAsyncOperation<IUICommand> ShowAsync()
         {
@@ -328,8 +296,6 @@ namespace Windows.Graphics.Display
     {
         static readonly DisplayInformation _instance = new DisplayInformation();
         public static DisplayInformation GetForCurrentView() => _instance;
-        public double RawPixelsPerViewPixel => 1.0;
         public float LogicalDpi => 96f;
-        public double DiagonalSizeInInches => 6.0;
     }
 }

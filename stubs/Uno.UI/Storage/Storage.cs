@@ -14,8 +14,6 @@ using Windows.Foundation.Collections;
 namespace Windows.Storage
 {
     public enum CreationCollisionOption { GenerateUniqueName = 0, ReplaceExisting = 1, FailIfExists = 2, OpenIfExists = 3 }
-    public enum NameCollisionOption { GenerateUniqueName = 0, ReplaceExisting = 1, FailIfExists = 2 }
-    public enum FileAccessMode { Read = 0, ReadWrite = 1 }
 
     public interface IStorageItem
     {
@@ -35,7 +33,6 @@ namespace Windows.Storage
         {
             Directory.CreateDirectory(root);
             LocalFolder = new StorageFolder(global::System.IO.Path.GetFullPath(root));
-            TemporaryFolder = new StorageFolder(Directory.CreateDirectory(global::System.IO.Path.Combine(root, "temp")).FullName);
             LocalSettings = new ApplicationDataContainer(global::System.IO.Path.Combine(root, "settings.json"));
         }
 
@@ -60,9 +57,7 @@ namespace Windows.Storage
         }
 
         public StorageFolder LocalFolder { get; }
-        public StorageFolder TemporaryFolder { get; }
         public ApplicationDataContainer LocalSettings { get; }
-        public ApplicationDataContainer RoamingSettings => LocalSettings;
     }
 
     public sealed partial class ApplicationDataContainer
@@ -144,13 +139,6 @@ namespace Windows.Storage
 
         public string Path { get; }
         public string Name => global::System.IO.Path.GetFileName(Path);
-        public string DisplayName => Name;
-
-        public static Task<StorageFolder> GetFolderFromPathAsync(string path)
-        {
-            if (!Directory.Exists(path)) { throw new FileNotFoundException("The folder does not exist.", path); }
-            return Task.FromResult(new StorageFolder(global::System.IO.Path.GetFullPath(path)));
-        }
 
         static string UniqueName(string path)
         {
@@ -216,30 +204,8 @@ namespace Windows.Storage
             return Task.FromResult(new StorageFolder(path));
         }
 
-        public Task<IStorageItem> TryGetItemAsync(string name)
-        {
-            var path = global::System.IO.Path.Combine(Path, name);
-            IStorageItem item = File.Exists(path) ? new StorageFile(path) : Directory.Exists(path) ? new StorageFolder(path) : null;
-            return Task.FromResult(item);
-        }
-
-        public Task<IReadOnlyList<StorageFile>> GetFilesAsync()
-            => Task.FromResult<IReadOnlyList<StorageFile>>(Directory.GetFiles(Path).OrderBy(p => p).Select(p => new StorageFile(p)).ToList());
-
-        public Task<IReadOnlyList<StorageFolder>> GetFoldersAsync()
-            => Task.FromResult<IReadOnlyList<StorageFolder>>(Directory.GetDirectories(Path).OrderBy(p => p).Select(p => new StorageFolder(p)).ToList());
-
-        public Task DeleteAsync()
-        {
-            Directory.Delete(Path, true);
-            return Task.CompletedTask;
-        }
-
         public Task<Stream> OpenStreamForReadAsync(string relativePath)
             => Task.FromResult<Stream>(new FileStream(global::System.IO.Path.Combine(Path, relativePath), FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
-
-        public Task<Stream> OpenStreamForWriteAsync(string relativePath, CreationCollisionOption creationCollisionOption)
-            => CreateFileAsync(relativePath, creationCollisionOption).ContinueWith(t => t.Result.OpenStreamForWriteAsync().Result);
     }
 
     public sealed partial class StorageFile : IStorageFile, Windows.Storage.Streams.IRandomAccessStreamReference
@@ -248,9 +214,6 @@ namespace Windows.Storage
 
         public string Path { get; }
         public string Name => global::System.IO.Path.GetFileName(Path);
-        public string DisplayName => global::System.IO.Path.GetFileNameWithoutExtension(Path);
-        public string FileType => global::System.IO.Path.GetExtension(Path);
-        public DateTimeOffset DateCreated => File.GetCreationTime(Path);
 
         public static Task<StorageFile> GetFileFromPathAsync(string path)
         {
@@ -264,10 +227,6 @@ namespace Windows.Storage
         public Task<Stream> OpenStreamForWriteAsync()
             => Task.FromResult<Stream>(new FileStream(Path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite));
 
-        public Task<Windows.Storage.Streams.IRandomAccessStream> OpenAsync(FileAccessMode accessMode)
-            => Task.FromResult<Windows.Storage.Streams.IRandomAccessStream>(new Windows.Storage.Streams.RandomAccessStream(
-                new FileStream(Path, accessMode == FileAccessMode.Read ? FileMode.Open : FileMode.OpenOrCreate, accessMode == FileAccessMode.Read ? FileAccess.Read : FileAccess.ReadWrite, FileShare.ReadWrite)));
-
         public Task DeleteAsync()
         {
             File.Delete(Path);
@@ -279,7 +238,6 @@ namespace Windows.Storage
     {
         public static Task WriteTextAsync(IStorageFile file, string contents) => File.WriteAllTextAsync(file.Path, contents);
         public static Task<string> ReadTextAsync(IStorageFile file) => File.ReadAllTextAsync(file.Path);
-        public static Task AppendTextAsync(IStorageFile file, string contents) => File.AppendAllTextAsync(file.Path, contents);
     }
 }
 
@@ -288,7 +246,6 @@ namespace Windows.Storage.AccessCache
     public partial struct AccessListEntry
     {
         public string Token { get; set; }
-        public string Metadata { get; set; }
     }
 
     public sealed partial class StorageItemAccessList
@@ -304,13 +261,11 @@ namespace Windows.Storage.AccessCache
         {
             if (_entries.Count >= MaximumItemsAllowed) { throw new InvalidOperationException("The future access list is full."); }
             var token = Guid.NewGuid().ToString("B").ToUpperInvariant();
-            _entries.Add((new AccessListEntry { Token = token, Metadata = metadata }, file));
+            _entries.Add((new AccessListEntry { Token = token}, file));
             return token;
         }
 
         public void Remove(string token) => _entries.RemoveAll(e => e.Item1.Token == token);
-        public bool ContainsItem(string token) => _entries.Any(e => e.Item1.Token == token);
-        public void Clear() => _entries.Clear();
         public IStorageItem GetItem(string token) => _entries.FirstOrDefault(e => e.Item1.Token == token).Item2;
     }
 

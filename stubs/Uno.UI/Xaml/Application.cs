@@ -11,7 +11,6 @@ using Windows.UI.Core;
 namespace Windows.UI.Xaml
 {
     public delegate void SuspendingEventHandler(object sender, SuspendingEventArgs e);
-    public delegate void UnhandledExceptionEventHandler(object sender, UnhandledExceptionEventArgs e);
 
     public sealed partial class UnhandledExceptionEventArgs : EventArgs
     {
@@ -35,7 +34,6 @@ namespace Windows.UI.Xaml
         public ApplicationTheme RequestedTheme { get; set; }
 
         public event SuspendingEventHandler Suspending;
-        public event UnhandledExceptionEventHandler UnhandledException;
 
         protected virtual void OnLaunched(LaunchActivatedEventArgs args) { }
 
@@ -51,30 +49,12 @@ namespace Windows.UI.Xaml
         {
             Suspending?.Invoke(this, new SuspendingEventArgs());
         }
-
-        public void Exit() => Exited = true;
         public bool Exited { get; private set; }
-
-        internal static bool RaiseUnhandledException(Exception ex)
-        {
-            var app = Current;
-            if (app?.UnhandledException == null) { return false; }
-            var args = new UnhandledExceptionEventArgs(ex);
-            app.UnhandledException(app, args);
-            return args.Handled;
-        }
 
         public static void LoadComponent(object component, Uri resourceLocator)
         {
             Markup.XamlReader.LoadComponent(component, resourceLocator);
         }
-    }
-
-    public sealed partial class WindowSizeChangedEventArgs : EventArgs
-    {
-        internal WindowSizeChangedEventArgs(Size size) { Size = size; }
-        public Size Size { get; }
-        public bool Handled { get; set; }
     }
 
     public sealed partial class Window
@@ -88,10 +68,7 @@ namespace Windows.UI.Xaml
 
         public Rect Bounds { get; private set; } = new Rect(0, 0, 1080, 1920);
         public CoreDispatcher Dispatcher => CoreDispatcher.Main;
-        public CoreWindow CoreWindow => CoreWindow.Instance;
-        public bool Visible { get; private set; }
 
-        public event EventHandler<WindowSizeChangedEventArgs> SizeChanged;
 
         public UIElement Content
         {
@@ -109,11 +86,10 @@ namespace Windows.UI.Xaml
 
         public void Activate()
         {
-            Visible = true;
             ScheduleLayout();
         }
 
-        public void Close() => Visible = false;
+        public void Close() { }
 
         /// <summary>
         /// The device's screen size changes.
@@ -121,7 +97,6 @@ namespace Windows.UI.Xaml
         public void Resize(double width, double height)
         {
             Bounds = new Rect(0, 0, width, height);
-            SizeChanged?.Invoke(this, new WindowSizeChangedEventArgs(new Size(width, height)));
             RunLayout();
         }
 
@@ -138,8 +113,6 @@ namespace Windows.UI.Xaml
             _popups.Remove(root);
             ScheduleLayout();
         }
-
-        internal bool IsPopupRoot(UIElement e) => _popups.Contains(e);
 
         internal static void ScheduleLayout()
         {
@@ -183,7 +156,6 @@ namespace Windows.UI.Xaml
                     fe.RaiseSizeChanged(previous ?? new Size(0, 0), size);
                 }
             }
-            foreach (var fe in live) { fe.RaiseLayoutUpdated(); }
         }
 
         static void Collect(UIElement e, List<FrameworkElement> list)
@@ -203,27 +175,22 @@ namespace Windows.ApplicationModel
 
     public sealed partial class SuspendingOperation
     {
-        public DateTimeOffset Deadline { get; } = DateTimeOffset.Now.AddSeconds(5);
         public SuspendingDeferral GetDeferral() => new SuspendingDeferral();
     }
 
     public sealed partial class SuspendingDeferral
     {
-        public bool IsCompleted { get; private set; }
-        public void Complete() => IsCompleted = true;
+        public void Complete() { }
     }
 }
 
 namespace Windows.ApplicationModel.Activation
 {
-    public enum ApplicationExecutionState { NotRunning = 0, Running = 1, Suspended = 2, Terminated = 3, ClosedByUser = 4 }
 
     public sealed partial class LaunchActivatedEventArgs
     {
         public LaunchActivatedEventArgs(string arguments = "") { Arguments = arguments; }
         public string Arguments { get; }
         public bool PrelaunchActivated { get; set; }
-        public ApplicationExecutionState PreviousExecutionState { get; set; } = ApplicationExecutionState.NotRunning;
-        public string TileId { get; set; } = "App";
     }
 }

@@ -11,16 +11,11 @@ namespace Windows.UI.Xaml
 
     public enum DependencyPropertyValuePrecedences
     {
-        Coercion = 0,
         Animations,
         Local,
         TemplatedParent,
         ExplicitStyle,
-        ImplicitStyle,
-        Inheritance,
-        DefaultStyle,
-        DefaultValue
-    }
+        ImplicitStyle    }
 
     public partial class PropertyMetadata
     {
@@ -36,14 +31,12 @@ namespace Windows.UI.Xaml
 
     public partial class FrameworkPropertyMetadata : PropertyMetadata
     {
-        public FrameworkPropertyMetadata(object defaultValue) : base(defaultValue) { }
-        public FrameworkPropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback) : base(defaultValue, propertyChangedCallback) { }
         public FrameworkPropertyMetadata(object defaultValue, FrameworkPropertyMetadataOptions options, PropertyChangedCallback propertyChangedCallback = null) : base(defaultValue, propertyChangedCallback) { Options = options; }
         public FrameworkPropertyMetadataOptions Options { get; }
     }
 
     [Flags]
-    public enum FrameworkPropertyMetadataOptions { None = 0, Inherits = 1, AffectsMeasure = 2, AffectsArrange = 4, AffectsRender = 8 }
+    public enum FrameworkPropertyMetadataOptions { None = 0, Inherits = 1 }
 
     public sealed partial class DependencyPropertyChangedEventArgs : EventArgs
     {
@@ -70,7 +63,6 @@ namespace Windows.UI.Xaml
             Type = propertyType;
             OwnerType = ownerType;
             Metadata = metadata ?? new PropertyMetadata(null);
-            IsAttached = attached;
             if (Metadata.DefaultValue == null && propertyType.IsValueType && Nullable.GetUnderlyingType(propertyType) == null)
             {
                 Metadata = new PropertyMetadata(Activator.CreateInstance(propertyType), Metadata.PropertyChangedCallback);
@@ -82,11 +74,8 @@ namespace Windows.UI.Xaml
         public string Name { get; }
         public Type Type { get; }
         public Type OwnerType { get; }
-        public bool IsAttached { get; }
         internal bool Inherits { get; }
         internal PropertyMetadata Metadata { get; }
-
-        public PropertyMetadata GetMetadata(Type forType) => Metadata;
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
             => new DependencyProperty(name, propertyType, ownerType, typeMetadata, false);
@@ -170,8 +159,6 @@ namespace Windows.UI.Xaml
             OnValueMaybeChanged(dp, oldValue);
         }
 
-        public void ClearValue(DependencyProperty dp) => ClearValue(dp, DependencyPropertyValuePrecedences.Local);
-
         public void ClearValue(DependencyProperty dp, DependencyPropertyValuePrecedences precedence)
         {
             var oldValue = GetValue(dp);
@@ -180,14 +167,6 @@ namespace Windows.UI.Xaml
                 OnValueMaybeChanged(dp, oldValue);
             }
         }
-
-        public object ReadLocalValue(DependencyProperty dp)
-        {
-            return _values.TryGetValue(dp, out var layers) && layers.TryGetValue(DependencyPropertyValuePrecedences.Local, out var v) ? v : DependencyProperty.UnsetValue;
-        }
-
-        internal bool HasValue(DependencyProperty dp, DependencyPropertyValuePrecedences precedence)
-            => _values.TryGetValue(dp, out var layers) && layers.ContainsKey(precedence);
 
         public long RegisterPropertyChangedCallback(DependencyProperty dp, DependencyPropertyChangedCallback callback)
         {
@@ -264,22 +243,16 @@ namespace Windows.UI.Xaml
 
         public static void SetValue(this DependencyObject instance, DependencyProperty property, object value, DependencyPropertyValuePrecedences? precedence)
             => instance.SetValue(property, value, precedence ?? DependencyPropertyValuePrecedences.Local);
-
-        public static void ClearValue(this DependencyObject instance, DependencyProperty property, DependencyPropertyValuePrecedences? precedence)
-            => instance.ClearValue(property, precedence ?? DependencyPropertyValuePrecedences.Local);
     }
 
     public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>, global::System.Collections.IList
     {
         protected readonly List<T> _items = new List<T>();
 
-        public event EventHandler<T> ItemAdded;
-        public event EventHandler<T> ItemRemoved;
-
         public T this[int index]
         {
             get => _items[index];
-            set { var old = _items[index]; _items[index] = value; ItemRemoved?.Invoke(this, old); OnRemoved(old); ItemAdded?.Invoke(this, value); OnAdded(value); }
+            set { var old = _items[index]; _items[index] = value; OnRemoved(old); OnAdded(value); }
         }
         object global::System.Collections.IList.this[int index] { get => this[index]; set => this[index] = (T)value; }
         public int Count => _items.Count;
@@ -288,9 +261,9 @@ namespace Windows.UI.Xaml
         bool global::System.Collections.ICollection.IsSynchronized => false;
         object global::System.Collections.ICollection.SyncRoot => _items;
 
-        public void Add(T item) { _items.Add(item); ItemAdded?.Invoke(this, item); OnAdded(item); }
+        public void Add(T item) { _items.Add(item); OnAdded(item); }
         int global::System.Collections.IList.Add(object value) { Add((T)value); return _items.Count - 1; }
-        public void Clear() { var old = _items.ToArray(); _items.Clear(); foreach (var i in old) { ItemRemoved?.Invoke(this, i); OnRemoved(i); } }
+        public void Clear() { var old = _items.ToArray(); _items.Clear(); foreach (var i in old) { OnRemoved(i); } }
         public bool Contains(T item) => _items.Contains(item);
         bool global::System.Collections.IList.Contains(object value) => value is T t && Contains(t);
         public void CopyTo(T[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
@@ -299,11 +272,11 @@ namespace Windows.UI.Xaml
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => _items.GetEnumerator();
         public int IndexOf(T item) => _items.IndexOf(item);
         int global::System.Collections.IList.IndexOf(object value) => value is T t ? IndexOf(t) : -1;
-        public void Insert(int index, T item) { _items.Insert(index, item); ItemAdded?.Invoke(this, item); OnAdded(item); }
+        public void Insert(int index, T item) { _items.Insert(index, item); OnAdded(item); }
         void global::System.Collections.IList.Insert(int index, object value) => Insert(index, (T)value);
-        public bool Remove(T item) { if (_items.Remove(item)) { ItemRemoved?.Invoke(this, item); OnRemoved(item); return true; } return false; }
+        public bool Remove(T item) { if (_items.Remove(item)) { OnRemoved(item); return true; } return false; }
         void global::System.Collections.IList.Remove(object value) { if (value is T t) { Remove(t); } }
-        public void RemoveAt(int index) { var old = _items[index]; _items.RemoveAt(index); ItemRemoved?.Invoke(this, old); OnRemoved(old); }
+        public void RemoveAt(int index) { var old = _items[index]; _items.RemoveAt(index); OnRemoved(old); }
 
         protected virtual void OnAdded(T item) { }
         protected virtual void OnRemoved(T item) { }

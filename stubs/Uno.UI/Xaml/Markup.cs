@@ -63,7 +63,7 @@ namespace Windows.UI.Xaml.Markup
             if (target == typeof(FontWeight))
             {
                 var p = typeof(FontWeights).GetProperty(s);
-                return p != null ? p.GetValue(null) : new FontWeight { Weight = ushort.Parse(s, CultureInfo.InvariantCulture) };
+                return p != null ? p.GetValue(null) : new FontWeight();
             }
             if (target == typeof(FontFamily)) { return new FontFamily(s); }
             if (target == typeof(Uri)) { return new Uri(s, UriKind.RelativeOrAbsolute); }
@@ -107,16 +107,12 @@ namespace Windows.UI.Xaml.Markup
 
 namespace Windows.UI.Xaml
 {
-    public enum DurationType { Automatic = 0, TimeSpan = 1, Forever = 2 }
 
     public partial struct Duration
     {
-        public Duration(TimeSpan timeSpan) { TimeSpan = timeSpan; Type = DurationType.TimeSpan; }
-        public TimeSpan TimeSpan { get; }
-        public DurationType Type { get; private set; }
-        public bool HasTimeSpan => Type == DurationType.TimeSpan;
-        public static Duration Automatic => new Duration { Type = DurationType.Automatic };
-        public static Duration Forever => new Duration { Type = DurationType.Forever };
+        public Duration(TimeSpan timeSpan) { }
+        public static Duration Automatic => new Duration();
+        public static Duration Forever => new Duration();
         public static implicit operator Duration(TimeSpan timeSpan) => new Duration(timeSpan);
     }
 }

@@ -22,9 +22,6 @@ namespace Uno.UI.Controls
             return BindingExpression.Attach(this, dependencyProperty, binding);
         }
 
-        public BindingExpression GetBindingExpression(Windows.UI.Xaml.DependencyProperty dp)
-            => _bindings.LastOrDefault(b => b.TargetProperty == dp);
-
         /// <summary>
         /// Evaluates again every x:Bind binding of this element and of its descendants.
         /// </summary>
@@ -44,35 +41,25 @@ namespace Windows.UI.Xaml
     public enum Visibility { Visible = 0, Collapsed = 1 }
     public enum HorizontalAlignment { Left = 0, Center = 1, Right = 2, Stretch = 3 }
     public enum VerticalAlignment { Top = 0, Center = 1, Bottom = 2, Stretch = 3 }
-    public enum FlowDirection { LeftToRight = 0, RightToLeft = 1 }
+    public enum FlowDirection { LeftToRight = 0 }
     public enum TextWrapping { NoWrap = 1, Wrap = 2, WrapWholeWords = 3 }
     public enum TextTrimming { None = 0, CharacterEllipsis = 1, WordEllipsis = 2, Clip = 3 }
-    public enum TextAlignment { Center = 0, Left = 1, Start = 1, Right = 2, End = 2, Justify = 3, DetectFromContent = 4 }
-    public enum ElementTheme { Default = 0, Light = 1, Dark = 2 }
-    public enum ApplicationTheme { Light = 0, Dark = 1 }
-    public enum FocusState { Unfocused = 0, Pointer = 1, Keyboard = 2, Programmatic = 3 }
-    public enum ElementSoundMode { Default = 0, FocusOnly = 1, Off = 2 }
+    public enum TextAlignment { Center = 0, Left = 1, Start = 1, Right = 2 }
+    public enum ElementTheme { Default = 0, Light = 1 }
+    public enum ApplicationTheme { Light = 0 }
+    public enum FocusState { Unfocused = 0 }
+    public enum ElementSoundMode { Default = 0 }
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
     public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
-    public delegate void ExceptionRoutedEventHandler(object sender, ExceptionRoutedEventArgs e);
 
     public partial class RoutedEventArgs : EventArgs
     {
-        public object OriginalSource { get; internal set; }
-        internal bool HandledInternal { get; set; }
-    }
-
-    public partial class ExceptionRoutedEventArgs : RoutedEventArgs
-    {
-        public string ErrorMessage { get; internal set; }
     }
 
     public sealed partial class SizeChangedEventArgs : RoutedEventArgs
     {
-        internal SizeChangedEventArgs(Size previousSize, Size newSize) { PreviousSize = previousSize; NewSize = newSize; }
-        public Size PreviousSize { get; }
-        public Size NewSize { get; }
+        internal SizeChangedEventArgs(Size previousSize, Size newSize) { }
     }
 
     public partial struct Thickness
@@ -92,12 +79,8 @@ namespace Windows.UI.Xaml
 
     public partial struct CornerRadius
     {
-        public CornerRadius(double uniformRadius) { TopLeft = TopRight = BottomRight = BottomLeft = uniformRadius; }
-        public CornerRadius(double topLeft, double topRight, double bottomRight, double bottomLeft) { TopLeft = topLeft; TopRight = topRight; BottomRight = bottomRight; BottomLeft = bottomLeft; }
-        public double TopLeft { get; set; }
-        public double TopRight { get; set; }
-        public double BottomRight { get; set; }
-        public double BottomLeft { get; set; }
+        public CornerRadius(double uniformRadius) { }
+        public CornerRadius(double topLeft, double topRight, double bottomRight, double bottomLeft) { }
     }
 
     public enum GridUnitType { Auto = 0, Pixel = 1, Star = 2 }
@@ -108,8 +91,6 @@ namespace Windows.UI.Xaml
         public GridLength(double value, GridUnitType gridUnitType) { Value = value; GridUnitType = gridUnitType; }
         public double Value { get; }
         public GridUnitType GridUnitType { get; }
-        public bool IsAuto => GridUnitType == GridUnitType.Auto;
-        public bool IsStar => GridUnitType == GridUnitType.Star;
         public static GridLength Auto => new GridLength(1, GridUnitType.Auto);
     }
 
@@ -133,25 +114,13 @@ namespace Windows.UI.Xaml
         public Point RenderTransformOrigin { get; set; }
 
         public event TappedEventHandler Tapped;
-        public event PointerEventHandler PointerPressed;
         public event PointerEventHandler PointerReleased;
         public event PointerEventHandler PointerEntered;
         public event PointerEventHandler PointerExited;
-        public event PointerEventHandler PointerMoved;
-        public event PointerEventHandler PointerCanceled;
-        public event PointerEventHandler PointerCaptureLost;
 
         public Size DesiredSize => new Size(LayoutWidth, LayoutHeight);
         public Size RenderSize => new Size(LayoutWidth, LayoutHeight);
-
-        public bool CapturePointer(Pointer value) => true;
-        public void ReleasePointerCapture(Pointer value) { }
-
-        public void InvalidateMeasure() => Window.ScheduleLayout();
-        public void InvalidateArrange() => Window.ScheduleLayout();
-        public void UpdateLayout() => Window.RunLayout();
         public void Measure(Size availableSize) { }
-        public void Arrange(Rect finalRect) { }
 
         internal virtual double LayoutWidth => VisualParent?.LayoutWidth ?? Window.Current.Bounds.Width;
         internal virtual double LayoutHeight => VisualParent?.LayoutHeight ?? Window.Current.Bounds.Height;
@@ -188,28 +157,6 @@ namespace Windows.UI.Xaml
         internal override DependencyObject GetInheritanceParent() => VisualParent;
         internal override IEnumerable<DependencyObject> GetInheritanceChildren() => VisualChildren.ToArray();
 
-        internal bool IsInLiveTree
-        {
-            get
-            {
-                UIElement e = this;
-                while (e.VisualParent != null) { e = e.VisualParent; }
-                return Window.Current.Content == e || Window.Current.IsPopupRoot(e);
-            }
-        }
-
-        internal bool IsEffectivelyVisible
-        {
-            get
-            {
-                for (UIElement e = this; e != null; e = e.VisualParent)
-                {
-                    if (e.Visibility != Visibility.Visible) { return false; }
-                }
-                return true;
-            }
-        }
-
         internal void RaiseTapped(TappedRoutedEventArgs args)
         {
             for (UIElement e = this; e != null && !args.Handled; e = e.VisualParent) { e.Tapped?.Invoke(e, args); }
@@ -221,16 +168,12 @@ namespace Windows.UI.Xaml
             {
                 switch (sKind)
                 {
-                    case "Pressed": e.PointerPressed?.Invoke(e, args); break;
                     case "Released": e.PointerReleased?.Invoke(e, args); break;
                     case "Entered": e.PointerEntered?.Invoke(e, args); break;
                     case "Exited": e.PointerExited?.Invoke(e, args); break;
-                    case "Moved": e.PointerMoved?.Invoke(e, args); break;
                 }
             }
         }
-
-        public GeneralTransform TransformToVisual(UIElement visual) => new MatrixTransform();
     }
 
     public partial class FrameworkElement : UIElement
@@ -288,9 +231,7 @@ namespace Windows.UI.Xaml
         public bool IsParsing { get; set; }
 
         public event RoutedEventHandler Loaded;
-        public event RoutedEventHandler Unloaded;
         public event SizeChangedEventHandler SizeChanged;
-        public event EventHandler<object> LayoutUpdated;
 
         internal bool IsLoadedInternal { get; private set; }
         internal Size? LastSize { get; set; }
@@ -388,13 +329,12 @@ namespace Windows.UI.Xaml
                 IsLoadedInternal = true;
                 ApplyImplicitStyle();
                 OnLoaded();
-                Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+                Loaded?.Invoke(this, new RoutedEventArgs());
             }
             else if (!bLive && IsLoadedInternal)
             {
                 IsLoadedInternal = false;
                 LastSize = null;
-                Unloaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
             }
         }
 
@@ -402,13 +342,7 @@ namespace Windows.UI.Xaml
 
         internal void RaiseSizeChanged(Size previous, Size current)
         {
-            SizeChanged?.Invoke(this, new SizeChangedEventArgs(previous, current) { OriginalSource = this });
+            SizeChanged?.Invoke(this, new SizeChangedEventArgs(previous, current));
         }
-
-        internal void RaiseLayoutUpdated() => LayoutUpdated?.Invoke(this, null);
-
-        protected virtual Size MeasureOverride(Size availableSize) => availableSize;
-        protected virtual Size ArrangeOverride(Size finalSize) => finalSize;
-        protected virtual void OnApplyTemplate() { }
     }
 }
