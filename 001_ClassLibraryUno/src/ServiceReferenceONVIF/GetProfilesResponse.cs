@@ -23,50 +23,15 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
         [XmlAttribute("token")]
         public string token { get; set; }
 
-        [XmlAttribute("fixed")]
-        public bool @fixed { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public string Name { get; set; }
-
         [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
         public VideoEncoderConfiguration VideoEncoderConfiguration { get; set; }
     }
 
     public class VideoEncoderConfiguration
     {
-        [XmlAttribute("token")]
-        public string token { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public string Name { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public int UseCount { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public VideoEncoding Encoding { get; set; }
 
         [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
         public VideoResolution Resolution { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public float Quality { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public VideoRateControl RateControl { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public H264Configuration H264 { get; set; }
-    }
-
-    /// <summary>
-    /// The encodings ONVIF media (ver10) names. There is no H265: ONVIFClient's XmlSerializer
-    /// fallback rewrites H265 as MPEG4 for this type.
-    /// </summary>
-    public enum VideoEncoding
-    {
-        H264
     }
 
     public class VideoResolution
@@ -76,26 +41,5 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
 
         [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
         public int Height { get; set; }
-    }
-
-    public class VideoRateControl
-    {
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public int FrameRateLimit { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public int EncodingInterval { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public int BitrateLimit { get; set; }
-    }
-
-    public class H264Configuration
-    {
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public int GovLength { get; set; }
-
-        [XmlElement(Namespace = GetProfilesResponse.sSchemaNamespace)]
-        public string H264Profile { get; set; }
     }
 }

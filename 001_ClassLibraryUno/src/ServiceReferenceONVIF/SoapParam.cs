@@ -15,11 +15,5 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
         public SoapParam()
         {
         }
-
-        public SoapParam(string sName, object oParam)
-        {
-            this.sName = sName;
-            this.oParam = oParam;
-        }
     }
 }

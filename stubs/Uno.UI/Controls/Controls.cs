@@ -170,14 +170,9 @@ namespace Windows.UI.Xaml.Controls
         public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
         public static readonly DependencyProperty ColumnSpacingProperty = DependencyProperty.Register(nameof(ColumnSpacing), typeof(double), typeof(Grid), new PropertyMetadata(0.0));
         public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
-
-        public static int GetRow(DependencyObject element) => (int)element.GetValue(RowProperty);
         public static void SetRow(DependencyObject element, int value) => element.SetValue(RowProperty, value);
-        public static int GetColumn(DependencyObject element) => (int)element.GetValue(ColumnProperty);
         public static void SetColumn(DependencyObject element, int value) => element.SetValue(ColumnProperty, value);
-        public static int GetRowSpan(DependencyObject element) => (int)element.GetValue(RowSpanProperty);
         public static void SetRowSpan(DependencyObject element, int value) => element.SetValue(RowSpanProperty, value);
-        public static int GetColumnSpan(DependencyObject element) => (int)element.GetValue(ColumnSpanProperty);
         public static void SetColumnSpan(DependencyObject element, int value) => element.SetValue(ColumnSpanProperty, value);
     }
 
@@ -194,13 +189,8 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty LeftProperty = DependencyProperty.RegisterAttached("Left", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
         public static readonly DependencyProperty TopProperty = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
         public static readonly DependencyProperty ZIndexProperty = DependencyProperty.RegisterAttached("ZIndex", typeof(int), typeof(Canvas), new PropertyMetadata(0));
-
-        public static double GetLeft(DependencyObject element) => (double)element.GetValue(LeftProperty);
         public static void SetLeft(DependencyObject element, double length) => element.SetValue(LeftProperty, length);
-        public static double GetTop(DependencyObject element) => (double)element.GetValue(TopProperty);
         public static void SetTop(DependencyObject element, double length) => element.SetValue(TopProperty, length);
-        public static int GetZIndex(DependencyObject element) => (int)element.GetValue(ZIndexProperty);
-        public static void SetZIndex(DependencyObject element, int value) => element.SetValue(ZIndexProperty, value);
     }
 
     public partial class Border : FrameworkElement
@@ -243,15 +233,10 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty HorizontalScrollModeProperty = DependencyProperty.RegisterAttached("HorizontalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
         public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = DependencyProperty.RegisterAttached("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Visible));
         public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = DependencyProperty.RegisterAttached("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Disabled));
-        public ScrollBarVisibility VerticalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
         public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
         public ScrollMode VerticalScrollMode { get => (ScrollMode)GetValue(VerticalScrollModeProperty); set => SetValue(VerticalScrollModeProperty, value); }
         public ScrollMode HorizontalScrollMode { get => (ScrollMode)GetValue(HorizontalScrollModeProperty); set => SetValue(HorizontalScrollModeProperty, value); }
-
-        public static ScrollMode GetVerticalScrollMode(DependencyObject element) => (ScrollMode)element.GetValue(VerticalScrollModeProperty);
         public static void SetVerticalScrollMode(DependencyObject element, ScrollMode value) => element.SetValue(VerticalScrollModeProperty, value);
-        public static ScrollMode GetHorizontalScrollMode(DependencyObject element) => (ScrollMode)element.GetValue(HorizontalScrollModeProperty);
-        public static void SetHorizontalScrollMode(DependencyObject element, ScrollMode value) => element.SetValue(HorizontalScrollModeProperty, value);
 
         public double VerticalOffset { get; private set; }
         public double HorizontalOffset { get; private set; }
@@ -317,7 +302,6 @@ namespace Windows.UI.Xaml.Controls
 
         public int SelectionStart { get; set; }
         public int SelectionLength { get; set; }
-        public void SelectAll() { SelectionStart = 0; SelectionLength = Text.Length; }
     }
 
     public partial class Image : FrameworkElement
@@ -360,7 +344,7 @@ namespace Windows.UI.Xaml.Controls
 
     public enum Symbol
     {
-Play, Pause, Delete, Remove, Add, Cancel, Accept, Back, Setting, Mail, Help, Emoji, Send, Page, Rotate, List, SelectAll, Orientation, Message, Copy, Folder, View, Italic, Underline, Bold, FontSize, Tag, Target    }
+Play, Delete, Remove, Add, Cancel, Accept, Back, Setting, Mail, Help, Emoji, Page, SelectAll, Orientation, Copy, Folder, Bold, FontSize, Tag}
 
     public partial class ItemsPanelTemplate : FrameworkTemplate { }
 }

@@ -55,8 +55,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
     public partial class FlyoutBase : DependencyObject
     {
         public static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
-        public static FlyoutBase GetAttachedFlyout(FrameworkElement element) => (FlyoutBase)element.GetValue(AttachedFlyoutProperty);
-        public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase value) => element.SetValue(AttachedFlyoutProperty, value);
 
         internal Popup PopupHost { get; private set; }
 

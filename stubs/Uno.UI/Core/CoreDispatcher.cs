@@ -117,7 +117,7 @@ namespace Windows.UI.Core
         }
     }
 
-    public enum AppViewBackButtonVisibility { Visible = 0, Collapsed = 1, Disabled = 2 }
+    public enum AppViewBackButtonVisibility { Visible = 0, Collapsed = 1 }
 
     public sealed partial class BackRequestedEventArgs : EventArgs
     {

@@ -32,15 +32,9 @@ namespace Windows.Foundation
 
     public partial struct Rect
     {
-        public Rect(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
-        public double X { get; set; }
-        public double Y { get; set; }
+        public Rect(double x, double y, double width, double height) { Width = width; Height = height; }
         public double Width { get; set; }
         public double Height { get; set; }
-        public double Left => X;
-        public double Top => Y;
-        public double Right => X + Width;
-        public double Bottom => Y + Height;
     }
 
     public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
@@ -50,12 +44,10 @@ namespace Windows.Foundation
     public interface IAsyncInfo
     {
         AsyncStatus Status { get; }
-        void Cancel();
     }
 
     public interface IAsyncOperation<TResult> : IAsyncInfo
     {
-        TResult GetResults();
         Task<TResult> AsTask();
     }
 
@@ -113,7 +105,6 @@ namespace Windows.Storage.Streams
 {
     public interface IBuffer
     {
-        uint Capacity { get; }
         uint Length { get; set; }
     }
 
@@ -127,16 +118,12 @@ namespace Windows.Storage.Streams
 
     public interface IRandomAccessStream : IDisposable
     {
-        ulong Size { get; set; }
-        Stream AsStreamInternal();
     }
 
     public sealed partial class RandomAccessStream : IRandomAccessStream
     {
         readonly Stream _stream;
-        public RandomAccessStream(Stream stream) { _stream = stream; }
         public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
-        public Stream AsStreamInternal() => _stream;
         public void Dispose() => _stream.Dispose();
     }
 
@@ -144,7 +131,6 @@ namespace Windows.Storage.Streams
     {
         readonly MemoryStream _stream = new MemoryStream();
         public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
-        public Stream AsStreamInternal() => _stream;
         public void Dispose() => _stream.Dispose();
     }
 }
@@ -170,8 +156,4 @@ namespace System.Runtime.InteropServices.WindowsRuntime
 
 namespace System.IO
 {
-    public static partial class WindowsRuntimeStreamExtensions
-    {
-        public static Stream AsStreamForRead(this global::Windows.Storage.Streams.IRandomAccessStream stream) => stream.AsStreamInternal();
-    }
 }

@@ -12,7 +12,6 @@ namespace Uno.UI.DataBinding
 
     public interface IBindableProperty
     {
-        string Name { get; }
         Type PropertyType { get; }
         PropertyGetterHandler Getter { get; }
         PropertySetterHandler Setter { get; }
@@ -44,12 +43,10 @@ namespace Uno.UI.DataBinding
     {
         public BindableProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter)
         {
-            Name = name;
             PropertyType = propertyType;
             Getter = getter;
             Setter = setter;
         }
-        public string Name { get; }
         public Type PropertyType { get; }
         public PropertyGetterHandler Getter { get; }
         public PropertySetterHandler Setter { get; }

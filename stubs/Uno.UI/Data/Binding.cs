@@ -32,7 +32,6 @@ namespace Windows.UI.Xaml.Data
     public partial class Binding : BindingBase
     {
         public Binding() { }
-        public Binding(string path) { Path = new PropertyPath(path); }
 
         public PropertyPath Path { get; set; }
         public object Source { get; set; }

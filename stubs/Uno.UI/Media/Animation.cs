@@ -25,8 +25,6 @@ namespace Windows.UI.Xaml.Media.Animation
 
     public partial struct RepeatBehavior
     {
-        public static RepeatBehavior Forever => new RepeatBehavior();
-        public double Count { get; set; }
     }
 
     public sealed partial class TimelineCollection : List<Timeline> { }
@@ -41,10 +39,6 @@ namespace Windows.UI.Xaml.Media.Animation
 
         public void Begin() => CurrentState = ClockState.Active;
         public void Stop() => CurrentState = ClockState.Stopped;
-        public void Pause() { }
-        public ClockState GetCurrentState() => CurrentState;
-
-        public static string GetTargetName(Timeline element) => (string)element.GetValue(TargetNameProperty);
         public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
         public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
     }

@@ -21,8 +21,6 @@ namespace Windows.UI
         public bool Equals(Color other) => A == other.A && R == other.R && G == other.G && B == other.B;
         public override bool Equals(object obj) => obj is Color c && Equals(c);
         public override int GetHashCode() => (A << 24) | (R << 16) | (G << 8) | B;
-        public static bool operator ==(Color a, Color b) => a.Equals(b);
-        public static bool operator !=(Color a, Color b) => !a.Equals(b);
         public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
     }
 
@@ -67,7 +65,7 @@ namespace Windows.UI.Text
         public static FontWeight Black => new FontWeight();
     }
 
-    public enum FontStyle { Normal = 0, Italic = 2 }
+    public enum FontStyle { Normal = 0 }
 }
 
 namespace Windows.UI.Xaml
@@ -159,8 +157,6 @@ namespace Windows.UI.Xaml.Media.Imaging
     {
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
-
-        public void SetSource(Windows.Storage.Streams.IRandomAccessStream streamSource) => Decode(streamSource.AsStreamForRead());
 
         public Task SetSourceAsync(Stream streamSource)
         {

@@ -129,10 +129,6 @@ namespace Windows.UI.Xaml.Controls
     public partial class Grid
     {
         public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register(nameof(BackgroundSizing), typeof(BackgroundSizing), typeof(Grid), new PropertyMetadata(null)); public BackgroundSizing BackgroundSizing { get => (BackgroundSizing)GetValue(BackgroundSizingProperty); set => SetValue(BackgroundSizingProperty, value); }
-        public int Row { get => (int)GetValue(RowProperty); set => SetValue(RowProperty, value); }
-        public int Column { get => (int)GetValue(ColumnProperty); set => SetValue(ColumnProperty, value); }
-        public int RowSpan { get => (int)GetValue(RowSpanProperty); set => SetValue(RowSpanProperty, value); }
-        public int ColumnSpan { get => (int)GetValue(ColumnSpanProperty); set => SetValue(ColumnSpanProperty, value); }
     }
     public interface IAnimatedVisualSource { }
     public partial class IconSource : DependencyObject

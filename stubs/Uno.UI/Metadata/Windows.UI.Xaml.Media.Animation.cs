@@ -81,11 +81,9 @@ namespace Windows.UI.Xaml.Media.Animation
     }
     public partial class FadeInThemeAnimation : DoubleAnimation
     {
-        public string TargetName { get => (string)GetValue(TargetNameProperty); set => SetValue(TargetNameProperty, value); }
     }
     public partial class FadeOutThemeAnimation : DoubleAnimation
     {
-        public string TargetName { get => (string)GetValue(TargetNameProperty); set => SetValue(TargetNameProperty, value); }
     }
     public enum FillBehavior { }
     public partial class KeySpline : DependencyObject

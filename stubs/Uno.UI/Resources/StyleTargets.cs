@@ -74,7 +74,6 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty ToolTipProperty = DependencyProperty.RegisterAttached("ToolTip", typeof(object), typeof(ToolTipService), new PropertyMetadata(null));
         public static readonly DependencyProperty PlacementProperty = DependencyProperty.RegisterAttached("Placement", typeof(PlacementMode), typeof(ToolTipService), new PropertyMetadata(PlacementMode.Bottom));
         public static void SetToolTip(DependencyObject element, object value) => element.SetValue(ToolTipProperty, value);
-        public static object GetToolTip(DependencyObject element) => element.GetValue(ToolTipProperty);
         public static void SetPlacement(DependencyObject element, PlacementMode value) => element.SetValue(PlacementProperty, value);
     }
 }

@@ -19,7 +19,6 @@ namespace Windows.UI.Xaml
     public partial class VisualStateManager : DependencyObject
     {
         public static readonly DependencyProperty VisualStateGroupsProperty = DependencyProperty.RegisterAttached("VisualStateGroups", typeof(IList<VisualStateGroup>), typeof(VisualStateManager), new PropertyMetadata(null));
-        public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj) => (IList<VisualStateGroup>)obj.GetValue(VisualStateGroupsProperty) ?? new List<VisualStateGroup>();
         public static void SetVisualStateGroups(DependencyObject obj, IList<VisualStateGroup> value) => obj.SetValue(VisualStateGroupsProperty, value);
     }
 }

@@ -51,7 +51,6 @@ namespace Windows.ApplicationModel.Email
     public sealed partial class EmailRecipient
     {
         public EmailRecipient(string address) { Address = address; }
-        public EmailRecipient(string address, string name) { Address = address; }
         public string Address { get; set; }
     }
 
@@ -237,15 +236,12 @@ namespace Windows.UI.Popups
     public interface IUICommand
     {
         string Label { get; set; }
-        object Id { get; set; }
         UICommandInvokedHandler Invoked { get; set; }
     }
 
     public sealed partial class UICommand : IUICommand
     {
         public UICommand(string label) { Label = label; }
-        public UICommand(string label, UICommandInvokedHandler action) { Label = label; Invoked = action; }
-        public UICommand(string label, UICommandInvokedHandler action, object commandId) { Label = label; Invoked = action; Id = commandId; }
         public string Label { get; set; }
         public object Id { get; set; }
         public UICommandInvokedHandler Invoked { get; set; }

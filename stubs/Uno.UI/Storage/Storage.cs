@@ -17,7 +17,6 @@ namespace Windows.Storage
 
     public interface IStorageItem
     {
-        string Name { get; }
         string Path { get; }
     }
 
@@ -266,7 +265,6 @@ namespace Windows.Storage.AccessCache
         }
 
         public void Remove(string token) => _entries.RemoveAll(e => e.Item1.Token == token);
-        public IStorageItem GetItem(string token) => _entries.FirstOrDefault(e => e.Item1.Token == token).Item2;
     }
 
     public static partial class StorageApplicationPermissions

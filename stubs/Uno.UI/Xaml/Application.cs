@@ -14,7 +14,6 @@ namespace Windows.UI.Xaml
 
     public sealed partial class UnhandledExceptionEventArgs : EventArgs
     {
-        internal UnhandledExceptionEventArgs(Exception ex) { Exception = ex; Message = ex.Message; }
         public Exception Exception { get; }
         public string Message { get; }
         public bool Handled { get; set; }
@@ -49,7 +48,6 @@ namespace Windows.UI.Xaml
         {
             Suspending?.Invoke(this, new SuspendingEventArgs());
         }
-        public bool Exited { get; private set; }
 
         public static void LoadComponent(object component, Uri resourceLocator)
         {
@@ -88,8 +86,6 @@ namespace Windows.UI.Xaml
         {
             ScheduleLayout();
         }
-
-        public void Close() { }
 
         /// <summary>
         /// The device's screen size changes.

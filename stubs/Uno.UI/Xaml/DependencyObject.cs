@@ -11,9 +11,7 @@ namespace Windows.UI.Xaml
 
     public enum DependencyPropertyValuePrecedences
     {
-        Animations,
         Local,
-        TemplatedParent,
         ExplicitStyle,
         ImplicitStyle    }
 
@@ -238,11 +236,6 @@ namespace Windows.UI.Xaml
 
     public static partial class DependencyObjectExtensions
     {
-        public static object GetValue(this DependencyObject instance, DependencyProperty property, DependencyPropertyValuePrecedences? precedence)
-            => precedence == null ? instance.GetValue(property) : instance.GetValue(property, precedence.Value);
-
-        public static void SetValue(this DependencyObject instance, DependencyProperty property, object value, DependencyPropertyValuePrecedences? precedence)
-            => instance.SetValue(property, value, precedence ?? DependencyPropertyValuePrecedences.Local);
     }
 
     public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>, global::System.Collections.IList

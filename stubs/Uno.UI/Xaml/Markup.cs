@@ -113,6 +113,5 @@ namespace Windows.UI.Xaml
         public Duration(TimeSpan timeSpan) { }
         public static Duration Automatic => new Duration();
         public static Duration Forever => new Duration();
-        public static implicit operator Duration(TimeSpan timeSpan) => new Duration(timeSpan);
     }
 }

@@ -45,7 +45,7 @@ namespace Windows.UI.Xaml
     public enum TextWrapping { NoWrap = 1, Wrap = 2, WrapWholeWords = 3 }
     public enum TextTrimming { None = 0, CharacterEllipsis = 1, WordEllipsis = 2, Clip = 3 }
     public enum TextAlignment { Center = 0, Left = 1, Start = 1, Right = 2 }
-    public enum ElementTheme { Default = 0, Light = 1 }
+    public enum ElementTheme { Default = 0 }
     public enum ApplicationTheme { Light = 0 }
     public enum FocusState { Unfocused = 0 }
     public enum ElementSoundMode { Default = 0 }
