@@ -32,7 +32,7 @@ namespace AndroidDevice
             Window.Current.Content = null;
             // What is still open is dismissed: a dialog by its first command, so that whoever
             // waits for it goes on.
-            foreach (var popup in Window.Current.Popups.OfType<Popup>().ToList())
+            foreach (var popup in VisualTreeHelper.GetOpenPopups(Window.Current))
             {
                 var command = (popup.Child as StackPanel)?.Children.OfType<Button>().FirstOrDefault();
                 if (command != null) { command.PerformClick(); }
@@ -70,19 +70,6 @@ namespace AndroidDevice
             CoreDispatcher.Main.RunFor(TimeSpan.FromMilliseconds(milliseconds));
             Settle();
         }
-
-        /// <summary>
-        /// Runs the UI thread until the task is done, and gives its result.
-        /// </summary>
-        public T Run<T>(Task<T> task, int timeoutMilliseconds = 20000)
-        {
-            var end = DateTime.UtcNow.AddMilliseconds(timeoutMilliseconds);
-            while (!task.IsCompleted && DateTime.UtcNow < end) { CoreDispatcher.Main.RunFor(TimeSpan.FromMilliseconds(20)); }
-            Settle();
-            return task.GetAwaiter().GetResult();
-        }
-
-        public void Run(Task task, int timeoutMilliseconds = 20000) => Run(task.ContinueWith(t => { t.GetAwaiter().GetResult(); return true; }, TaskScheduler.Default), timeoutMilliseconds);
 
         public void Resize(double width, double height)
         {
@@ -124,7 +111,7 @@ namespace AndroidDevice
         public void Tap(string target)
         {
             var element = Find(target) ?? throw new ArgumentException("Nothing on the screen is named or reads \"" + target + "\"");
-            var lightDismiss = Window.Current.Popups.OfType<Popup>().LastOrDefault(p => p.IsLightDismissEnabled);
+            var lightDismiss = VisualTreeHelper.GetOpenPopups(Window.Current).LastOrDefault(p => p.IsLightDismissEnabled);
             if (lightDismiss != null && !IsInside(element, lightDismiss))
             {
                 lightDismiss.IsOpen = false;

@@ -58,12 +58,12 @@ namespace ColorVisionTest.Tests
 
             Ui.Tap("abbMail");
             Ui.Type("TextBox", "Why I send it");
-            DeviceOutput.Clear();
+            TestDevice.ClearOutput();
             Ui.Tap("abbAccept");
 
             Assert.True(bClosed);
             Assert.Equal(Visibility.Collapsed, uc.Visibility);
-            var sEmail = DeviceOutput.Lines.Single(l => l.StartsWith("[email]"));
+            var sEmail = TestDevice.Output.Single(l => l.StartsWith("[email]"));
             Assert.Contains("subject=Why I send it", sEmail);
             Assert.Contains("The log text", sEmail);
         }

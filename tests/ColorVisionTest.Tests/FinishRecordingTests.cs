@@ -50,7 +50,7 @@ namespace ColorVisionTest.Tests
         static byte[] Record(RTSPDecoder decoder)
         {
             var device = TestDevice.Create();
-            var file = device.Run(ApplicationData.Current.LocalFolder.CreateFileAsync("clip.mp4"));
+            var file = device.Run(ApplicationData.Current.LocalFolder.CreateFileAsync("clip.mp4", CreationCollisionOption.FailIfExists));
             Assert.True(device.Run(Utility.FinishRecording(CoreDispatcher.Main, file, decoder)));
             Assert.Empty(decoder.listSampleGroupsVideo);
             return File.ReadAllBytes(file.Path);

@@ -58,10 +58,10 @@ namespace ColorVisionTest.Tests
         {
             var device = Start();
             device.Tap("btHelp");
-            Assert.Contains("[launcher] https://www.cyritro.com/Mobile/Help/ColorVisionTest", Uno.UI.DeviceOutput.Lines);
+            Assert.Contains("[launcher] https://www.cyritro.com/Mobile/Help/ColorVisionTest", TestDevice.Output);
 
             device.Tap("btFeedback");
-            var email = Uno.UI.DeviceOutput.Lines.Single(l => l.StartsWith("[email]"));
+            var email = TestDevice.Output.Single(l => l.StartsWith("[email]"));
             Assert.StartsWith("[email] to=tech@cyritro.com subject=Feedback for Color Vision Test 5.9.0.0", email);
             Assert.Contains("Suggested new features:", email);
 

@@ -32,7 +32,7 @@ namespace ColorVisionTest.Tests
 
             // The Copy button's label comes through the XRConverter with ConverterParameter=copy.
             Ui.Tap("Copy");
-            Assert.Equal(sAbout, Clipboard.GetContent().GetTextAsync().Result);
+            Assert.Contains("[clipboard] " + sAbout, TestDevice.Output);
             Assert.Contains(Ui.Texts(), s => s.StartsWith("The text has been copied to the clipboard."));
             Ui.CloseDialogs();
 
@@ -43,7 +43,7 @@ namespace ColorVisionTest.Tests
             Ui.Tap("abbMail");
             Ui.Type("TextBox", "Why I send it");
             Ui.Tap("abbAccept");
-            var sEmail = DeviceOutput.Lines.Single(l => l.StartsWith("[email]"));
+            var sEmail = TestDevice.Output.Single(l => l.StartsWith("[email]"));
             Assert.Contains("subject=Why I send it", sEmail);
             Assert.Equal(2, sEmail.Split("A line of the library's log").Length);
             Assert.IsType<About>(frame.Content);

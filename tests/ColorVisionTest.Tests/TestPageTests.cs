@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices.WindowsRuntime;
 using ClassLibraryUno;
 using ColorVisionTest.Shared;
 using Newtonsoft.Json;
@@ -35,7 +36,9 @@ namespace ColorVisionTest.Tests
         /// </summary>
         static List<(double x, double y, bool bInside)> Dots(WriteableBitmap plate, bool[,] mask)
         {
-            var data = System.Runtime.InteropServices.WindowsRuntime.WindowsRuntimeBufferExtensions.ToArray(plate.PixelBuffer);
+            var buffer = new MemoryStream();
+            using (var pixels = plate.PixelBuffer.AsStream()) { pixels.CopyTo(buffer); }
+            var data = buffer.ToArray();
             var dots = new List<(double, double, bool)>();
             for (int py = 0; py < plate.PixelHeight; py++)
             {

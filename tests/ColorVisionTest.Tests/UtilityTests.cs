@@ -132,7 +132,7 @@ namespace ColorVisionTest.Tests
             var device = TestDevice.Create();
             Utility.CopyToClipboard(CoreDispatcher.Main, "some text");
             device.Settle();
-            Assert.Equal("some text", device.Run(Windows.ApplicationModel.DataTransfer.Clipboard.GetContent().GetTextAsync()));
+            Assert.Contains("[clipboard] some text", TestDevice.Output);
 
             Utility.CopyToClipboard(CoreDispatcher.Main, "");
             device.Settle();
@@ -141,7 +141,7 @@ namespace ColorVisionTest.Tests
             Assert.DoesNotContain("Nothing to copy", device.Screen());
 
             Utility.SimpleShare("Color Vision Test", "A test.", "http://example.com/cvt");
-            Assert.Contains("[share] title=Color Vision Test description=A test. text= link=http://example.com/cvt", Uno.UI.DeviceOutput.Lines);
+            Assert.Contains("[share] title=Color Vision Test description=A test. text= link=http://example.com/cvt", TestDevice.Output);
         }
 
         [Fact]
@@ -152,21 +152,21 @@ namespace ColorVisionTest.Tests
             PCLUtility.sAppVersion = "5.9.0.0";
             Utility.EmailText(CoreDispatcher.Main, false, "someone@example.com", "Hello", "Short body");
             device.Settle();
-            var email = Uno.UI.DeviceOutput.Lines.Single(l => l.StartsWith("[email]"));
+            var email = TestDevice.Output.Single(l => l.StartsWith("[email]"));
             Assert.StartsWith("[email] to=someone@example.com subject=Hello body=Color Vision Test 5.9.0.0", email);
             Assert.Contains("Short body", email);
 
-            Uno.UI.DeviceOutput.Clear();
+            TestDevice.ClearOutput();
             var longText = new string('x', 1500);
             Utility.EmailText(CoreDispatcher.Main, false, null, "Long", longText);
             device.Wait(100);
-            email = Uno.UI.DeviceOutput.Lines.Single(l => l.StartsWith("[email]"));
+            email = TestDevice.Output.Single(l => l.StartsWith("[email]"));
             Assert.Contains("to=tech@cyritro.com", email);
             Assert.Contains("copied to the clipboard", email);
             Assert.EndsWith("attachments=Message.txt", email);
             var attached = File.ReadAllText(Path.Combine(ApplicationData.Current.LocalFolder.Path, "Message.txt"));
             Assert.Contains(longText, attached);
-            Assert.Contains(longText, device.Run(Windows.ApplicationModel.DataTransfer.Clipboard.GetContent().GetTextAsync()));
+            Assert.Contains(TestDevice.Output, l => l.StartsWith("[clipboard] ") && l.Contains(longText));
         }
 
         [Fact]
@@ -211,7 +211,7 @@ namespace ColorVisionTest.Tests
 
             Assert.True(device.Run(Utility.DoesFileExistAsync(folder, "notes.txt")));
             Assert.Equal("second", device.Run(Utility.ReadAlltextAsync(folder, "notes.txt")));
-            device.Run(folder.CreateFolderAsync("results"));
+            device.Run(folder.CreateFolderAsync("results", CreationCollisionOption.FailIfExists));
             Assert.True(device.Run(Utility.DoesFolderExistAsync(folder, "results")));
             Assert.False(device.Run(Utility.DoesFolderExistAsync(folder, "other")));
         }
@@ -224,7 +224,7 @@ namespace ColorVisionTest.Tests
             device.Settle();
             Assert.Contains("Error Report", device.Screen());
             device.Tap("Yes");
-            var launched = Uno.UI.DeviceOutput.Lines.Single(l => l.StartsWith("[launcher] mailto:"));
+            var launched = TestDevice.Output.Single(l => l.StartsWith("[launcher] mailto:"));
             Assert.Contains("to=tech@cyritro.com", launched);
             Assert.Contains("Error report for Color Vision Test 5.9", launched);
         }

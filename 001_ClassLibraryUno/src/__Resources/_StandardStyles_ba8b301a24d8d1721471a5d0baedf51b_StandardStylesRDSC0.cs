@@ -18,7 +18,7 @@ namespace ClassLibraryUno.__Resources
 			var text = new Windows.UI.Xaml.Controls.ContentPresenter(){IsParsing = true, Name = "Text"};
 			rootGridHost.Add(StandardStyles_ba8b301a24d8d1721471a5d0baedf51bXamlApplyExtensions.StandardStyles_ba8b301a24d8d1721471a5d0baedf51b_XamlApply(text, (element) => {
 				nameScope.RegisterName("Text", element);
-				Text = element;
+				_TextSubject.ElementInstance = element;
 				element.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new Windows.UI.Xaml.Data.Binding(){ Path = @"Content", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				element.CreationComplete();
 			}
@@ -76,18 +76,6 @@ namespace ClassLibraryUno.__Resources
 			);
 			Windows.UI.Xaml.NameScope.SetNameScope(root, nameScope);
 			return root;
-		}
-
-		private Windows.UI.Xaml.Controls.ContentPresenter Text
-		{
-			get
-			{
-				return (Windows.UI.Xaml.Controls.ContentPresenter)_TextSubject.ElementInstance;
-			}
-			set
-			{
-				_TextSubject.ElementInstance = value;
-			}
 		}
 
 		private Windows.UI.Xaml.Data.ElementNameSubject _TextSubject = new Windows.UI.Xaml.Data.ElementNameSubject();

@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml.Controls
 {
     public enum Orientation { Vertical = 0, Horizontal = 1 }
     public enum ScrollMode { Disabled = 0, Enabled = 1, Auto = 2 }
-    public enum ScrollBarVisibility { Disabled = 0, Auto = 1, Visible = 3 }
+    public enum ScrollBarVisibility { Disabled, Auto, Visible }
     public enum ListViewSelectionMode { None = 0, Single = 1 }
     public enum ClickMode { Release = 0 }
 
@@ -188,7 +188,6 @@ namespace Windows.UI.Xaml.Controls
     {
         public static readonly DependencyProperty LeftProperty = DependencyProperty.RegisterAttached("Left", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
         public static readonly DependencyProperty TopProperty = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), new PropertyMetadata(0.0));
-        public static readonly DependencyProperty ZIndexProperty = DependencyProperty.RegisterAttached("ZIndex", typeof(int), typeof(Canvas), new PropertyMetadata(0));
         public static void SetLeft(DependencyObject element, double length) => element.SetValue(LeftProperty, length);
         public static void SetTop(DependencyObject element, double length) => element.SetValue(TopProperty, length);
     }
@@ -344,7 +343,8 @@ namespace Windows.UI.Xaml.Controls
 
     public enum Symbol
     {
-Play, Delete, Remove, Add, Cancel, Accept, Back, Setting, Mail, Help, Emoji, Page, SelectAll, Orientation, Copy, Folder, Bold, FontSize, Tag}
+        Play, Delete, Remove, Add, Cancel, Accept, Back, Setting, Mail, Help, Emoji, Page, SelectAll, Orientation, Copy, Folder, Bold, FontSize, Tag
+    }
 
     public partial class ItemsPanelTemplate : FrameworkTemplate { }
 }

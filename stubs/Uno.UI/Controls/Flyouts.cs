@@ -50,11 +50,10 @@ namespace Windows.UI.Xaml.Documents
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public enum FlyoutPlacementMode { Top = 0, Bottom = 1, Left = 2, Right = 3, Auto = 13 }
+    public enum FlyoutPlacementMode { Top, Bottom, Left, Right, Auto }
 
     public partial class FlyoutBase : DependencyObject
     {
-        public static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
 
         internal Popup PopupHost { get; private set; }
 
@@ -68,7 +67,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         {
             if (IsOpen) { return; }
             Target = placementTarget;
-            PopupHost = new Popup { Child = CreatePresenter(), IsLightDismissEnabled = true};
+            PopupHost = new Popup { Child = CreatePresenter(), IsLightDismissEnabled = true };
             PopupHost.IsOpen = true;
         }
     }

@@ -112,7 +112,6 @@ namespace Windows.Storage.Streams
     {
         public Buffer(uint capacity) { Data = new byte[capacity]; }
         internal byte[] Data { get; }
-        public uint Capacity => (uint)Data.Length;
         public uint Length { get; set; }
     }
 
@@ -123,14 +122,12 @@ namespace Windows.Storage.Streams
     public sealed partial class RandomAccessStream : IRandomAccessStream
     {
         readonly Stream _stream;
-        public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
         public void Dispose() => _stream.Dispose();
     }
 
     public sealed partial class InMemoryRandomAccessStream : IRandomAccessStream
     {
         readonly MemoryStream _stream = new MemoryStream();
-        public ulong Size { get => (ulong)_stream.Length; set => _stream.SetLength((long)value); }
         public void Dispose() => _stream.Dispose();
     }
 }
@@ -144,13 +141,6 @@ namespace System.Runtime.InteropServices.WindowsRuntime
         /// </summary>
         public static Stream AsStream(this global::Windows.Storage.Streams.IBuffer source)
             => new MemoryStream(((global::Windows.Storage.Streams.Buffer)source).Data, 0, (int)source.Length, true, true);
-
-        public static byte[] ToArray(this global::Windows.Storage.Streams.IBuffer source)
-        {
-            var copy = new byte[source.Length];
-            Array.Copy(((global::Windows.Storage.Streams.Buffer)source).Data, copy, copy.Length);
-            return copy;
-        }
     }
 }
 

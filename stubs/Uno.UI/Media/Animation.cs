@@ -4,7 +4,7 @@ using global::System.Collections.Generic;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
-    public enum ClockState { Active = 0, Stopped = 2 }
+    public enum ClockState { Active, Stopped }
 
     public partial class NavigationTransitionInfo : DependencyObject { }
 

@@ -10,7 +10,7 @@ using Windows.UI.Xaml.Media.Animation;
 
 namespace Windows.UI.Xaml
 {
-    public enum LineStackingStrategy { BlockLineHeight = 1 }
+    public enum LineStackingStrategy { BlockLineHeight }
 
     public partial class FrameworkElement
     {
@@ -80,12 +80,12 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public enum PlacementMode { Bottom = 2 }
+    public enum PlacementMode { Bottom }
 }
 
 namespace Windows.UI.Xaml.Media
 {
-    public enum PenLineCap { Square = 1 }
+    public enum PenLineCap { Square }
 
     public sealed partial class DoubleCollection : List<double>
     {

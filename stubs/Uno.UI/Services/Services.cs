@@ -17,19 +17,9 @@ namespace Uno.UI
     /// </summary>
     public static partial class DeviceOutput
     {
-        static readonly List<string> _lines = new List<string>();
-
         public static event Action<string> LineWritten;
 
-        public static IReadOnlyList<string> Lines { get { lock (_lines) { return _lines.ToList(); } } }
-
-        public static void Write(string line)
-        {
-            lock (_lines) { _lines.Add(line); }
-            LineWritten?.Invoke(line);
-        }
-
-        public static void Clear() { lock (_lines) { _lines.Clear(); } }
+        public static void Write(string line) => LineWritten?.Invoke(line);
     }
 }
 
@@ -103,25 +93,11 @@ namespace Windows.ApplicationModel.DataTransfer
         internal Uri WebLink { get; private set; }
         public void SetText(string value) => Text = value;
         public void SetWebLink(Uri value) => WebLink = value;
-        public DataPackageView GetView() => new DataPackageView(this);
-    }
-
-    public sealed partial class DataPackageView
-    {
-        readonly DataPackage _package;
-        internal DataPackageView(DataPackage package) { _package = package; }
-        public Task<string> GetTextAsync() => Task.FromResult(_package?.Text ?? string.Empty);
     }
 
     public static partial class Clipboard
     {
-        static DataPackage _content;
-        public static void SetContent(DataPackage content)
-        {
-            _content = content;
-            Uno.UI.DeviceOutput.Write("[clipboard] " + content?.Text);
-        }
-        public static DataPackageView GetContent() => new DataPackageView(_content);
+        public static void SetContent(DataPackage content) => Uno.UI.DeviceOutput.Write("[clipboard] " + content?.Text);
     }
 
     public sealed partial class DataRequest
@@ -243,7 +219,6 @@ namespace Windows.UI.Popups
     {
         public UICommand(string label) { Label = label; }
         public string Label { get; set; }
-        public object Id { get; set; }
         public UICommandInvokedHandler Invoked { get; set; }
     }
 

@@ -151,8 +151,6 @@ namespace Windows.Storage
             }
         }
 
-        public Task<StorageFile> CreateFileAsync(string desiredName) => CreateFileAsync(desiredName, CreationCollisionOption.FailIfExists);
-
         public Task<StorageFile> CreateFileAsync(string desiredName, CreationCollisionOption options)
         {
             var path = global::System.IO.Path.Combine(Path, desiredName);
@@ -169,8 +167,6 @@ namespace Windows.Storage
             if (!File.Exists(path)) { File.WriteAllBytes(path, Array.Empty<byte>()); }
             return Task.FromResult(new StorageFile(path));
         }
-
-        public Task<StorageFolder> CreateFolderAsync(string desiredName) => CreateFolderAsync(desiredName, CreationCollisionOption.FailIfExists);
 
         public Task<StorageFolder> CreateFolderAsync(string desiredName, CreationCollisionOption options)
         {
@@ -260,7 +256,7 @@ namespace Windows.Storage.AccessCache
         {
             if (_entries.Count >= MaximumItemsAllowed) { throw new InvalidOperationException("The future access list is full."); }
             var token = Guid.NewGuid().ToString("B").ToUpperInvariant();
-            _entries.Add((new AccessListEntry { Token = token}, file));
+            _entries.Add((new AccessListEntry { Token = token }, file));
             return token;
         }
 

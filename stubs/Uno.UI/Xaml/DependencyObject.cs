@@ -13,7 +13,8 @@ namespace Windows.UI.Xaml
     {
         Local,
         ExplicitStyle,
-        ImplicitStyle    }
+        ImplicitStyle
+    }
 
     public partial class PropertyMetadata
     {
