@@ -230,12 +230,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 namespace Windows.UI.Xaml.Navigation
 {
-    public enum NavigationMode { New = 0, Back = 1 }
     public enum NavigationCacheMode { Disabled = 0 }
 
     public partial class NavigationEventArgs : EventArgs
     {
-        internal NavigationEventArgs(object content, object parameter, Type sourcePageType, NavigationMode mode)
+        internal NavigationEventArgs(object parameter)
         {
             Parameter = parameter;
         }
@@ -244,13 +243,13 @@ namespace Windows.UI.Xaml.Navigation
 
     public sealed partial class NavigatingCancelEventArgs : EventArgs
     {
-        internal NavigatingCancelEventArgs(Type sourcePageType, object parameter, NavigationMode mode) { }
+        internal NavigatingCancelEventArgs() { }
         public bool Cancel { get; set; }
     }
 
     public sealed partial class NavigationFailedEventArgs : EventArgs
     {
-        internal NavigationFailedEventArgs(Type sourcePageType, Exception exception) { SourcePageType = sourcePageType; }
+        internal NavigationFailedEventArgs(Type sourcePageType) { SourcePageType = sourcePageType; }
         public Type SourcePageType { get; }
         public bool Handled { get; set; }
     }
@@ -318,22 +317,22 @@ namespace Windows.UI.Xaml.Controls
         public bool Navigate(Type sourcePageType, object parameter, Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo infoOverride)
         {
             var entry = new PageStackEntry(sourcePageType, parameter, infoOverride);
-            if (!LeaveCurrent(sourcePageType, parameter, NavigationMode.New)) { return false; }
+            if (!LeaveCurrent(parameter)) { return false; }
             Page page;
             try
             {
                 page = (Page)Activator.CreateInstance(sourcePageType);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var failed = new NavigationFailedEventArgs(sourcePageType, (ex as global::System.Reflection.TargetInvocationException)?.InnerException ?? ex);
+                var failed = new NavigationFailedEventArgs(sourcePageType);
                 NavigationFailed?.Invoke(this, failed);
                 if (!failed.Handled && NavigationFailed == null) { throw; }
                 return false;
             }
             if (_current != null) { _backStack.Add(_current); }
             entry.Instance = page;
-            Show(entry, NavigationMode.New);
+            Show(entry);
             return true;
         }
 
@@ -341,34 +340,34 @@ namespace Windows.UI.Xaml.Controls
         {
             if (!CanGoBack) { return; }
             var entry = _backStack[_backStack.Count - 1];
-            if (!LeaveCurrent(entry.SourcePageType, entry.Parameter, NavigationMode.Back)) { return; }
+            if (!LeaveCurrent(entry.Parameter)) { return; }
             _backStack.RemoveAt(_backStack.Count - 1);
             if (entry.Instance == null || entry.Instance.NavigationCacheMode == NavigationCacheMode.Disabled)
             {
                 entry.Instance = (Page)Activator.CreateInstance(entry.SourcePageType);
             }
-            Show(entry, NavigationMode.Back);
+            Show(entry);
         }
 
-        bool LeaveCurrent(Type target, object parameter, NavigationMode mode)
+        bool LeaveCurrent(object parameter)
         {
-            var navigating = new NavigatingCancelEventArgs(target, parameter, mode);
+            var navigating = new NavigatingCancelEventArgs();
             _current?.Instance?.RaiseNavigatingFrom(navigating);
             if (navigating.Cancel) { return false; }
             if (_current?.Instance != null)
             {
-                _current.Instance.RaiseNavigatedFrom(new NavigationEventArgs(_current.Instance, parameter, target, mode));
+                _current.Instance.RaiseNavigatedFrom(new NavigationEventArgs(parameter));
             }
             return true;
         }
 
-        void Show(PageStackEntry entry, NavigationMode mode)
+        void Show(PageStackEntry entry)
         {
             _current = entry;
             var page = entry.Instance;
             page.Frame = this;
             Content = page;
-            var args = new NavigationEventArgs(page, entry.Parameter, entry.SourcePageType, mode);
+            var args = new NavigationEventArgs(entry.Parameter);
             page.RaiseNavigatedTo(args);
         }
     }

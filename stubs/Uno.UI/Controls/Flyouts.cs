@@ -32,7 +32,7 @@ namespace Windows.UI.Xaml.Documents
 
     public partial class Span : Inline
     {
-        public Span() { Inlines = new InlineCollection(null); }
+        public Span() { Inlines = new InlineCollection(); }
         public InlineCollection Inlines { get; }
         internal override string GetText() => Inlines.GetText();
     }
@@ -43,14 +43,14 @@ namespace Windows.UI.Xaml.Documents
 
     public sealed partial class InlineCollection : DependencyObjectCollection<Inline>
     {
-        internal InlineCollection(TextBlock owner) { }
+        internal InlineCollection() { }
         internal string GetText() => string.Concat(this.Select(i => i.GetText()));
     }
 }
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public enum FlyoutPlacementMode { Top, Bottom, Left, Right, Auto }
+    public enum FlyoutPlacementMode { Top }
 
     public partial class FlyoutBase : DependencyObject
     {
@@ -132,7 +132,6 @@ namespace Windows.UI.Xaml.Controls
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(MenuFlyoutItem), new PropertyMetadata(string.Empty));
         public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
-        public event RoutedEventHandler Click;
     }
 
     public partial class MenuFlyout : FlyoutBase

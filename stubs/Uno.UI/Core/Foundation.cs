@@ -57,9 +57,8 @@ namespace Windows.Foundation
     public sealed partial class AsyncOperation<TResult> : IAsyncOperation<TResult>
     {
         readonly Task<TResult> _task;
-        readonly CancellationTokenSource _cts;
 
-        public AsyncOperation(Task<TResult> task, CancellationTokenSource cts = null) { _task = task; _cts = cts; }
+        public AsyncOperation(Task<TResult> task) { _task = task; }
 
         public AsyncStatus Status => _task.Status switch
         {
@@ -68,9 +67,6 @@ namespace Windows.Foundation
             TaskStatus.Faulted => AsyncStatus.Error,
             _ => AsyncStatus.Started
         };
-
-        public void Cancel() => _cts?.Cancel();
-        public TResult GetResults() => _task.Result;
         public Task<TResult> AsTask() => _task;
     }
 }

@@ -12,8 +12,8 @@ using Uno.UI.DataBinding;
 namespace Windows.UI.Xaml.Data
 {
     public enum BindingMode { OneWay = 1, OneTime = 2, TwoWay = 3 }
-    public enum UpdateSourceTrigger { Default = 0 }
-    public enum RelativeSourceMode { None = 0, TemplatedParent = 1, Self = 2 }
+    public enum UpdateSourceTrigger { }
+    public enum RelativeSourceMode { TemplatedParent = 1, Self = 2 }
 
     public interface IValueConverter
     {

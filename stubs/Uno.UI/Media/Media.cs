@@ -62,7 +62,6 @@ namespace Windows.UI.Text
         public static FontWeight SemiLight => new FontWeight();
         public static FontWeight SemiBold => new FontWeight();
         public static FontWeight Bold => new FontWeight();
-        public static FontWeight Black => new FontWeight();
     }
 
     public enum FontStyle { Normal = 0 }
@@ -77,7 +76,6 @@ namespace Windows.UI.Xaml
     {
         public static SolidColorBrush Red => new SolidColorBrush(Windows.UI.Colors.Red);
         public static SolidColorBrush White => new SolidColorBrush(Windows.UI.Colors.White);
-        public static SolidColorBrush Black => new SolidColorBrush(Windows.UI.Colors.Black);
         public static SolidColorBrush Transparent => new SolidColorBrush(Windows.UI.Colors.Transparent);
         public static SolidColorBrush FromARGB(byte a, byte r, byte g, byte b) => new SolidColorBrush(Windows.UI.Color.FromArgb(a, r, g, b));
     }
@@ -85,9 +83,9 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Media
 {
-    public enum Stretch { None = 0, Fill = 1, Uniform = 2, UniformToFill = 3 }
-    public enum AlignmentX { Left = 0, Center = 1, Right = 2 }
-    public enum AlignmentY { Top = 0, Center = 1, Bottom = 2 }
+    public enum Stretch { Fill = 1, Uniform = 2, UniformToFill = 3 }
+    public enum AlignmentX { }
+    public enum AlignmentY { }
 
     public partial class Brush : DependencyObject
     {

@@ -137,7 +137,6 @@ namespace Windows.Storage
         internal StorageFolder(string path) { Path = path; }
 
         public string Path { get; }
-        public string Name => global::System.IO.Path.GetFileName(Path);
 
         static string UniqueName(string path)
         {

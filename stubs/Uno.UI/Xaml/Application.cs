@@ -149,7 +149,7 @@ namespace Windows.UI.Xaml
                 if (previous == null || previous.Value != size)
                 {
                     fe.LastSize = size;
-                    fe.RaiseSizeChanged(previous ?? new Size(0, 0), size);
+                    fe.RaiseSizeChanged();
                 }
             }
         }

@@ -35,7 +35,7 @@ namespace Windows.UI.Xaml
     }
 
     [Flags]
-    public enum FrameworkPropertyMetadataOptions { None = 0, Inherits = 1 }
+    public enum FrameworkPropertyMetadataOptions { Inherits = 1 }
 
     public sealed partial class DependencyPropertyChangedEventArgs : EventArgs
     {

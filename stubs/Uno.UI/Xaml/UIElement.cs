@@ -44,11 +44,11 @@ namespace Windows.UI.Xaml
     public enum FlowDirection { LeftToRight = 0 }
     public enum TextWrapping { NoWrap = 1, Wrap = 2, WrapWholeWords = 3 }
     public enum TextTrimming { None = 0, CharacterEllipsis = 1, WordEllipsis = 2, Clip = 3 }
-    public enum TextAlignment { Center = 0, Left = 1, Start = 1, Right = 2 }
+    public enum TextAlignment { Center = 0, Left = 1 }
     public enum ElementTheme { Default = 0 }
     public enum ApplicationTheme { Light = 0 }
-    public enum FocusState { Unfocused = 0 }
-    public enum ElementSoundMode { Default = 0 }
+    public enum FocusState { }
+    public enum ElementSoundMode { }
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
     public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
@@ -59,7 +59,7 @@ namespace Windows.UI.Xaml
 
     public sealed partial class SizeChangedEventArgs : RoutedEventArgs
     {
-        internal SizeChangedEventArgs(Size previousSize, Size newSize) { }
+        internal SizeChangedEventArgs() { }
     }
 
     public partial struct Thickness
@@ -340,9 +340,9 @@ namespace Windows.UI.Xaml
 
         internal virtual void OnLoaded() { }
 
-        internal void RaiseSizeChanged(Size previous, Size current)
+        internal void RaiseSizeChanged()
         {
-            SizeChanged?.Invoke(this, new SizeChangedEventArgs(previous, current));
+            SizeChanged?.Invoke(this, new SizeChangedEventArgs());
         }
     }
 }
