@@ -119,7 +119,7 @@ namespace Windows.UI.Xaml
         }
 
         /// <summary>
-        /// Raises Loaded for elements that joined the window, Unloaded for those that left, and
+        /// Raises Loaded for elements that joined the window, marks those that left as unloaded, and
         /// SizeChanged where an element's size is first known or has changed.
         /// </summary>
         internal static void RunLayout()
