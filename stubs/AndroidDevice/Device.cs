@@ -3,11 +3,9 @@
 // and is the finger (tap, type, back, wait, resize).
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using System.Threading.Tasks;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -106,7 +104,7 @@ namespace AndroidDevice
 
         /// <summary>
         /// A tap on the visible element with that x:Name or text: a click for buttons, else the
-        /// pointer events and Tapped. A tap outside an open flyout only closes it.
+        /// PointerReleased and Tapped. A tap outside an open flyout only closes it.
         /// </summary>
         public void Tap(string target)
         {
@@ -125,7 +123,7 @@ namespace AndroidDevice
             }
             else
             {
-                element.RaisePointer("Released", new PointerRoutedEventArgs());
+                element.RaisePointerReleased(new PointerRoutedEventArgs());
                 element.RaiseTapped(new TappedRoutedEventArgs());
             }
             Settle();

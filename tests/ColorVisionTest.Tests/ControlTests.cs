@@ -1,6 +1,5 @@
 using System.Linq;
 using ClassLibraryUno;
-using Uno.UI;
 using Windows.UI;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

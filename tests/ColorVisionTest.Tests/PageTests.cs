@@ -4,9 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using ClassLibraryUno;
-using Uno.UI;
-using Windows.ApplicationModel.DataTransfer;
-using Windows.UI.Xaml.Controls;
 using XResourceUtils;
 using Xunit;
 

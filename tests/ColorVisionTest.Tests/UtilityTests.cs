@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading.Tasks;
 using ClassLibraryUno;
 using Newtonsoft.Json;
 using Windows.Storage;

@@ -7,7 +7,6 @@ using global::System.Collections.Specialized;
 using global::System.Linq;
 using System.Windows.Input;
 using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 
 namespace Windows.UI.Xaml.Controls.Primitives

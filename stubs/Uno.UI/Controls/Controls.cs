@@ -1,13 +1,11 @@
 // Stand-in for Uno.UI: the XAML controls the project's pages use, with their properties as
 // dependency properties and their children in the plain visual tree.
-using System;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Collections.Specialized;
 using global::System.Linq;
 using System.Windows.Input;
 using Windows.UI.Text;
-using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Documents;
 using Windows.UI.Xaml.Media;
 

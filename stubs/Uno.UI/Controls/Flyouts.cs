@@ -3,7 +3,6 @@
 using System;
 using global::System.Collections.Generic;
 using global::System.Linq;
-using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 
 namespace Windows.UI.Xaml.Documents

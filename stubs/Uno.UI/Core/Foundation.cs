@@ -4,7 +4,6 @@ using System;
 using global::System.Collections.Generic;
 using global::System.IO;
 using global::System.Runtime.CompilerServices;
-using global::System.Threading;
 using global::System.Threading.Tasks;
 
 namespace Windows.Foundation

@@ -4,7 +4,6 @@ using System;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Linq;
-using Windows.UI.Xaml.Controls;
 
 namespace Windows.UI.Xaml
 {

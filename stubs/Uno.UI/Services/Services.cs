@@ -6,7 +6,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Reflection;
 using global::System.Threading.Tasks;
-using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 

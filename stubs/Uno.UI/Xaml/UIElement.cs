@@ -162,17 +162,9 @@ namespace Windows.UI.Xaml
             for (UIElement e = this; e != null && !args.Handled; e = e.VisualParent) { e.Tapped?.Invoke(e, args); }
         }
 
-        internal void RaisePointer(string sKind, PointerRoutedEventArgs args)
+        internal void RaisePointerReleased(PointerRoutedEventArgs args)
         {
-            for (UIElement e = this; e != null && !args.Handled; e = e.VisualParent)
-            {
-                switch (sKind)
-                {
-                    case "Released": e.PointerReleased?.Invoke(e, args); break;
-                    case "Entered": e.PointerEntered?.Invoke(e, args); break;
-                    case "Exited": e.PointerExited?.Invoke(e, args); break;
-                }
-            }
+            for (UIElement e = this; e != null && !args.Handled; e = e.VisualParent) { e.PointerReleased?.Invoke(e, args); }
         }
     }
 
