@@ -227,5 +227,28 @@ namespace ColorVisionTest.Tests
             Assert.Contains("to=tech@cyritro.com", launched);
             Assert.Contains("Error report for Color Vision Test 5.9", launched);
         }
+
+        [Fact]
+        public void ProcessUnhandledException_LogsAndReportsAnExceptionFromTheUIThread_ButNotACompressionOne()
+        {
+            var device = TestDevice.Create();
+            bool bHandled = false;
+            var app = new Windows.UI.Xaml.Application();
+            app.UnhandledException += (o, e) => { Utility.ProcessUnhandledException(CoreDispatcher.Main, e); bHandled = e.Handled; };
+            var context = System.Threading.SynchronizationContext.Current;
+
+            context.Post(_ => throw new InvalidOperationException("Plate lost"), null);
+            device.Settle();
+            Assert.True(bHandled);
+            Assert.Contains("Unhandled exception: Plate lost", PCLUtility.sLog.ToString());
+            Assert.Contains("Error Report", device.Screen());
+            Assert.Contains("Plate lost", device.Screen());
+            device.Tap("No");
+
+            context.Post(_ => throw new InvalidOperationException("image compression failed"), null);
+            device.Settle();
+            Assert.Contains("Unhandled exception: image compression failed", PCLUtility.sLog.ToString());
+            Assert.DoesNotContain("Error Report", device.Screen());
+        }
     }
 }

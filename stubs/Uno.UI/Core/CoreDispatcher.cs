@@ -97,7 +97,17 @@ namespace Windows.UI.Core
             }
         }
 
-        void Execute((SendOrPostCallback, object) item) => item.Item1(item.Item2);
+        void Execute((SendOrPostCallback, object) item)
+        {
+            try
+            {
+                item.Item1(item.Item2);
+            }
+            catch (Exception ex)
+            {
+                if (!Windows.UI.Xaml.Application.RaiseUnhandledException(ex)) { throw; }
+            }
+        }
 
         sealed class UISynchronizationContext : SynchronizationContext
         {

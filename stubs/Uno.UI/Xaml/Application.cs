@@ -11,9 +11,11 @@ using Windows.UI.Core;
 namespace Windows.UI.Xaml
 {
     public delegate void SuspendingEventHandler(object sender, SuspendingEventArgs e);
+    public delegate void UnhandledExceptionEventHandler(object sender, UnhandledExceptionEventArgs e);
 
     public sealed partial class UnhandledExceptionEventArgs : EventArgs
     {
+        internal UnhandledExceptionEventArgs(Exception ex) { Exception = ex; Message = ex.Message; }
         public Exception Exception { get; }
         public string Message { get; }
         public bool Handled { get; set; }
@@ -33,6 +35,7 @@ namespace Windows.UI.Xaml
         public ApplicationTheme RequestedTheme { get; set; }
 
         public event SuspendingEventHandler Suspending;
+        public event UnhandledExceptionEventHandler UnhandledException;
 
         protected virtual void OnLaunched(LaunchActivatedEventArgs args) { }
 
@@ -47,6 +50,15 @@ namespace Windows.UI.Xaml
         internal void Suspend()
         {
             Suspending?.Invoke(this, new SuspendingEventArgs());
+        }
+
+        internal static bool RaiseUnhandledException(Exception ex)
+        {
+            var app = Current;
+            if (app?.UnhandledException == null) { return false; }
+            var args = new UnhandledExceptionEventArgs(ex);
+            app.UnhandledException(app, args);
+            return args.Handled;
         }
 
         public static void LoadComponent(object component, Uri resourceLocator)
