@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -82,6 +83,12 @@ namespace ColorVisionTest.Tests
                 Assert.Equal(string.Empty, media.oc.sONVIFCallError);
                 Assert.Equal(new[] { "Profile_1", "Profile_2" }, profiles.Profiles.Select(p => p.token));
                 Assert.Equal((1920, 1080), (profiles.Profiles[0].VideoEncoderConfiguration.Resolution.Width, profiles.Profiles[0].VideoEncoderConfiguration.Resolution.Height));
+
+                // Under a culture with another calendar the signed request still carries a Gregorian Created.
+                var culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("fa-IR");
+                try { Assert.NotNull(device.Run(media.GetProfilesAsync())); }
+                finally { CultureInfo.CurrentCulture = culture; }
 
                 // Without the camera's clock the signed request is out of date and refused.
                 var offClock = new CameraCaller(new ONVIFClient(OnvifCamera.OnvifCameraHost.sMediaNS, prefix + "onvif/media_service", "admin", "s3cret", DateTime.UtcNow));

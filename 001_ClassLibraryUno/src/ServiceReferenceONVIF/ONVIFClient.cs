@@ -47,7 +47,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
 
         public async Task<Tresponse> CallSOAPServiceONVIFResponseAsync<Tresponse>()
         {
-            return await CallSOAPServiceONVIFResponseAsync<Tresponse>(null, new StackFrame(1).GetMethod().Name, null);
+            return await CallSOAPServiceONVIFResponseAsync<Tresponse>(null, GetONVIFMethodName(), null);
         }
 
         public async Task<Tresponse> CallSOAPServiceONVIFResponseAsync<Tresponse>(string sOutputParamName)
@@ -146,7 +146,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
 							return response;
 						}
 						PCLUtility.AddLog(sResponse);
-                        sResponse = sResponse.Replace(@"OSD=""true"" Rotation=""false"" OSD=""true""", @"Rotation=""false"" OSD=""true""").Replace(@"SerialPorts=""0"" DigitalInputs=""2"" SerialPorts=""0""", @"SerialPorts=""0"" DigitalInputs=""2""").Replace(">-INF<", $">{float.MinValue}<").Replace(">INF<", $">{float.MaxValue}<").Replace('\u0006'.ToString(CultureInfo.InvariantCulture), "");
+                        sResponse = sResponse.Replace(@"OSD=""true"" Rotation=""false"" OSD=""true""", @"Rotation=""false"" OSD=""true""").Replace(@"SerialPorts=""0"" DigitalInputs=""2"" SerialPorts=""0""", @"SerialPorts=""0"" DigitalInputs=""2""").Replace(">-INF<", $">{float.MinValue.ToString(CultureInfo.InvariantCulture)}<").Replace(">INF<", $">{float.MaxValue.ToString(CultureInfo.InvariantCulture)}<").Replace('\u0006'.ToString(CultureInfo.InvariantCulture), "");
 						XElement xeResponse = null;
 						try
 						{
@@ -220,7 +220,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
                         else if (string.IsNullOrEmpty(sSOAPMessageResponseParameterName) && typeof(Tresponse) == typeof(bool))
                         {
                             string sMethodName = sCallerName.Substring(0, sCallerName.LastIndexOf("Async")) + "Response";
-                            bool bSuccess = (Regex.IsMatch(sResponse, "<.*?" + sMethodName + "></.*?" + sMethodName + ">"));
+                            bool bSuccess = (Regex.IsMatch(sResponse, "<.*?" + sMethodName + "(></.*?" + sMethodName + @">|(\s[^>]*)?/>)"));
                             response = (Tresponse)Convert.ChangeType(bSuccess, typeof(Tresponse));
                             return response;
                         }
@@ -466,7 +466,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
                 rng.GetBytes(bNonce);
 
                 //GetDigest
-                string sCreationTime = (DateTime.Now + _tsDeviceUTCDiff).ToString("yyyy-MM-ddTHH:mm:ssZ");
+                string sCreationTime = (DateTime.Now + _tsDeviceUTCDiff).ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
                 byte[] bCreationTime = Encoding.UTF8.GetBytes(sCreationTime);
                 byte[] bPassword = Encoding.UTF8.GetBytes(_sPassword);
                 byte[] bTotalToken = new byte[bNonce.Length + bCreationTime.Length + bPassword.Length];
@@ -537,7 +537,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
             if (oParam.GetType().IsEnum || oParam.GetType().IsPrimitive || oParam.GetType() == typeof(string))
             {
                 var xnElement = soapEnvelopeDocument.CreateNode(XmlNodeType.Element, sParamName, xnRequest.NamespaceURI);
-                xnElement.InnerText = oParam.ToString();
+                xnElement.InnerText = oParam is bool ? oParam.ToString().ToLowerInvariant() : oParam.ToString();
                 // bool.ToString gives "True", but XML schema booleans are lowercase.
                 if (xnElement.InnerText == bool.TrueString)
                 {
@@ -580,6 +580,13 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
                     var nodeCopy = xnRequest.LastChild;
                     //change the name
                     var newElement = soapEnvelopeDocument.CreateElement(sParamName);
+                    foreach (XmlAttribute xaAttr in nodeCopy.Attributes)
+                    {
+                        if (xaAttr.NamespaceURI != "http://www.w3.org/2000/xmlns/")
+                        {
+                            newElement.Attributes.Append((XmlAttribute)xaAttr.Clone());
+                        }
+                    }
                     newElement.InnerXml = nodeCopy.InnerXml;
                     xnRequest.InsertBefore(newElement, nodeCopy);
                     xnRequest.RemoveChild(nodeCopy);
