@@ -10,6 +10,7 @@ namespace ClassLibraryUno
         byte[] abBuffer = new byte[32768 * 4];
 
         BinaryReader br;
+        bool bNoData;
         Stream stream;
         public Stream Stream
         {
@@ -60,14 +61,15 @@ namespace ClassLibraryUno
                     }
                 }
                 
+                bNoData = Count == 0;
                 if (Count > 0)
                 {
                     byteReturn = Dequeue();
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                e.Message.ToString();
+                throw;
             }
 
             return byteReturn;
@@ -84,13 +86,15 @@ namespace ClassLibraryUno
 
             for (int i = 0; i < abMark.Length; i++)
             {
-                listReturn.Add(DequeueByte());
+                byte b = DequeueByte();
+                if (bNoData) { break; }
+                listReturn.Add(b);
             }
 
             bool bMarkFound = false;
             // Stops without the mark once the stream can no longer be read, so the result may not
             // end in abMark.
-            while (!bMarkFound && stream.CanRead)
+            while (!bMarkFound && stream.CanRead && !bNoData)
             {
                 bMarkFound = true;
                 for (int i = 0; i < abMark.Length; i++)
@@ -103,7 +107,9 @@ namespace ClassLibraryUno
                 }
                 if (!bMarkFound)
                 {
-                    listReturn.Add(DequeueByte());
+                    byte b = DequeueByte();
+                    if (bNoData) { break; }
+                    listReturn.Add(b);
                 }
                 if (listReturn.Count > 1000000) { throw new Exception("More than 1,000,000 bytes have been searched without finding the mark in MoveTo()"); }
             }
@@ -120,11 +126,13 @@ namespace ClassLibraryUno
 
             for (int i = 0; i < Math.Max(abMark.Length, iStartIndex); i++)
             {
-                listReturn.Add(DequeueByte());
+                byte b = DequeueByte();
+                if (bNoData) { break; }
+                listReturn.Add(b);
             }
 
             bool bMarkFound = false;
-            while (!bMarkFound && stream.CanRead)
+            while (!bMarkFound && stream.CanRead && !bNoData)
             {
                 bMarkFound = true;
                 for (int i = 0; i < abMark.Length; i++)
@@ -137,7 +145,9 @@ namespace ClassLibraryUno
                 }
                 if (!bMarkFound)
                 {
-                    listReturn.Add(DequeueByte());
+                    byte b = DequeueByte();
+                    if (bNoData) { break; }
+                    listReturn.Add(b);
                 }
                 if (listReturn.Count > 1000000) { throw new Exception("More than 1,000,000 bytes have been searched without finding the mark in MoveTo()"); }
             }

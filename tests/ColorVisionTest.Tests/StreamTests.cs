@@ -23,13 +23,13 @@ namespace ColorVisionTest.Tests
         }
 
         [Fact]
-        public void StreamQueue_EmptyStreamGivesZero_AndAMissingMarkThrows()
+        public void StreamQueue_EmptyStreamGivesZero_AndAMissingMarkStopsAtTheEnd()
         {
             Assert.Equal(0, new StreamQueue(new MemoryStream()).DequeueByte());
 
-            var queue = new StreamQueue(Bytes("no mark here"));
-            var ex = Assert.Throws<Exception>(() => queue.MoveTo(new[] { (byte)'#' }));
-            Assert.Contains("without finding the mark", ex.Message);
+            Assert.Equal("no mark here", Encoding.ASCII.GetString(new StreamQueue(Bytes("no mark here")).MoveTo(new[] { (byte)'#' }).ToArray()));
+            // The end of the stream is not read as a zero mark.
+            Assert.Equal("ab", Encoding.ASCII.GetString(new StreamQueue(Bytes("ab")).MoveTo(new byte[] { 0 }).ToArray()));
         }
 
         [Fact]
