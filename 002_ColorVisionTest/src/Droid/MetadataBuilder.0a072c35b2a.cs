@@ -35,9 +35,9 @@ namespace ColorVisionTest.Droid
 		    type.AddProperty("IsIndeterminate", typeof(bool), new PropertyGetterHandler(GetIsIndeterminate), new PropertySetterHandler(SetIsIndeterminate));
 		    type.AddProperty("ShowError", typeof(bool), new PropertyGetterHandler(GetShowError), new PropertySetterHandler(SetShowError));
 		    type.AddProperty("ShowPaused", typeof(bool), new PropertyGetterHandler(GetShowPaused), new PropertySetterHandler(SetShowPaused));
-		    // TemplateSettings is registered with a setter, so writes through binding reach the
-		    // dependency property directly.
-		    type.AddProperty("TemplateSettings", typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings), new PropertyGetterHandler(GetTemplateSettings), new PropertySetterHandler(SetTemplateSettings));
+		    // TemplateSettings is registered without a setter, as the control owns the settings
+		    // object and binding only reads it.
+		    type.AddProperty("TemplateSettings", typeof(global::Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings), new PropertyGetterHandler(GetTemplateSettings), null);
 
 			return type;
 		}
@@ -83,11 +83,6 @@ namespace ColorVisionTest.Droid
 		private static object GetTemplateSettings(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
 			return global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Microsoft.UI.Xaml.Controls.ProgressBar.TemplateSettingsProperty, precedence);
-		}
-
-		private static void SetTemplateSettings(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
-		{
-			global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Microsoft.UI.Xaml.Controls.ProgressBar.TemplateSettingsProperty, value, precedence);
 		}
 
 	}
