@@ -297,7 +297,7 @@ namespace ColorVisionTest
 
         private void btDeuteranopia_Click(object sender, RoutedEventArgs e)
         {
-            var page = typeof(Protanopia);
+            var page = typeof(Deuteranopia);
             if (NavigationFrame.SourcePageType != page)
             {
                 NavigationFrame.Navigate(page);
