@@ -165,6 +165,7 @@ namespace ColorVisionTest
 			ApplyStyle(tritanopiaPanel, "TestButtonStackPanel");
 			spButtons.Children.Add(tritanopiaPanel);
 
+			Grid.SetRow(spButtons, 1);
 			gridContent.Children.Add(spButtons);
 			scrollViewer.Content = gridContent;
 			gridRoot.Children.Add(scrollViewer);
