@@ -86,6 +86,8 @@ namespace ColorVisionTest.Tests
             device.Launch();
             device.Tap("btProtanopia");
             Assert.Equal("Protanopia test", ((TextBlock)device.Find("tbType")).Text);
+            // The choice shapes' stroke scales with the page width, 1080 / 80.
+            Assert.Equal(13.5, ((Border)device.Find("bdCircle")).BorderThickness.Left);
             device.Tap("btStart");
 
             // right, wrong, none, right, wrong: 2 correct, 3 wrong of which 1 "none".

@@ -187,7 +187,7 @@ namespace ColorVisionTest.Shared
                 Utility.LogMessageJsonExAsynch("Exception in GetXXXConfusionLineSet: ", eError);
                 Utility.ShowMessageAsync(this.Dispatcher, "Unfortunately, your mobile device appears to have a problem" +
                     " in parsing double numbers. We are sorry for this incompatibility.");
-                this.Frame.GoBack();
+                this.Loaded += (s, a) => this.Frame.GoBack();
             }
 
             // Initialize timer
@@ -282,7 +282,7 @@ namespace ColorVisionTest.Shared
             // One eighth of the page width, capped at 80. A 480-wide page gives 60, and an
             // 800-wide page gives 80.
             iChoiceIconDimension = Math.Min((int)(this.gridMain.ActualWidth) / 8, 80);
-            choiceShapeStrokeThickness = new Thickness(Math.Max(14, Math.Min(gridMain.ActualWidth / 80.0, 10)));
+            choiceShapeStrokeThickness = new Thickness(Math.Min(14, Math.Max(gridMain.ActualWidth / 80.0, 10)));
         }
 
         private void AddShapeHitTestArray(string sTag)
