@@ -702,12 +702,12 @@ namespace ClassLibraryUno
             HA1 = MD5 (username ":" realm ":" passwd)
             HA2 = MD5 (Method ":" URI)
             */
-            string sSysHashModPasswordMD5;
-            string sHA2 = MD5Core.GetHashString(sUserName + ":" + sRealm + ":" + sPassword).ToLower();
+            string sHA2;
+            string sHA1 = MD5Core.GetHashString(sUserName + ":" + sRealm + ":" + sPassword).ToLower();
             // HA2 is to be derived differently for auth-int if qop = auth-int
             if(string.IsNullOrEmpty(sQop) || sQop == "auth")
             {
-                sSysHashModPasswordMD5 = MD5Core.GetHashString(sMethod + ":" + sURL).ToLower();
+                sHA2 = MD5Core.GetHashString(sMethod + ":" + sURL).ToLower();
             }
             else
             {
@@ -717,7 +717,7 @@ namespace ClassLibraryUno
             string sAuthentication = "";
             if (sQop == null || sQop == "")
             {
-                sAuthentication = MD5Core.GetHashString(sHA2 + ":" + sNonce + ":" + sSysHashModPasswordMD5).ToLower();
+                sAuthentication = MD5Core.GetHashString(sHA1 + ":" + sNonce + ":" + sHA2).ToLower();
             }
             else if(sQop == "auth" || sQop == "auth-int")
             {
@@ -725,7 +725,7 @@ namespace ClassLibraryUno
                 {
                     sNCBigEndianHex = BitConverter.ToString(PCLUtility.GetByteArrayBigEndian(nc));
                     sNCBigEndianHex = sNCBigEndianHex.Replace("-", string.Empty);
-                    sAuthentication = MD5Core.GetHashString(sHA2 + ":" + sNonce + ":" + sNCBigEndianHex + ":" + sCnonce + ":" + sQop + ":" + sSysHashModPasswordMD5).ToLower();
+                    sAuthentication = MD5Core.GetHashString(sHA1 + ":" + sNonce + ":" + sNCBigEndianHex + ":" + sCnonce + ":" + sQop + ":" + sHA2).ToLower();
                 }
                 catch (Exception ex)
                 {
@@ -776,12 +776,12 @@ namespace ClassLibraryUno
             HA2 = MD5 (Method ":" URI)
             */
 
-            string sHA2 = MD5Core.GetHashString(sUserName + ":" + _sRealm + ":" + sPassword).ToLower();
-            string sSysHashModPasswordMD5;
+            string sHA1 = MD5Core.GetHashString(sUserName + ":" + _sRealm + ":" + sPassword).ToLower();
+            string sHA2;
 
             if (qop == "" || qop == "auth")
             {
-                sSysHashModPasswordMD5 = MD5Core.GetHashString(sMethod + ":" + sURL).ToLower();
+                sHA2 = MD5Core.GetHashString(sMethod + ":" + sURL).ToLower();
             }
             else
             {
@@ -791,7 +791,7 @@ namespace ClassLibraryUno
             string sAuthentication = "";
             if (qop == "")
             {
-                sAuthentication = MD5Core.GetHashString(sHA2 + ":" + _sNonce + ":" + sSysHashModPasswordMD5).ToLower();
+                sAuthentication = MD5Core.GetHashString(sHA1 + ":" + _sNonce + ":" + sHA2).ToLower();
             }
             else if (qop == "auth" || qop == "auth-int")
             {
@@ -799,7 +799,7 @@ namespace ClassLibraryUno
                 {
                     sNCBigEndianHex = BitConverter.ToString(PCLUtility.GetByteArrayBigEndian(nc));
                     sNCBigEndianHex = sNCBigEndianHex.Replace("-", string.Empty);
-                    sAuthentication = MD5Core.GetHashString(sHA2 + ":" + _sNonce + ":" + sNCBigEndianHex + ":" + sCnonce + ":" + qop + ":" + sSysHashModPasswordMD5).ToLower();
+                    sAuthentication = MD5Core.GetHashString(sHA1 + ":" + _sNonce + ":" + sNCBigEndianHex + ":" + sCnonce + ":" + qop + ":" + sHA2).ToLower();
                 }
                 catch (Exception ex)
                 {
@@ -1261,11 +1261,11 @@ namespace ClassLibraryUno
             bool bHasInternetConnection = false;
             try
             {
-                IPAddress[] GogleHEResult;
+                IPAddress[] aipHostAddresses;
                 try
                 {
-                    GogleHEResult = Dns.GetHostAddresses("www.cyritro.com");
-                    if (GogleHEResult == null)
+                    aipHostAddresses = Dns.GetHostAddresses("www.cyritro.com");
+                    if (aipHostAddresses == null)
                     {
                         bHasInternetConnection = false;
                         return bHasInternetConnection;
