@@ -168,12 +168,12 @@ namespace ClassLibraryUno
 
         public UInt32 DequeueUInt32()
         {
-            return (UInt32)((UInt32)DequeueUInt16() + ((UInt32)DequeueUInt16() << 16));
+            return (UInt32)DequeueUInt16() + ((UInt32)DequeueUInt16() << 16);
         }
 
         public UInt64 DequeueUInt64()
         {
-            return (UInt64)((UInt64)DequeueUInt32() + ((UInt64)DequeueUInt32() << 32));
+            return (UInt64)DequeueUInt32() + ((UInt64)DequeueUInt32() << 32);
         }
 
         /// <summary>

@@ -188,8 +188,7 @@ namespace ClassLibraryUno
                 }
                 else
                 {
-                    int iToNext = await s.ReadAsync(buffer, offset, count);
-                    iReturn = iToNext;
+                    iReturn = await s.ReadAsync(buffer, offset, count);
                 }
             }
             catch (Exception ex)

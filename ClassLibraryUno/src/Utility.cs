@@ -856,11 +856,10 @@ namespace ClassLibraryUno
                                         LogMessageJsonAsync("Showing dialog has timed out after 40 seconds.  Message needs to be shown: " + sMessage, CommonConstants.sAppNameDefault);
                                     else
                                     {
-                                        Windows.Foundation.IAsyncOperation<IUICommand> iaoucTemp = new MessageDialog(sMessage)
+                                        asyncCommandMesssageBox = new MessageDialog(sMessage)
                                         {
                                             DefaultCommandIndex = 1u
                                         }.ShowAsync();
-                                        asyncCommandMesssageBox = iaoucTemp;
                                         if (asyncCommandMesssageBox == null)
                                             LogMessageJsonAsync("md.ShowAsync() returned null", CommonConstants.sAppNameDefault);
                                     }
