@@ -234,8 +234,8 @@ namespace ColorVisionTest
 
 					await System.Threading.Tasks.Task.Delay(100);
 
-					int p1 = 400;
-					int p2 = 700;
+					int iWavelengthStart = 400;
+					int iWavelengthEnd = 700;
 					canvasIntegratedButton.Children.Clear();
 					// One strip per unit of canvas width; a canvas of width 0 gets no strips.
 					for (int x = 0; x < canvasIntegratedButton.ActualWidth; x++)
@@ -245,9 +245,9 @@ namespace ColorVisionTest
 						// one unit.
 						r.Width = 2;
 						r.Height = canvasIntegratedButton.ActualHeight;
-						// Maps x linearly from p1 at the left edge to p2 at the right. For
-						// example, with width 200, x = 100 gives 100 * 300 / 200 + 400 = 550.
-						Windows.UI.Color c = CIE.ConvertCIEtoColorNormalized(CIE.GetCIEPoint(x * (p2 - p1) / canvasIntegratedButton.ActualWidth + p1));
+						// Maps x linearly from iWavelengthStart (nm) at the left edge to iWavelengthEnd at
+						// the right. For example, with width 200, x = 100 gives 100 * 300 / 200 + 400 = 550.
+						Windows.UI.Color c = CIE.ConvertCIEtoColorNormalized(CIE.GetCIEPoint(x * (iWavelengthEnd - iWavelengthStart) / canvasIntegratedButton.ActualWidth + iWavelengthStart));
 						r.Fill = new SolidColorBrush(c);
 						canvasIntegratedButton.Children.Add(r);
 						Canvas.SetLeft(r, x);

@@ -26,7 +26,7 @@ public class FileViewModel
         }
     }
 
-    public static async Task DeleteFolder(FileViewModel fvm)
+    public static async Task DeleteFile(FileViewModel fvm)
     {
         try
         {

@@ -74,8 +74,8 @@ namespace ColorVisionTest.Shared
                 // OpenIfExists creates the folder on the first visit, so a fresh install reaches
                 // the empty-archive message instead of throwing.
                 StorageFolder? sfResultsFolder = await ApplicationData.Current.LocalFolder.CreateFolderAsync("results", CreationCollisionOption.OpenIfExists);
-                var csvfiles = Directory.GetFiles(sfResultsFolder.Path);
-                if (csvfiles.Length == 0)
+                var asResultFiles = Directory.GetFiles(sfResultsFolder.Path);
+                if (asResultFiles.Length == 0)
                 {
                     // The message is not awaited, so navigation finishes without waiting for the
                     // user to dismiss it.
@@ -83,7 +83,7 @@ namespace ColorVisionTest.Shared
                 }
                 else
                 {
-                    foreach (var f in csvfiles)
+                    foreach (var f in asResultFiles)
                     {
                         // Directory.GetFiles already returns full paths; Path.Combine returns its
                         // second argument when that argument is rooted, so this resolves to f

@@ -236,22 +236,22 @@ namespace ColorVisionTest.Shared
                                 else
                                 {
                                     double dbCheckRadius = dictDrawnCircles[iCheckKey].Radius;
-                                    double dbOneComponentOfDistance = ComputeDistance(ptCurrentTest, cirCheck);
+                                    double dbDistance = ComputeDistance(ptCurrentTest, cirCheck);
                                     // Even a minimum-radius dot would touch here, so the candidate
                                     // is dropped from the pool for good.
-                                    if (dbOneComponentOfDistance <= dbMinRadius + dbCheckRadius)
+                                    if (dbDistance <= dbMinRadius + dbCheckRadius)
                                     {
                                         bOverlapping = true;
                                         dictPoints.Remove(key);
                                         break;
                                     }
-                                    else if (dbOneComponentOfDistance < dbRadius + dbCheckRadius)
+                                    else if (dbDistance < dbRadius + dbCheckRadius)
                                     {
                                         // The radius is pulled halfway towards the minimum. If it
                                         // still overlaps, the point stays in the pool and is
                                         // retried later with a fresh random radius.
                                         dbRadius = (dbMinRadius + dbRadius) / 2;
-                                        if (dbOneComponentOfDistance < dbRadius + dbCheckRadius)
+                                        if (dbDistance < dbRadius + dbCheckRadius)
                                         {
                                             bOverlapping = true;
                                         }
@@ -305,23 +305,23 @@ namespace ColorVisionTest.Shared
                             // Only the circle's bounding box, clipped to the image, is scanned.
                             // Each pixel within the radius gets 4 bytes with alpha 255. Pixels
                             // that no dot reaches stay all zero.
-                            int iColor = (int)Math.Max(0.0, Math.Floor(cirCurrent.Center.Y - cirCurrent.Radius));
-                            while (iColor < Math.Min(iHeightTestImage, Math.Ceiling(cirCurrent.Center.Y + cirCurrent.Radius)))
+                            int iPixelY = (int)Math.Max(0.0, Math.Floor(cirCurrent.Center.Y - cirCurrent.Radius));
+                            while (iPixelY < Math.Min(iHeightTestImage, Math.Ceiling(cirCurrent.Center.Y + cirCurrent.Radius)))
                             {
-                                int iColorInner = (int)Math.Max(0.0, Math.Floor(cirCurrent.Center.X - cirCurrent.Radius));
-                                while (iColorInner < Math.Min(iWidthTestImage, Math.Ceiling(cirCurrent.Center.X + cirCurrent.Radius)))
+                                int iPixelX = (int)Math.Max(0.0, Math.Floor(cirCurrent.Center.X - cirCurrent.Radius));
+                                while (iPixelX < Math.Min(iWidthTestImage, Math.Ceiling(cirCurrent.Center.X + cirCurrent.Radius)))
                                 {
-                                    if (Math.Sqrt(Math.Pow(iColorInner - cirCurrent.Center.X, 2) + Math.Pow(iColor - cirCurrent.Center.Y, 2)) <= cirCurrent.Radius)
+                                    if (Math.Sqrt(Math.Pow(iPixelX - cirCurrent.Center.X, 2) + Math.Pow(iPixelY - cirCurrent.Center.Y, 2)) <= cirCurrent.Radius)
                                     {
-                                        int iMemPosition = (iColor * iWidthTestImage + iColorInner) * 4;
+                                        int iMemPosition = (iPixelY * iWidthTestImage + iPixelX) * 4;
                                         byteTest[iMemPosition] = c.R;
                                         byteTest[iMemPosition + 1] = c.G;
                                         byteTest[iMemPosition + 2] = c.B;
                                         byteTest[iMemPosition + 3] = 255;
                                     }
-                                    iColorInner++;
+                                    iPixelX++;
                                 }
-                                iColor++;
+                                iPixelY++;
                             }
                             sw.Restart();
                         }
@@ -374,17 +374,17 @@ namespace ColorVisionTest.Shared
                             }
                             else
                             {
-                                double dbCheckRadius = dictDrawnCircles[item].Radius, dbOneComponentOfDistance = ComputeDistance(p, circ);
-                                if (dbOneComponentOfDistance <= dbMinRadius + dbCheckRadius)
+                                double dbCheckRadius = dictDrawnCircles[item].Radius, dbDistance = ComputeDistance(p, circ);
+                                if (dbDistance <= dbMinRadius + dbCheckRadius)
                                 {
                                     bOverlapping = true;
                                     dictPoints.Remove(key);
                                     break;
                                 }
-                                else if (dbOneComponentOfDistance < dbRadius + dbCheckRadius)
+                                else if (dbDistance < dbRadius + dbCheckRadius)
                                 {
                                     dbRadius = (dbMinRadius + dbRadius) / 2;
-                                    if (dbOneComponentOfDistance < dbRadius + dbCheckRadius)
+                                    if (dbDistance < dbRadius + dbCheckRadius)
                                     {
                                         bOverlapping = true;
                                     }

@@ -449,12 +449,12 @@ namespace ColorVisionTest.Shared
         /// </summary>
         public static void ProcessResults(TestResult tr, Test.TestRecord trecord)
         {
-            int numNumChoices = 4;
+            int iChoiceCount = 4;
 
             // The sample size counts "don't know" responses, because they are part of iWrongCount.
-            int listResponseCount = trecord.iCorrectCount + trecord.iWrongCount;
+            int iResponseCount = trecord.iCorrectCount + trecord.iWrongCount;
 
-            tr.lblSampleSize.Text = listResponseCount.ToString();
+            tr.lblSampleSize.Text = iResponseCount.ToString();
             tr.lblCorrectResponses.Text = trecord.iCorrectCount.ToString();
             // iWrongCount includes the "don't know" responses, so they are subtracted to show only
             // the real wrong answers.
@@ -462,14 +462,14 @@ namespace ColorVisionTest.Shared
             tr.lblDoNotKnowResponses.Text = trecord.iNone.ToString();
 
             // With zero responses this is a float 0/0, which gives NaN rather than throwing.
-            float correctProportion = (float)trecord.iCorrectCount / (float)(listResponseCount);
+            float correctProportion = (float)trecord.iCorrectCount / (float)(iResponseCount);
             tr.lblCorrectProportion.Text = correctProportion.ToString("0.0%");
 
             Dictionary<string, double> dAverageStdev = ClassLibraryUno.HMath.aveStdev(trecord.listResponseTime);
             tr.lblAverageResponseTime.Text = ((double)dAverageStdev["avg"]).ToString("0.00");
             tr.lblResponseTimeStdev.Text = ((double)dAverageStdev["stdev"]).ToString("0.00");
 
-            int iEffectiveN = listResponseCount - trecord.iNone;
+            int iEffectiveN = iResponseCount - trecord.iNone;
 
             float adjustedScore = 0;
             // With no answered items (all "don't know", or no responses) the score stays 0 and the
@@ -480,10 +480,10 @@ namespace ColorVisionTest.Shared
                 // (4·C − N) / (3·N). With N = 16 answered and C = 10 correct: (40 − 16) / 48 =
                 // 0.5. Pure guessing scores 0, and fewer correct than chance gives a negative
                 // score (C = 2 gives −0.167).
-                float fScoreGuessed = (numNumChoices * trecord.iCorrectCount - iEffectiveN) / (float)((numNumChoices - 1) * iEffectiveN);
+                float fScoreGuessed = (iChoiceCount * trecord.iCorrectCount - iEffectiveN) / (float)((iChoiceCount - 1) * iEffectiveN);
                 // Scales back to all responses, so "don't know" answers earn no credit. With 20
                 // responses, 4 of them "don't know": 0.5 × 16 / 20 = 0.4, shown as "40.0%".
-                adjustedScore = fScoreGuessed * iEffectiveN / listResponseCount;
+                adjustedScore = fScoreGuessed * iEffectiveN / iResponseCount;
             }
 
 
