@@ -645,10 +645,7 @@ namespace ColorVisionTest.Shared
 
                 // Response time runs from dtStartTime, which is set before the dots are drawn.
                 TimeSpan ts = DateTime.Now - dtStartTime;
-                var d = ts.TotalSeconds;
-                trCurrent.listResponseTime.Add(d);
-                ts = DateTime.Now - dtStartTime;
-                var ws = ts.TotalSeconds;
+                trCurrent.listResponseTime.Add(ts.TotalSeconds);
                 iTestCount++;
                 ShowSelectedShape();
                 // After a correct answer the next plate follows at once. A wrong answer waits 1 s

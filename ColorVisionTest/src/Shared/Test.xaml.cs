@@ -156,21 +156,14 @@ namespace ColorVisionTest.Shared
 
         public Test()
         {
-            DateTime current;
-            current = DateTime.Now;
             // Each generator takes a different clock field as its seed. Second gives 0–59, Minute
             // 0–59, Hour 0–23, Day 1–31 and Millisecond 0–999.
-            randomShape = new Random(current.Second);
-            current = DateTime.Now;
-            randomTestPoint = new Random(current.Millisecond);    // Sets the seed from milliseconds
-            current = DateTime.Now;
-            randomLuminance = new Random(current.Minute);
-            current = DateTime.Now;
-            randomConfusionPoint = new Random(current.Hour);
-            current = DateTime.Now;
-            randomConfusionLine = new Random(current.Day);
-            current = DateTime.Now;
-            randomTestType = new Random(current.Millisecond);
+            randomShape = new Random(DateTime.Now.Second);
+            randomTestPoint = new Random(DateTime.Now.Millisecond);    // Sets the seed from milliseconds
+            randomLuminance = new Random(DateTime.Now.Minute);
+            randomConfusionPoint = new Random(DateTime.Now.Hour);
+            randomConfusionLine = new Random(DateTime.Now.Day);
+            randomTestType = new Random(DateTime.Now.Millisecond);
 
             this.InitializeComponent();
             // The storyboard is declared in XAML, so it exists only after InitializeComponent.

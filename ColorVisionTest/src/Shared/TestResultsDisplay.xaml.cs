@@ -162,9 +162,9 @@ namespace ColorVisionTest.Shared
                 trTritanopia.lblAverageResponseTime = tbAverageResponseTimeTritanopia;
                 trTritanopia.lblResponseTimeStdev = lblResponseTimeStdevTritanopia;
 
-                float fMarginOfErrorProtanopia = Test.WaldAdjustedInterval(tr.trProtanopia, 1.645f);
-                float fMarginOfErrorDeuteranopia = Test.WaldAdjustedInterval(tr.trDeuteranopia, 1.645f);
-                float fMarginOfErrorTritanopia = Test.WaldAdjustedInterval(tr.trTritanopia, 1.645f);
+                float fMarginOfErrorProtanopia = Test.WaldAdjustedInterval(tr.trProtanopia, Test.fZ5Percent);
+                float fMarginOfErrorDeuteranopia = Test.WaldAdjustedInterval(tr.trDeuteranopia, Test.fZ5Percent);
+                float fMarginOfErrorTritanopia = Test.WaldAdjustedInterval(tr.trTritanopia, Test.fZ5Percent);
                 // The smallest of the three values drives a single reliability message. 1.645 is
                 // the z value for a two-sided 90% confidence level.
                 float fMarginOfError = Math.Min(fMarginOfErrorProtanopia, fMarginOfErrorDeuteranopia);
@@ -466,8 +466,8 @@ namespace ColorVisionTest.Shared
             tr.lblCorrectProportion.Text = correctProportion.ToString("0.0%");
 
             Dictionary<string, double> dAverageStdev = ClassLibraryUno.HMath.aveStdev(trecord.listResponseTime);
-            tr.lblAverageResponseTime.Text = ((double)dAverageStdev["avg"]).ToString("0.00");
-            tr.lblResponseTimeStdev.Text = ((double)dAverageStdev["stdev"]).ToString("0.00");
+            tr.lblAverageResponseTime.Text = dAverageStdev["avg"].ToString("0.00");
+            tr.lblResponseTimeStdev.Text = dAverageStdev["stdev"].ToString("0.00");
 
             int iEffectiveN = iResponseCount - trecord.iNone;
 
