@@ -1360,7 +1360,7 @@ namespace ClassLibraryUno
                     httpClient.DefaultRequestHeaders.Add("Accept", "application/json;odata=verbose");
                     httpClient.DefaultRequestHeaders.Add("password", "PASSWORD_PLACEHOLDER");
                     string sRequestUrl = "https://www.cyritro.com/WcfDataServicePM.svc";
-                    sRequestUrl = sRequestUrl + "/tblAppAnnouncements?$filter=Time gt datetimeoffset'" + dtoTrialStartTime.ToString("yyyy-MM-ddTHH:mm:ssZ") + "' and RecordID gt " + iLastAnnouncementRecordID.ToString() + " and ApplicationName eq '" + sAppInfo?.Replace("'", "''") + "'&$orderby=Time";
+                    sRequestUrl = sRequestUrl + "/tblAppAnnouncements?$filter=Time gt datetimeoffset'" + dtoTrialStartTime.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture) + "' and RecordID gt " + iLastAnnouncementRecordID.ToString() + " and ApplicationName eq '" + sAppInfo?.Replace("'", "''") + "'&$orderby=Time";
                     string sJson2 = await httpClient.GetStringAsync(sRequestUrl);
                     JObject joJson2 = JObject.Parse(sJson2);
                     List<Models.tblAppAnnouncement> announcements = new List<Models.tblAppAnnouncement>();
