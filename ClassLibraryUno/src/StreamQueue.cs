@@ -39,37 +39,30 @@ namespace ClassLibraryUno
         public byte DequeueByte()
         {
             byte byteReturn = 0x00;
-            try
-            {
-                var iReadCount = 0;
+            var iReadCount = 0;
 
-                // Refills when the queue is empty, and reads again while each read fills the whole
-                // buffer, so data already waiting in the stream is pulled in.
-                while ((Count == 0 || iReadCount == abBuffer.Length) && stream.CanRead)
+            // Refills when the queue is empty, and reads again while each read fills the whole
+            // buffer, so data already waiting in the stream is pulled in.
+            while ((Count == 0 || iReadCount == abBuffer.Length) && stream.CanRead)
+            {
+                iReadCount = br.Read(abBuffer, 0, abBuffer.Length);
+                if (iReadCount == 0)
                 {
-                    iReadCount = br.Read(abBuffer, 0, abBuffer.Length);
-                    if (iReadCount == 0)
-                    {
-                        break;
-                    }
-                    if (iReadCount != 0)
-                    {
-                        for (int i = 0; i < iReadCount; ++i)
-                        {
-                            Enqueue(abBuffer[i]);
-                        }
-                    }
+                    break;
                 }
-                
-                bNoData = Count == 0;
-                if (Count > 0)
+                if (iReadCount != 0)
                 {
-                    byteReturn = Dequeue();
+                    for (int i = 0; i < iReadCount; ++i)
+                    {
+                        Enqueue(abBuffer[i]);
+                    }
                 }
             }
-            catch (Exception)
+            
+            bNoData = Count == 0;
+            if (Count > 0)
             {
-                throw;
+                byteReturn = Dequeue();
             }
 
             return byteReturn;

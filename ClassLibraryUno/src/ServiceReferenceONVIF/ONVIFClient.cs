@@ -538,7 +538,7 @@ namespace ClassLibraryUno.ServiceReferenceONVIF
             {
                 var xnElement = soapEnvelopeDocument.CreateNode(XmlNodeType.Element, sParamName, xnRequest.NamespaceURI);
                 xnElement.InnerText = oParam is bool ? oParam.ToString().ToLowerInvariant() : oParam.ToString();
-                // bool.ToString gives "True", but XML schema booleans are lowercase.
+                // XML schema booleans are lowercase, so a string "True" is sent as "true" too.
                 if (xnElement.InnerText == bool.TrueString)
                 {
                     xnElement.InnerText = bool.TrueString.ToLower();
