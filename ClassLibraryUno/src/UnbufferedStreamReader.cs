@@ -49,6 +49,8 @@ namespace ClassLibraryUno
 
                     listReturn.Add(bChar);
                 }
+                if (iChar == -1 && listReturn.Count == 0)
+                    return null;
 
                 // Swallows any run of CR and LF, so "\r\n" or blank lines never yield an empty
                 // next line; the first byte after the run is consumed and has to be kept.
@@ -57,8 +59,9 @@ namespace ClassLibraryUno
 
                 }
 
-                // At end of stream iChar is -1, and the cast stores 0xFF as a pushed-back byte.
-                listReadAlready.Add((byte)iChar);
+                // At end of stream iChar is -1 and there is no byte to keep.
+                if (iChar != -1)
+                    listReadAlready.Add((byte)iChar);
 
                 sReturn = UTF8Encoding.UTF8.GetString(listReturn.ToArray(), 0, listReturn.Count);
             }
@@ -134,7 +137,8 @@ namespace ClassLibraryUno
                 }
                 else
                 {
-                    listReadAlready.Add((byte)iChar);
+                    if (iChar != -1)
+                        listReadAlready.Add((byte)iChar);
 
                     sReturn = UTF8Encoding.UTF8.GetString(listReturn.ToArray(), 0, listReturn.Count);
                 }

@@ -2032,6 +2032,7 @@ namespace ClassLibraryUno
                 {
                     ShowMessageAsync(dispatcher, "Grabbing a frame failed.  Width: " + width.ToString() + " Height: " + height.ToString());
                     bSuccess = false;
+                    return bSuccess;
                 }
 
 

@@ -153,5 +153,19 @@ namespace ColorVisionTest.Tests
             var stss = boxes.Single(b => b.Path == "moov/trak/mdia/minf/stbl/stss");
             Assert.Equal((1u, 1u), (U32(mp4, stss.Offset + 4), U32(mp4, stss.Offset + 8)));
         }
+
+        [Fact]
+        public void FinishRecording_WithoutAFrameSize_FailsAndWritesNothing()
+        {
+            var device = TestDevice.Create();
+            var file = device.Run(ApplicationData.Current.LocalFolder.CreateFileAsync("clip.mp4", CreationCollisionOption.FailIfExists));
+            var decoder = new RTSPDecoder { abSPS = Hex("6742c01ed900a03db011000003000100000300320f162e48"), abPPS = Hex("68cb83cb20") };
+            var video = new SampleGroup { uiDeltaTime = 40000 };
+            video.listSamples.Add(Sample(Hex("000000016588840021fff8")));
+            decoder.listSampleGroupsVideo.Add(video);
+
+            Assert.False(device.Run(Utility.FinishRecording(CoreDispatcher.Main, file, decoder)));
+            Assert.Empty(File.ReadAllBytes(file.Path));
+        }
     }
 }

@@ -65,6 +65,8 @@ namespace ColorVisionTest.Tests
 
             Assert.Equal("$", await reader.ReadLineOrMark((byte)'$'));
             Assert.Equal("cd", reader.ReadLine());
+            // The end of the stream is not kept as a byte: the next line is null.
+            Assert.Null(reader.ReadLine());
         }
 
         [Fact]
@@ -76,6 +78,11 @@ namespace ColorVisionTest.Tests
             var buffer = new byte[3];
             Assert.Equal(3, await reader.ReadAsync(buffer, 0, 3));
             Assert.Equal("XYZ", Encoding.ASCII.GetString(buffer));
+
+            // A line that ends with the stream leaves nothing behind to hand out.
+            reader = new UnbufferedStreamReader(Bytes("XY"));
+            Assert.Equal("XY", await reader.ReadLineOrMark((byte)'$'));
+            Assert.Equal(0, await reader.ReadAsync(buffer, 0, 3));
         }
 
         [Fact]
